@@ -1,0 +1,845 @@
+using System;
+using System.Drawing;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using MetroFramework.Controls;
+using MetroFramework.Components;
+using MetroFramework.Forms;
+
+namespace PES_2017_Player_Editor
+{
+    public partial class Form1 : MetroForm
+    {
+        [DllImport("gdi32.dll")]
+        private static extern IntPtr AddFontMemResourceEx(IntPtr pbFont, uint cbFont, IntPtr pdv, [In] ref uint pcFonts);
+
+        public Font ROBOTO_MEDIUM_12;
+        public Font ROBOTO_BOLD_12;
+
+        private ListBox ListBoxPlayers;
+
+        private Label LabelHeader;
+
+        private TextBox TextBoxEdit01;
+
+        private TextBox TextBoxEdit02;
+
+        private TextBox TextBoxEdit03;
+
+        private PictureBox PictureBoxPhoto01;
+
+        private TextBox TextBoxEdit04;
+
+        private TabControl TabControlMain;
+
+        private TabPage TabPageGeneral;
+
+        private TabPage TabPageAttributes;
+
+        private TextBox TextBoxEdit05;
+
+        private TextBox TextBoxEdit06;
+
+        private TextBox TextBoxEdit07;
+
+        private TextBox TextBoxEdit08;
+
+        private TextBox TextBoxEdit09;
+
+        private TextBox TextBoxEdit10;
+
+        private TextBox TextBoxEdit11;
+
+        private TextBox TextBoxEdit12;
+
+        private TextBox TextBoxEdit13;
+
+        private TextBox TextBoxEdit14;
+
+        private TextBox TextBoxEdit15;
+
+        private TextBox TextBoxEdit16;
+
+        private TextBox TextBoxEdit17;
+
+        private TextBox TextBoxEdit18;
+
+        private TextBox TextBoxEdit19;
+
+        private TextBox TextBoxEdit20;
+
+        private TextBox TextBoxEdit21;
+
+        private TextBox TextBoxEdit22;
+
+        private TextBox TextBoxEdit23;
+
+        private TextBox TextBoxEdit24;
+
+        private TextBox TextBoxEdit25;
+
+        private TextBox TextBoxEdit26;
+
+        private TextBox TextBoxEdit27;
+
+        private TextBox TextBoxEdit28;
+
+        private TextBox TextBoxEdit29;
+
+        private TextBox TextBoxEdit30;
+
+        private TextBox TextBoxEdit31;
+
+        private TextBox TextBoxEdit32;
+
+        private TextBox TextBoxEdit33;
+
+        private TextBox TextBoxEdit34;
+
+        private TextBox TextBoxEdit35;
+
+        private TextBox TextBoxEdit36;
+
+        private TextBox TextBoxEdit37;
+
+        private TextBox TextBoxEdit38;
+
+        private TextBox TextBoxEdit39;
+
+        private TextBox TextBoxEdit40;
+
+        private TextBox TextBoxEdit41;
+
+        private NumericUpDown NumericRating01;
+
+        private NumericUpDown NumericRating02;
+
+        private NumericUpDown NumericRating03;
+
+        private NumericUpDown NumericRating04;
+
+        private NumericUpDown NumericRating05;
+
+        private NumericUpDown NumericRating06;
+
+        private NumericUpDown NumericRating07;
+
+        private NumericUpDown NumericRating08;
+
+        private NumericUpDown NumericRating09;
+
+        private NumericUpDown NumericRating10;
+
+        private NumericUpDown NumericRating11;
+
+        private NumericUpDown NumericRating12;
+
+        private NumericUpDown NumericRating13;
+
+        private NumericUpDown NumericRating14;
+
+        private NumericUpDown NumericRating15;
+
+        private NumericUpDown NumericRating16;
+
+        private NumericUpDown NumericRating17;
+
+        private NumericUpDown NumericRating18;
+
+        private NumericUpDown NumericRating19;
+
+        private NumericUpDown NumericRating20;
+
+        private NumericUpDown NumericRating21;
+
+        private NumericUpDown NumericRating22;
+
+        private NumericUpDown NumericRating23;
+
+        private NumericUpDown NumericRating24;
+
+        private NumericUpDown NumericRating25;
+
+        private NumericUpDown NumericRating26;
+
+        private NumericUpDown NumericRating27;
+
+        private NumericUpDown NumericRating28;
+
+        private NumericUpDown NumericRating29;
+
+        private NumericUpDown NumericRating30;
+
+        private NumericUpDown NumericRating31;
+
+        private NumericUpDown NumericRating32;
+
+        private NumericUpDown NumericRating33;
+
+        private ComboBox ComboBoxPosition01;
+
+        private TabPage TabPageSkills;
+
+        private ComboBox ComboBoxPosition02;
+
+        private CheckBox CheckBoxOption01;
+
+        private GroupBox GroupBoxSection01;
+
+        private GroupBox GroupBoxSection02;
+
+        private Timer TimerRefresh01;
+
+        private GroupBox GroupBoxSection03;
+
+        private GroupBox GroupBoxSection04;
+
+        private ComboBox ComboBoxOption01;
+
+        private ComboBox ComboBoxOption02;
+
+        private ComboBox ComboBoxOption03;
+
+        private ComboBox ComboBoxOption04;
+
+        private ComboBox ComboBoxOption05;
+
+        private ComboBox ComboBoxOption06;
+
+        private ComboBox ComboBoxOption07;
+
+        private ComboBox ComboBoxOption08;
+
+        private ComboBox ComboBoxOption09;
+
+        private ComboBox ComboBoxOption10;
+
+        private ComboBox ComboBoxOption11;
+
+        private ComboBox ComboBoxOption12;
+
+        private ComboBox ComboBoxOption13;
+
+        private Label LabelField01;
+
+        private Label LabelField02;
+
+        private Label LabelField03;
+
+        private Label LabelField04;
+
+        private Label LabelField05;
+
+        private Label LabelField06;
+
+        private Label LabelField07;
+
+        private Label LabelField08;
+
+        private Label LabelField09;
+
+        private Label LabelField10;
+
+        private Label LabelField11;
+
+        private Label LabelField12;
+
+        private Label LabelField13;
+
+        private PictureBox PictureBoxPhoto02;
+
+        private TextBox TextBoxEdit42;
+
+        private NumericUpDown NumericRating34;
+
+        private TabPage TabPageStats;
+
+        private TabPage TabPageExtra;
+
+        private TextBox TextBoxEdit43;
+
+        private Button ButtonSave;
+
+        private SaveFileDialog SaveFileDialogExport;
+
+        private Panel PanelContent;
+
+        private PictureBox PictureBoxFlag01;
+
+        private PictureBox PictureBoxFlag02;
+
+        private PictureBox PictureBoxFlag03;
+
+        private PictureBox PictureBoxFlag04;
+
+        private PictureBox PictureBoxFlag05;
+
+        private PictureBox PictureBoxFlag06;
+
+        private PictureBox PictureBoxFlag07;
+
+        private PictureBox PictureBoxFlag08;
+
+        private PictureBox PictureBoxFlag09;
+
+        private PictureBox PictureBoxFlag10;
+
+        private PictureBox PictureBoxFlag11;
+
+        private PictureBox PictureBoxFlag12;
+
+        private PictureBox PictureBoxFlag13;
+
+        private StatusStrip StatusStripMain;
+
+        private ToolStripStatusLabel StatusLabelMain;
+
+        private MenuStrip MenuStripMain;
+
+        private ToolStripStatusLabel StatusLabelInfo;
+
+        private ToolStripStatusLabel StatusLabelVersion;
+
+        private PictureBox PictureBoxLogo01;
+
+        private ToolTip ToolTipMain;
+
+        private PictureBox PictureBoxLogo02;
+
+        private MetroStyleManager MetroStyleManagerMain;
+
+        private MetroTabControl MetroTabControlMain;
+
+        private MetroTabPage MetroTabPageGeneral;
+
+        private MetroTabPage MetroTabPageAttributes;
+
+        private MetroCheckBox MetroCheckBoxOption01;
+
+        private MetroCheckBox MetroCheckBoxOption02;
+
+        private MetroCheckBox MetroCheckBoxOption03;
+
+        private MetroCheckBox MetroCheckBoxOption04;
+
+        private MetroCheckBox MetroCheckBoxOption05;
+
+        private MetroCheckBox MetroCheckBoxOption06;
+
+        private MetroCheckBox MetroCheckBoxOption07;
+
+        private MetroCheckBox MetroCheckBoxOption08;
+
+        private MetroLabel MetroLabelField01;
+
+        private MetroLabel MetroLabelField02;
+
+        private MetroCheckBox MetroCheckBoxOption09;
+
+        private MetroCheckBox MetroCheckBoxOption10;
+
+        private MetroCheckBox MetroCheckBoxOption11;
+
+        private MetroCheckBox MetroCheckBoxOption12;
+
+        private MetroCheckBox MetroCheckBoxOption13;
+
+        private MetroCheckBox MetroCheckBoxOption14;
+
+        private MetroCheckBox MetroCheckBoxOption15;
+
+        private MetroCheckBox MetroCheckBoxOption16;
+
+        private MetroCheckBox MetroCheckBoxOption17;
+
+        private MetroCheckBox MetroCheckBoxOption18;
+
+        private MetroCheckBox MetroCheckBoxOption19;
+
+        private MetroCheckBox MetroCheckBoxOption20;
+
+        private MetroCheckBox MetroCheckBoxOption21;
+
+        private MetroCheckBox MetroCheckBoxOption22;
+
+        private MetroCheckBox MetroCheckBoxOption23;
+
+        private MetroCheckBox MetroCheckBoxOption24;
+
+        private MetroCheckBox MetroCheckBoxOption25;
+
+        private MetroCheckBox MetroCheckBoxOption26;
+
+        private MetroCheckBox MetroCheckBoxOption27;
+
+        private MetroCheckBox MetroCheckBoxOption28;
+
+        private MetroCheckBox MetroCheckBoxOption29;
+
+        private MetroCheckBox MetroCheckBoxOption30;
+
+        private MetroCheckBox MetroCheckBoxOption31;
+
+        private MetroCheckBox MetroCheckBoxOption32;
+
+        private MetroCheckBox MetroCheckBoxOption33;
+
+        private MetroCheckBox MetroCheckBoxOption34;
+
+        private MetroCheckBox MetroCheckBoxOption35;
+
+        private MetroLabel MetroLabelField03;
+
+        private MetroLabel MetroLabelField04;
+
+        private MetroLabel MetroLabelField05;
+
+        private MetroLabel MetroLabelField06;
+
+        private MetroLabel MetroLabelField07;
+
+        private MetroLabel MetroLabelField08;
+
+        private MetroLabel MetroLabelField09;
+
+        private MetroLabel MetroLabelField10;
+
+        private MetroLabel MetroLabelField11;
+
+        private MetroLabel MetroLabelField12;
+
+        private MetroLabel MetroLabelField13;
+
+        private MetroLabel MetroLabelField14;
+
+        private MetroLabel MetroLabelField15;
+
+        private MetroLabel MetroLabelField16;
+
+        private MetroLabel MetroLabelField17;
+
+        private MetroLabel MetroLabelField18;
+
+        private MetroLabel MetroLabelField19;
+
+        private MetroLabel MetroLabelField20;
+
+        private MetroLabel MetroLabelField21;
+
+        private MetroLabel MetroLabelField22;
+
+        private MetroLabel MetroLabelField23;
+
+        private MetroLabel MetroLabelField24;
+
+        private MetroLabel MetroLabelField25;
+
+        private MetroLabel MetroLabelField26;
+
+        private MetroLabel MetroLabelField27;
+
+        private MetroLabel MetroLabelField28;
+
+        private MetroLabel MetroLabelField29;
+
+        private MetroLabel MetroLabelField30;
+
+        private MetroLabel MetroLabelField31;
+
+        private MetroLabel MetroLabelField32;
+
+        private MetroLabel MetroLabelField33;
+
+        private MetroLabel MetroLabelField34;
+
+        private MetroLabel MetroLabelField35;
+
+        private MetroLabel MetroLabelField36;
+
+        private MetroLabel MetroLabelField37;
+
+        private MetroLabel MetroLabelField38;
+
+        private MetroLabel MetroLabelField39;
+
+        private MetroLabel MetroLabelField40;
+
+        private MetroLabel MetroLabelField41;
+
+        private MetroLabel MetroLabelField42;
+
+        private MetroComboBox MetroComboBoxOption01;
+
+        private MetroTextBox MetroTextBoxEdit01;
+
+        private MetroTextBox MetroTextBoxEdit02;
+
+        private MetroTextBox MetroTextBoxEdit03;
+
+        private MetroTextBox MetroTextBoxEdit04;
+
+        private MetroLink MetroLinkOption01;
+
+        private MetroLink MetroLinkOption02;
+
+        private MetroComboBox playerComboBox;
+
+        private MetroComboBox MetroComboBoxOption03;
+
+        private MetroTextBox.MetroTextButton MetroTextButtonOption01;
+
+        private MetroTextBox.MetroTextButton MetroTextButtonOption02;
+
+        private MetroTextBox MetroTextBoxEdit05;
+
+        private MetroTextBox MetroTextBoxEdit06;
+
+        private MetroContextMenu MetroContextMenuMain;
+
+        private ToolStripMenuItem MenuItemOption01;
+
+        private ToolStripMenuItem MenuItemOption02;
+
+        private ToolStripMenuItem MenuItemOption03;
+
+        private MetroLink MetroLinkOption03;
+
+        private MetroLink MetroLinkOption04;
+
+        private MetroLink MetroLinkOption05;
+
+        private MetroLink MetroLinkOption06;
+
+        private MetroContextMenu MetroContextMenuOption01;
+
+        private ToolStripMenuItem MenuItemOption04;
+
+        private ToolStripMenuItem MenuItemOption05;
+
+        private MetroContextMenu MetroContextMenuOption02;
+
+        private ToolStripMenuItem MenuItemOption06;
+
+        private MetroContextMenu MetroContextMenuOption03;
+
+        private ToolStripMenuItem MenuItemOption07;
+
+        private ToolStripMenuItem MenuItemOption08;
+
+        private ToolStripMenuItem MenuItemOption09;
+
+        private ToolStripMenuItem MenuItemOption10;
+
+        private MetroTextBox.MetroTextButton MetroTextButtonOption03;
+
+        private MetroTextBox.MetroTextButton MetroTextButtonOption04;
+
+        private ListBox ListBoxSquad;
+
+        internal MetroTextBox TextBoxEdit44;
+
+        private MetroLabel MetroLabelField43;
+
+        private MetroTextBox.MetroTextButton MetroTextButtonOption05;
+
+        private MetroTextBox.MetroTextButton MetroTextButtonOption06;
+
+        private TextBox TextBoxEdit45;
+
+        private PictureBox PictureBoxPhoto03;
+
+        private MetroLabel MetroLabelField44;
+
+        private Timer TimerRefresh02;
+
+        private NumericUpDown NumericRating35;
+
+        private iTalk_ProgressBar ProgressBarCustom01;
+
+        private NumericUpDown NumericRating36;
+
+        private TextBox TextBoxEdit46;
+
+        private Label LabelField14;
+
+        private Label LabelField15;
+
+        private Button ButtonLoad;
+
+        private NumericUpDown NumericRating37;
+
+        private NumericUpDown NumericRating38;
+
+        private NumericUpDown NumericRating39;
+
+        private NumericUpDown NumericRating40;
+
+        private NumericUpDown NumericRating41;
+
+        private NumericUpDown NumericRating42;
+
+        private NumericUpDown NumericRating43;
+
+        private NumericUpDown NumericRating44;
+
+        private NumericUpDown NumericRating45;
+
+        private NumericUpDown NumericRating46;
+
+        private NumericUpDown NumericRating47;
+
+        private NumericUpDown NumericRating48;
+
+        private NumericUpDown NumericRating49;
+
+        private NumericUpDown NumericRating50;
+
+        private NumericUpDown NumericRating51;
+
+        private NumericUpDown NumericRating52;
+
+        private NumericUpDown NumericRating53;
+
+        private NumericUpDown NumericRating54;
+
+        private NumericUpDown NumericRating55;
+
+        private NumericUpDown NumericRating56;
+
+        private NumericUpDown NumericRating57;
+
+        private NumericUpDown NumericRating58;
+
+        private NumericUpDown NumericRating59;
+
+        private NumericUpDown NumericRating60;
+
+        private NumericUpDown NumericRating61;
+
+        private NumericUpDown NumericRating62;
+
+        private NumericUpDown NumericRating63;
+
+        private NumericUpDown NumericRating64;
+
+        private NumericUpDown NumericRating65;
+
+        private NumericUpDown NumericRating66;
+
+        private NumericUpDown NumericRating67;
+
+        private NumericUpDown NumericRating68;
+
+        private NumericUpDown NumericRating69;
+
+        private NumericUpDown NumericRating70;
+
+        private NumericUpDown NumericRating71;
+
+        private NumericUpDown NumericRating72;
+
+        private NumericUpDown NumericRating73;
+
+        private NumericUpDown NumericRating74;
+
+        private NumericUpDown NumericRating75;
+
+        private NumericUpDown NumericRating76;
+
+        private NumericUpDown NumericRating77;
+
+        private NumericUpDown NumericRating78;
+
+        private NumericUpDown NumericRating79;
+
+        private NumericUpDown NumericRating80;
+
+        private NumericUpDown NumericRating81;
+
+        private NumericUpDown NumericRating82;
+
+        private NumericUpDown NumericRating83;
+
+        private NumericUpDown NumericRating84;
+
+        private NumericUpDown NumericRating85;
+
+        private NumericUpDown NumericRating86;
+
+        private NumericUpDown NumericRating87;
+
+        private NumericUpDown NumericRating88;
+
+        private NumericUpDown NumericRating89;
+
+        private NumericUpDown NumericRating90;
+
+        private NumericUpDown NumericRating91;
+
+        private NumericUpDown NumericRating92;
+
+        private NumericUpDown NumericRating93;
+
+        private NumericUpDown NumericRating94;
+
+        private TextBox TextBoxEdit47;
+
+        private TextBox TextBoxEdit48;
+
+        private NumericUpDown NumericRating95;
+
+        private NumericUpDown NumericRating96;
+
+        private NumericUpDown NumericRating97;
+
+        private NumericUpDown NumericRating98;
+
+        private NumericUpDown NumericRating99;
+
+        private NumericUpDown NumericRating100;
+
+        private NumericUpDown NumericRating101;
+
+        private NumericUpDown NumericRating102;
+
+        private NumericUpDown NumericRating103;
+
+        private NumericUpDown NumericRating104;
+
+        private NumericUpDown NumericRating105;
+
+        private NumericUpDown NumericRating106;
+
+        private NumericUpDown NumericRating107;
+
+        private NumericUpDown NumericRating108;
+
+        private NumericUpDown NumericRating109;
+
+        private NumericUpDown NumericRating110;
+
+        private NumericUpDown NumericRating111;
+
+        private NumericUpDown NumericRating112;
+
+        private NumericUpDown NumericRating113;
+
+        private NumericUpDown NumericRating114;
+
+        private NumericUpDown NumericRating115;
+
+        private NumericUpDown NumericRating116;
+
+        private NumericUpDown NumericRating117;
+
+        private NumericUpDown NumericRating118;
+
+        private NumericUpDown NumericRating119;
+
+        private NumericUpDown NumericRating120;
+
+        private NumericUpDown NumericRating121;
+
+        private NumericUpDown NumericRating122;
+
+        private NumericUpDown NumericRating123;
+
+        private NumericUpDown NumericRating124;
+
+        private NumericUpDown NumericRating125;
+
+        private NumericUpDown NumericRating126;
+
+        private NumericUpDown NumericRating127;
+
+        private NumericUpDown NumericRating128;
+
+        private NumericUpDown NumericRating129;
+
+        private NumericUpDown NumericRating130;
+
+        private NumericUpDown NumericRating131;
+
+        private GroupBox GroupBoxSection05;
+
+        private MetroLabel MetroLabelField45;
+
+        private MetroLabel MetroLabelField46;
+
+        private MetroLabel MetroLabelField47;
+
+        private MetroLabel MetroLabelField48;
+
+        private MetroLabel MetroLabelField49;
+
+        private MetroLabel MetroLabelField50;
+
+        private MetroLabel MetroLabelField51;
+
+        private MetroComboBox MetroComboBoxOption04;
+
+        private PictureBox PictureBoxPhoto04;
+
+        private MetroLabel MetroLabelField52;
+
+        private TextBox TextBoxEdit49;
+
+        private TextBox TextBoxEdit50;
+
+        private NumericUpDown NumericRating132;
+
+        private NumericUpDown NumericRating133;
+
+        private NumericUpDown NumericRating134;
+
+        private MetroComboBox MetroComboBoxOption05;
+
+        private MetroLabel MetroLabelField53;
+
+        private NumericUpDown NumericRating135;
+
+        private NumericUpDown NumericRating136;
+
+        private NumericUpDown NumericRating137;
+
+        private Label LabelField16;
+
+        private NumericUpDown NumericRating138;
+
+        private NumericUpDown NumericRating139;
+
+        private NumericUpDown NumericRating140;
+
+        private TextBox TextBoxEdit51;
+
+        private MetroLabel MetroLabelField54;
+
+        private Label LabelField17;
+
+        private MetroLabel MetroLabelField55;
+
+        private TextBox TextBoxEdit52;
+
+        private TextBox TextBoxEdit53;
+
+        private TextBox TextBoxEdit54;
+
+        private TextBox TextBoxEdit55;
+
+        private TextBox TextBoxEdit56;
+
+        private TextBox TextBoxEdit57;
+
+        private TextBox TextBoxEdit58;
+
+        private TextBox TextBoxEdit59;
+
+        private TextBox TextBoxEdit60;
+
+        private PictureBox PictureBoxPhoto05;
+
+        private PictureBox PictureBoxPhoto06;
+
+        private static Func<byte, string> ByteToTextConverter;
+    }
+}

@@ -1,0 +1,69 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Media;
+using System.Windows.Forms;
+using App.Support;
+using MetroFramework.Controls;
+
+namespace PES_2017_Player_Editor
+{
+    public partial class Form1 : MetroFramework.Forms.MetroForm
+    {
+        private void OnFootChanged(object sender, EventArgs e)
+        {
+            if (MetroComboBoxOption03.SelectedIndex == 0)
+            {
+                PictureBoxLogo01.Image = EmbeddedResources.RightF;
+            }
+            else if (MetroComboBoxOption03.SelectedIndex == 1)
+            {
+                PictureBoxLogo01.Image = EmbeddedResources.LeftF;
+            }
+        }
+
+        private void UpdateFirstLinkTip(object sender, EventArgs e)
+        {
+            if (ComboBoxPosition02.SelectedIndex == 0)
+            {
+                ToolTipMain.SetToolTip(MetroLinkOption01, "Find 0112_WE9LE_PL_0_E.bin");
+            }
+            else if (ComboBoxPosition02.SelectedIndex == 1)
+            {
+                ToolTipMain.SetToolTip(MetroLinkOption01, "Find winning_eleven_pes_edit.exe");
+            }
+        }
+
+        private void UpdateSecondLinkTip(object sender, EventArgs e)
+        {
+            if (ComboBoxPosition02.SelectedIndex == 0)
+            {
+                ToolTipMain.SetToolTip(MetroLinkOption02, "Extract featurespatch.sav files to C:\\evo\\featurespatch");
+            }
+            else if (ComboBoxPosition02.SelectedIndex == 1)
+            {
+                ToolTipMain.SetToolTip(MetroLinkOption02, "Extract featspatch.sav files to C:\\evo\\featspatch");
+            }
+        }
+
+        public void btnSearch_Click(object sender, EventArgs e)
+        {
+            if (string.Compare(MetroTextBoxEdit01.Text, String.Empty) == 0) return;
+
+            if (ListBoxPlayers.SelectedIndex == -1) ListBoxPlayers.SelectedIndex = 0;
+
+            int index = ListBoxPlayers.FindString(MetroTextBoxEdit01.Text, ListBoxPlayers.SelectedIndex);
+
+            if (index != -1) ListBoxPlayers.SetSelected(index, true);
+            else if (ComboBoxPosition02.SelectedIndex == 0)
+                MetroFramework.MetroMessageBox.Show(this, @"Player Not Found!".ToUpper(), @"File not Found!",
+                    MessageBoxButtons.OK, MessageBoxIcon.Information);
+            else if (ComboBoxPosition02.SelectedIndex == 1)
+            {
+                DialogResult b = MetroFramework.MetroMessageBox.Show(this, @"Player Not Found!".ToUpper(), @"File not Found!",
+                    MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+        }
+    }
+}
