@@ -129,6 +129,7 @@ namespace PES_2017_Player_Editor
 					BinaryReader binaryReader = new BinaryReader(fileStream);
 					try
 					{
+						ListBoxPlayers.Items.Clear();
 						long num = -48L;
 						int num2 = Convert.ToInt32(text2);
 						int num3 = 1;

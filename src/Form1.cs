@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using MetroFramework.Controls;
 using MetroFramework.Components;
 using MetroFramework.Forms;
+using ICSharpCode.SharpZipLib.Zip.Compression.Streams;
 
 namespace PES_2017_Player_Editor
 {
@@ -839,6 +840,59 @@ namespace PES_2017_Player_Editor
         private PictureBox PictureBoxPhoto05;
 
         private PictureBox PictureBoxPhoto06;
+
+        private readonly System.Collections.Generic.List<System.Drawing.Text.PrivateFontCollection> fontCollections = new System.Collections.Generic.List<System.Drawing.Text.PrivateFontCollection>();
+
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        // Loads a font file's bytes into a private collection kept for the form's life (AddFontMemResourceEx exists on Windows only).
+        private FontFamily LoadFontFamily(byte[] fontData)
+        {
+            System.Drawing.Text.PrivateFontCollection fonts = new System.Drawing.Text.PrivateFontCollection();
+            IntPtr data = Marshal.AllocCoTaskMem(fontData.Length);
+            Marshal.Copy(fontData, 0, data, fontData.Length);
+            fonts.AddMemoryFont(data, fontData.Length);
+            fontCollections.Add(fonts);
+            FontFamily family = fonts.Families[0];
+            try
+            {
+                family.GetEmHeight(FontStyle.Regular);
+            }
+            catch (ArgumentException)
+            {
+                // libgdiplus (Mono) cannot measure a private font: take the installed family of that name.
+                family = new FontFamily(family.Name);
+            }
+            return family;
+        }
+
+        private byte[] DecompressData(byte[] data)
+        {
+            using (System.IO.MemoryStream output = new System.IO.MemoryStream())
+            using (InflaterInputStream input = new InflaterInputStream(new System.IO.MemoryStream(data)))
+            {
+                input.CopyTo(output);
+                return output.ToArray();
+            }
+        }
+
+        private byte[] CompressData(byte[] data)
+        {
+            System.IO.MemoryStream output = new System.IO.MemoryStream();
+            using (DeflaterOutputStream deflater = new DeflaterOutputStream(output))
+            {
+                deflater.Write(data, 0, data.Length);
+            }
+            return output.ToArray();
+        }
+
+        private static string ByteToBinaryText(byte value)
+        {
+            return Convert.ToString(value, 2).PadLeft(8, '0');
+        }
 
         private static Func<byte, string> ByteToTextConverter;
     }

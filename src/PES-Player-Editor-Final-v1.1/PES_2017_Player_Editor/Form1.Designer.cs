@@ -83,7 +83,7 @@ namespace PES_2017_Player_Editor
 
             if (this.ComboBoxOption04.SelectedIndex >= 0 && this.ComboBoxOption04.SelectedIndex <= 2)
             {
-                this.NumericRating49.Value = 2 - this.ComboBoxOption04.SelectedIndex;
+                this.NumericRating80.Value = 2 - this.ComboBoxOption04.SelectedIndex;
             }
             if (this.ComboBoxOption02.SelectedIndex >= 0 && this.ComboBoxOption02.SelectedIndex <= 2)
             {
@@ -435,6 +435,195 @@ namespace PES_2017_Player_Editor
                 this.StatusLabelMain.Text = this.MetroTextBoxEdit05.Text + StringTable.DecodeString(8348);
             }
             this.ListBoxPlayers.Items[this.ListBoxPlayers.SelectedIndex] = this.MetroTextBoxEdit05.Text;
+        }
+
+        // Loads the selected player's record into the editor: the exact inverse of SavePlayerEdits.
+        private void LoadSelectedPlayer(object sender, EventArgs e)
+        {
+            if (this.ListBoxPlayers.SelectedIndex == -1)
+            {
+                return;
+            }
+            byte[] record = new byte[192];
+            using (FileStream stream = File.OpenRead(StartupPaths.DataFolderPath))
+            {
+                stream.Position = this.ListBoxPlayers.SelectedIndex * 192L;
+                stream.Read(record, 0, record.Length);
+            }
+            this.MetroTextBoxEdit04.Text = BitConverter.ToUInt32(record, 0).ToString();
+            LoadField(this.NumericRating05, record, StartupPaths.OffsetSlot01, 25, 7, 30);
+            LoadField(this.NumericRating06, record, StartupPaths.OffsetSlot01, 18, 7, 132);
+            LoadField(this.NumericRating37, record, StartupPaths.OffsetSlot01, 9, 9, 0);
+            LoadField(this.NumericRating38, record, StartupPaths.OffsetSlot01, 0, 9, 0);
+            LoadField(this.NumericRating44, record, StartupPaths.OffsetSlot02, 31, 1, 0);
+            LoadField(this.NumericRating31, record, StartupPaths.OffsetSlot02, 25, 6, 40);
+            LoadField(this.NumericRating14, record, StartupPaths.OffsetSlot02, 19, 6, 40);
+            LoadField(this.NumericRating19, record, StartupPaths.OffsetSlot02, 13, 6, 40);
+            LoadField(this.NumericRating22, record, StartupPaths.OffsetSlot02, 7, 6, 40);
+            LoadField(this.NumericRating34, record, StartupPaths.OffsetSlot02, 0, 7, 0);
+            LoadField(this.NumericRating12, record, StartupPaths.OffsetSlot03, 24, 6, 40);
+            LoadField(this.NumericRating15, record, StartupPaths.OffsetSlot03, 18, 6, 40);
+            LoadField(this.NumericRating25, record, StartupPaths.OffsetSlot03, 12, 6, 40);
+            LoadField(this.NumericRating32, record, StartupPaths.OffsetSlot03, 6, 6, 40);
+            LoadField(this.NumericRating17, record, StartupPaths.OffsetSlot03, 0, 6, 40);
+            LoadField(this.NumericRating55, record, StartupPaths.OffsetSlot04, 30, 2, 0);
+            LoadField(this.NumericRating16, record, StartupPaths.OffsetSlot04, 24, 6, 40);
+            LoadField(this.NumericRating13, record, StartupPaths.OffsetSlot04, 18, 6, 40);
+            LoadField(this.NumericRating21, record, StartupPaths.OffsetSlot04, 12, 6, 40);
+            LoadField(this.NumericRating30, record, StartupPaths.OffsetSlot04, 6, 6, 40);
+            LoadField(this.NumericRating28, record, StartupPaths.OffsetSlot04, 0, 6, 40);
+            LoadField(this.NumericRating02, record, StartupPaths.OffsetSlot05, 30, 2, 1);
+            LoadField(this.NumericRating29, record, StartupPaths.OffsetSlot05, 24, 6, 40);
+            LoadField(this.NumericRating18, record, StartupPaths.OffsetSlot05, 18, 6, 40);
+            LoadField(this.NumericRating27, record, StartupPaths.OffsetSlot05, 12, 6, 40);
+            LoadField(this.NumericRating24, record, StartupPaths.OffsetSlot05, 6, 6, 40);
+            LoadField(this.NumericRating23, record, StartupPaths.OffsetSlot05, 0, 6, 40);
+            LoadField(this.NumericRating67, record, StartupPaths.OffsetSlot06, 30, 2, 0);
+            LoadField(this.NumericRating07, record, StartupPaths.OffsetSlot06, 24, 6, 15);
+            LoadField(this.NumericRating20, record, StartupPaths.OffsetSlot06, 18, 6, 40);
+            LoadField(this.NumericRating36, record, StartupPaths.OffsetSlot06, 12, 6, 40);
+            LoadField(this.NumericRating26, record, StartupPaths.OffsetSlot06, 6, 6, 40);
+            LoadField(this.NumericRating33, record, StartupPaths.OffsetSlot06, 0, 6, 40);
+            LoadField(this.NumericRating11, record, StartupPaths.OffsetSlot07, 30, 2, 1);
+            LoadField(this.NumericRating77, record, StartupPaths.OffsetSlot07, 28, 2, 0);
+            LoadField(this.NumericRating68, record, StartupPaths.OffsetSlot07, 25, 3, 0);
+            LoadField(this.NumericRating139, record, StartupPaths.OffsetSlot07, 22, 3, 1);
+            LoadField(this.NumericRating140, record, StartupPaths.OffsetSlot07, 19, 3, 1);
+            LoadField(this.NumericRating03, record, StartupPaths.OffsetSlot07, 16, 3, 1);
+            LoadField(this.NumericRating09, record, StartupPaths.OffsetSlot07, 13, 3, 1);
+            LoadField(this.NumericRating71, record, StartupPaths.OffsetSlot07, 9, 4, 0);
+            LoadField(this.NumericRating04, record, StartupPaths.OffsetSlot07, 5, 4, 1);
+            LoadField(this.NumericRating72, record, StartupPaths.OffsetSlot07, 0, 5, 0);
+            LoadField(this.NumericRating91, record, StartupPaths.OffsetSlot08, 31, 1, 0);
+            LoadField(this.NumericRating92, record, StartupPaths.OffsetSlot08, 30, 1, 0);
+            LoadField(this.NumericRating138, record, StartupPaths.OffsetSlot08, 28, 2, 1);
+            LoadField(this.NumericRating88, record, StartupPaths.OffsetSlot08, 26, 2, 0);
+            LoadField(this.NumericRating80, record, StartupPaths.OffsetSlot08, 24, 2, 0);
+            LoadField(this.NumericRating84, record, StartupPaths.OffsetSlot08, 22, 2, 0);
+            LoadField(this.NumericRating90, record, StartupPaths.OffsetSlot08, 20, 2, 0);
+            LoadField(this.NumericRating93, record, StartupPaths.OffsetSlot08, 18, 2, 0);
+            LoadField(this.NumericRating89, record, StartupPaths.OffsetSlot08, 16, 2, 0);
+            LoadField(this.NumericRating85, record, StartupPaths.OffsetSlot08, 14, 2, 0);
+            LoadField(this.NumericRating87, record, StartupPaths.OffsetSlot08, 12, 2, 0);
+            LoadField(this.NumericRating01, record, StartupPaths.OffsetSlot08, 10, 2, 1);
+            LoadField(this.NumericRating83, record, StartupPaths.OffsetSlot08, 8, 2, 0);
+            LoadField(this.NumericRating10, record, StartupPaths.OffsetSlot08, 6, 2, 1);
+            LoadField(this.NumericRating81, record, StartupPaths.OffsetSlot08, 4, 2, 0);
+            LoadField(this.NumericRating08, record, StartupPaths.OffsetSlot08, 2, 2, 1);
+            LoadField(this.NumericRating82, record, StartupPaths.OffsetSlot08, 0, 2, 0);
+            LoadField(this.NumericRating131, record, StartupPaths.OffsetSlot09, 31, 1, 0);
+            LoadField(this.NumericRating119, record, StartupPaths.OffsetSlot09, 30, 1, 0);
+            LoadField(this.NumericRating105, record, StartupPaths.OffsetSlot09, 29, 1, 0);
+            LoadField(this.NumericRating106, record, StartupPaths.OffsetSlot09, 28, 1, 0);
+            LoadField(this.NumericRating122, record, StartupPaths.OffsetSlot09, 27, 1, 0);
+            LoadField(this.NumericRating102, record, StartupPaths.OffsetSlot09, 26, 1, 0);
+            LoadField(this.NumericRating99, record, StartupPaths.OffsetSlot09, 25, 1, 0);
+            LoadField(this.NumericRating109, record, StartupPaths.OffsetSlot09, 24, 1, 0);
+            LoadField(this.NumericRating115, record, StartupPaths.OffsetSlot09, 23, 1, 0);
+            LoadField(this.NumericRating128, record, StartupPaths.OffsetSlot09, 22, 1, 0);
+            LoadField(this.NumericRating116, record, StartupPaths.OffsetSlot09, 21, 1, 0);
+            LoadField(this.NumericRating113, record, StartupPaths.OffsetSlot09, 20, 1, 0);
+            LoadField(this.NumericRating129, record, StartupPaths.OffsetSlot09, 19, 1, 0);
+            LoadField(this.NumericRating127, record, StartupPaths.OffsetSlot09, 18, 1, 0);
+            LoadField(this.NumericRating130, record, StartupPaths.OffsetSlot09, 17, 1, 0);
+            LoadField(this.NumericRating124, record, StartupPaths.OffsetSlot09, 16, 1, 0);
+            LoadField(this.NumericRating112, record, StartupPaths.OffsetSlot09, 15, 1, 0);
+            LoadField(this.NumericRating114, record, StartupPaths.OffsetSlot09, 14, 1, 0);
+            LoadField(this.NumericRating126, record, StartupPaths.OffsetSlot09, 13, 1, 0);
+            LoadField(this.NumericRating103, record, StartupPaths.OffsetSlot09, 12, 1, 0);
+            LoadField(this.NumericRating125, record, StartupPaths.OffsetSlot09, 11, 1, 0);
+            LoadField(this.NumericRating120, record, StartupPaths.OffsetSlot09, 10, 1, 0);
+            LoadField(this.NumericRating118, record, StartupPaths.OffsetSlot09, 9, 1, 0);
+            LoadField(this.NumericRating110, record, StartupPaths.OffsetSlot09, 8, 1, 0);
+            LoadField(this.NumericRating100, record, StartupPaths.OffsetSlot09, 7, 1, 0);
+            LoadField(this.NumericRating104, record, StartupPaths.OffsetSlot09, 6, 1, 0);
+            LoadField(this.NumericRating107, record, StartupPaths.OffsetSlot09, 5, 1, 0);
+            LoadField(this.NumericRating123, record, StartupPaths.OffsetSlot09, 4, 1, 0);
+            LoadField(this.NumericRating108, record, StartupPaths.OffsetSlot09, 3, 1, 0);
+            LoadField(this.NumericRating98, record, StartupPaths.OffsetSlot09, 2, 1, 0);
+            LoadField(this.NumericRating121, record, StartupPaths.OffsetSlot09, 1, 1, 0);
+            LoadField(this.NumericRating111, record, StartupPaths.OffsetSlot09, 0, 1, 0);
+            LoadField(this.NumericRating137, record, StartupPaths.OffsetSlot10, 7, 1, 0);
+            LoadField(this.NumericRating136, record, StartupPaths.OffsetSlot10, 6, 1, 0);
+            LoadField(this.NumericRating135, record, StartupPaths.OffsetSlot10, 5, 1, 0);
+            LoadField(this.NumericRating134, record, StartupPaths.OffsetSlot10, 4, 1, 0);
+            LoadField(this.NumericRating101, record, StartupPaths.OffsetSlot10, 3, 1, 0);
+            LoadField(this.NumericRating133, record, StartupPaths.OffsetSlot10, 2, 1, 0);
+            LoadField(this.NumericRating132, record, StartupPaths.OffsetSlot10, 1, 1, 0);
+            LoadField(this.NumericRating117, record, StartupPaths.OffsetSlot10, 0, 1, 0);
+            SelectIndex(this.ComboBoxPosition01, this.NumericRating71.Value);
+            SelectIndex(this.MetroComboBoxOption01, this.NumericRating72.Value);
+            SelectIndex(this.MetroComboBoxOption03, this.NumericRating128.Value);
+            SelectIndex(this.MetroComboBoxOption05, this.NumericRating130.Value);
+            this.ComboBoxOption02.SelectedIndex = 2 - (int)this.NumericRating55.Value;
+            this.ComboBoxOption05.SelectedIndex = 2 - (int)this.NumericRating77.Value;
+            this.ComboBoxOption13.SelectedIndex = 2 - (int)this.NumericRating88.Value;
+            this.ComboBoxOption04.SelectedIndex = 2 - (int)this.NumericRating80.Value;
+            this.ComboBoxOption07.SelectedIndex = 2 - (int)this.NumericRating84.Value;
+            this.ComboBoxOption11.SelectedIndex = 2 - (int)this.NumericRating90.Value;
+            this.ComboBoxOption01.SelectedIndex = 2 - (int)this.NumericRating93.Value;
+            this.ComboBoxOption06.SelectedIndex = 2 - (int)this.NumericRating89.Value;
+            this.ComboBoxOption10.SelectedIndex = 2 - (int)this.NumericRating85.Value;
+            this.ComboBoxOption03.SelectedIndex = 2 - (int)this.NumericRating87.Value;
+            this.ComboBoxOption12.SelectedIndex = 2 - (int)this.NumericRating83.Value;
+            this.ComboBoxOption09.SelectedIndex = 2 - (int)this.NumericRating81.Value;
+            this.ComboBoxOption08.SelectedIndex = 2 - (int)this.NumericRating82.Value;
+            this.MetroCheckBoxOption03.Checked = this.NumericRating44.Value == 1;
+            this.MetroCheckBoxOption21.Checked = this.NumericRating91.Value == 1;
+            this.MetroCheckBoxOption32.Checked = this.NumericRating92.Value == 1;
+            this.MetroCheckBoxOption06.Checked = this.NumericRating131.Value == 1;
+            this.MetroCheckBoxOption34.Checked = this.NumericRating119.Value == 1;
+            this.MetroCheckBoxOption20.Checked = this.NumericRating105.Value == 1;
+            this.MetroCheckBoxOption19.Checked = this.NumericRating106.Value == 1;
+            this.MetroCheckBoxOption31.Checked = this.NumericRating122.Value == 1;
+            this.MetroCheckBoxOption12.Checked = this.NumericRating102.Value == 1;
+            this.MetroCheckBoxOption09.Checked = this.NumericRating99.Value == 1;
+            this.MetroCheckBoxOption16.Checked = this.NumericRating109.Value == 1;
+            this.MetroCheckBoxOption26.Checked = this.NumericRating115.Value == 1;
+            this.MetroCheckBoxOption27.Checked = this.NumericRating116.Value == 1;
+            this.MetroCheckBoxOption24.Checked = this.NumericRating113.Value == 1;
+            this.MetroCheckBoxOption05.Checked = this.NumericRating129.Value == 1;
+            this.MetroCheckBoxOption02.Checked = this.NumericRating124.Value == 1;
+            this.MetroCheckBoxOption23.Checked = this.NumericRating112.Value == 1;
+            this.MetroCheckBoxOption25.Checked = this.NumericRating114.Value == 1;
+            this.MetroCheckBoxOption13.Checked = this.NumericRating103.Value == 1;
+            this.MetroCheckBoxOption29.Checked = this.NumericRating120.Value == 1;
+            this.MetroCheckBoxOption35.Checked = this.NumericRating118.Value == 1;
+            this.MetroCheckBoxOption15.Checked = this.NumericRating110.Value == 1;
+            this.MetroCheckBoxOption10.Checked = this.NumericRating100.Value == 1;
+            this.MetroCheckBoxOption14.Checked = this.NumericRating104.Value == 1;
+            this.MetroCheckBoxOption18.Checked = this.NumericRating107.Value == 1;
+            this.MetroCheckBoxOption01.Checked = this.NumericRating123.Value == 1;
+            this.MetroCheckBoxOption17.Checked = this.NumericRating108.Value == 1;
+            this.MetroCheckBoxOption08.Checked = this.NumericRating98.Value == 1;
+            this.MetroCheckBoxOption30.Checked = this.NumericRating121.Value == 1;
+            this.MetroCheckBoxOption22.Checked = this.NumericRating111.Value == 1;
+            this.MetroCheckBoxOption07.Checked = this.NumericRating134.Value == 1;
+            this.MetroCheckBoxOption11.Checked = this.NumericRating101.Value == 1;
+            this.MetroCheckBoxOption04.Checked = this.NumericRating133.Value == 1;
+            this.MetroCheckBoxOption33.Checked = this.NumericRating132.Value == 1;
+            this.MetroCheckBoxOption28.Checked = this.NumericRating117.Value == 1;
+            this.MetroTextBoxEdit05.Text = ReadName(record, int.Parse(StringTable.DecodeString(8301)));
+            this.MetroTextBoxEdit06.Text = ReadName(record, int.Parse(StringTable.DecodeString(2064)));
+            this.MetroTextButtonOption02.Enabled = true;
+        }
+
+        // Sets a field from its bits in the little-endian word at the slot's offset; the flags of the last slot are its first byte.
+        private static void LoadField(NumericUpDown field, byte[] record, int offset, int lowestBit, int bits, int minus)
+        {
+            uint word = offset == StartupPaths.OffsetSlot10 ? record[offset] : BitConverter.ToUInt32(record, offset);
+            field.Value = ((word >> lowestBit) & ((1u << bits) - 1)) + minus;
+        }
+
+        private static void SelectIndex(ComboBox comboBox, decimal value)
+        {
+            comboBox.SelectedIndex = value < comboBox.Items.Count ? (int)value : -1;
+        }
+
+        private static string ReadName(byte[] record, int offset)
+        {
+            int length = Array.IndexOf(record, (byte)0, offset, 30) - offset;
+            return Encoding.UTF8.GetString(record, offset, length < 0 ? 30 : length);
         }
     }
 }
