@@ -137,7 +137,7 @@ namespace PES_2017_Player_Editor
 						{
 							num += 192L;
 							fileStream.Seek(num, SeekOrigin.Begin);
-							ListBoxPlayers.Items.Add(Encoding.UTF8.GetString(binaryReader.ReadBytes(46)));
+							ListBoxPlayers.Items.Add(Encoding.UTF8.GetString(binaryReader.ReadBytes(46)).TrimEnd('\0'));
 							num3++;
 						}
 					}

@@ -1,0 +1,157 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using MetroFramework.Controls;
+using PES_2017_Player_Editor;
+using Xunit;
+
+public class FileJobsTests
+{
+    [Fact]
+    public void OpeningAPlayerFileListsItsPlayersAndEnablesTheFileJobs()
+    {
+        using (Form1 form = Editor.Start())
+        {
+            Editor.Open(form, Editor.PlayerFile(Editor.Players));
+
+            Assert.Equal(new[] { "LIONEL MESSI", "NEYMAR", "LUIS SUAREZ" }, Editor.Get<ListBox>(form, "ListBoxPlayers").Items.Cast<string>());
+            Assert.Equal("Players count: 3", Editor.Get<MetroLabel>(form, "MetroLabelField43").Text);
+            Assert.True(Editor.Get<ToolStripMenuItem>(form, "MenuItemOption02").Enabled);
+            Assert.True(Editor.Get<Button>(form, "MetroTextButtonOption05").Enabled);
+            Assert.True(Editor.Get<Button>(form, "MetroTextButtonOption06").Enabled);
+        }
+    }
+
+    [Fact]
+    public void PickingAPlayerLoadsEveryFieldSoThatSavingItUnchangedKeepsTheRecord()
+    {
+        using (Form1 form = Editor.Start())
+        {
+            Editor.Open(form, Editor.PlayerFile(Editor.Players));
+            Assert.False(Editor.Get<Button>(form, "MetroTextButtonOption02").Enabled);
+
+            Editor.Get<ListBox>(form, "ListBoxPlayers").SelectedIndex = 1;
+
+            Assert.Equal("NEYMAR", Editor.Get<MetroTextBox>(form, "MetroTextBoxEdit05").Text);
+            Assert.Equal("NEYMAR JR", Editor.Get<MetroTextBox>(form, "MetroTextBoxEdit06").Text);
+            Assert.Equal("40352", Editor.Get<MetroTextBox>(form, "MetroTextBoxEdit04").Text);
+            Editor.Get<Button>(form, "MetroTextButtonOption02").PerformClick();
+            Assert.Equal(Editor.Players[1], Editor.WorkingRecord(1));
+        }
+    }
+
+    [Fact]
+    public void EditsSavedAndWrittenToANewFileOpenAgainWithTheOtherPlayersUnchanged()
+    {
+        string saved = Path.Combine(Path.GetDirectoryName(Editor.PlayerFile()), "Edited.bin");
+        bool rabona;
+        int foot;
+        using (Form1 form = Editor.Start())
+        {
+            Editor.Open(form, Editor.PlayerFile(Editor.Players));
+            Editor.Get<ListBox>(form, "ListBoxPlayers").SelectedIndex = 1;
+            Editor.Get<MetroTextBox>(form, "MetroTextBoxEdit05").Text = "NEYMAR DA SILVA";
+            Editor.Get<NumericUpDown>(form, "NumericRating18").Value = 91;
+            Editor.Get<NumericUpDown>(form, "NumericRating26").Value = 95;
+            Editor.Get<ComboBox>(form, "ComboBoxOption04").SelectedIndex = 1;
+            Editor.Get<ComboBox>(form, "ComboBoxOption09").SelectedIndex = 0;
+            rabona = !Editor.Get<CheckBox>(form, "MetroCheckBoxOption16").Checked;
+            Editor.Get<CheckBox>(form, "MetroCheckBoxOption16").Checked = rabona;
+            foot = 1 - Editor.Get<ComboBox>(form, "MetroComboBoxOption03").SelectedIndex;
+            Editor.Get<ComboBox>(form, "MetroComboBoxOption03").SelectedIndex = foot;
+            Editor.Get<Button>(form, "MetroTextButtonOption02").PerformClick();
+            Assert.Equal("NEYMAR DA SILVA", Editor.Get<ListBox>(form, "ListBoxPlayers").Items[1]);
+
+            List<string> messages = new List<string>();
+            Editor.Answer(Editor.FileName(saved), Editor.Ok(messages));
+            Editor.Get<ToolStripMenuItem>(form, "MenuItemOption02").PerformClick();
+            Assert.Equal(new[] { "Saved" }, messages);
+        }
+        byte[] records = Editor.Unzlib(saved);
+        Assert.Equal(Editor.Players[0], records.Take(192));
+        Assert.Equal(Editor.Players[2], records.Skip(384));
+        using (Form1 form = Editor.Start())
+        {
+            Editor.Open(form, saved);
+            Editor.Get<ListBox>(form, "ListBoxPlayers").SelectedIndex = 1;
+            Assert.Equal("NEYMAR DA SILVA", Editor.Get<MetroTextBox>(form, "MetroTextBoxEdit05").Text);
+            Assert.Equal(91, Editor.Get<NumericUpDown>(form, "NumericRating18").Value);
+            Assert.Equal(95, Editor.Get<NumericUpDown>(form, "NumericRating26").Value);
+            Assert.Equal(1, Editor.Get<ComboBox>(form, "ComboBoxOption04").SelectedIndex);
+            Assert.Equal(0, Editor.Get<ComboBox>(form, "ComboBoxOption09").SelectedIndex);
+            Assert.Equal(rabona, Editor.Get<CheckBox>(form, "MetroCheckBoxOption16").Checked);
+            Assert.Equal(foot, Editor.Get<ComboBox>(form, "MetroComboBoxOption03").SelectedIndex);
+        }
+    }
+
+    [Fact]
+    public void SearchSelectsTheNextPlayerWhoseNameStartsWithTheTextAndTellsWhenNoneDoes()
+    {
+        using (Form1 form = Editor.Start())
+        {
+            Editor.Open(form, Editor.PlayerFile(Editor.Players));
+            MetroTextBox search = Editor.Get<MetroTextBox>(form, "MetroTextBoxEdit01");
+            ListBox list = Editor.Get<ListBox>(form, "ListBoxPlayers");
+
+            search.CustomButton.PerformClick();
+            Assert.Equal(-1, list.SelectedIndex);
+            search.Text = "L";
+            search.CustomButton.PerformClick();
+            Assert.Equal(2, list.SelectedIndex);
+            search.CustomButton.PerformClick();
+            Assert.Equal(0, list.SelectedIndex);
+
+            List<string> messages = new List<string>();
+            Editor.Answer(Editor.Ok(messages));
+            search.Text = "ZIDANE";
+            search.CustomButton.PerformClick();
+            Assert.Equal(new[] { "File not Found!" }, messages);
+            Assert.Equal(0, list.SelectedIndex);
+        }
+    }
+
+    [Fact]
+    public void ListToTextWritesEveryNameOnALine()
+    {
+        string text = Path.Combine(Path.GetDirectoryName(Editor.PlayerFile()), "Players.txt");
+        using (Form1 form = Editor.Start())
+        {
+            Editor.Open(form, Editor.PlayerFile(Editor.Players));
+            Editor.Answer(Editor.FileName(text), Editor.Ok(new List<string>()));
+            Editor.Get<ToolStripMenuItem>(form, "MenuItemOption05").PerformClick();
+        }
+        Assert.Equal(new[] { "LIONEL MESSI", "NEYMAR", "LUIS SUAREZ" }, File.ReadAllLines(text));
+    }
+
+    [Fact]
+    public void ExportWritesTheSelectedRecordIntoTheExportFolderUnderItsIdAndShirtName()
+    {
+        string exported = Application.StartupPath + "/Export/40352_NEYMAR JR.player";
+        File.Delete(exported);
+        using (Form1 form = Editor.Start())
+        {
+            Editor.Open(form, Editor.PlayerFile(Editor.Players));
+            Editor.Get<ListBox>(form, "ListBoxPlayers").SelectedIndex = 1;
+            Editor.Answer(Editor.Ok(new List<string>()));
+            Editor.Get<Button>(form, "MetroTextButtonOption05").PerformClick();
+        }
+        Assert.Equal(Editor.Players[1], File.ReadAllBytes(exported));
+    }
+
+    [Fact]
+    public void ImportReplacesAllButTheFirstTwelveBytesOfTheSelectedPlayer()
+    {
+        string import = Path.Combine(Path.GetDirectoryName(Editor.PlayerFile()), "Other.player");
+        byte[] other = Editor.Record(9, 1, "ZINEDINE ZIDANE", "ZIDANE");
+        File.WriteAllBytes(import, other);
+        using (Form1 form = Editor.Start())
+        {
+            Editor.Open(form, Editor.PlayerFile(Editor.Players));
+            Editor.Get<ListBox>(form, "ListBoxPlayers").SelectedIndex = 0;
+            Editor.Answer(Editor.FileName(import), Editor.Ok(new List<string>()));
+            Editor.Get<Button>(form, "MetroTextButtonOption06").PerformClick();
+        }
+        Assert.Equal(Editor.Players[0].Take(12).Concat(other.Skip(12)), Editor.WorkingRecord(0));
+    }
+}
