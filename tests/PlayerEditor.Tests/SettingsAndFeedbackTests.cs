@@ -1,0 +1,260 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using App.Support;
+using MetroFramework;
+using MetroFramework.Controls;
+using PES_2017_Player_Editor;
+using Xunit;
+
+public class SettingsAndFeedbackTests
+{
+    private static readonly Color Red = Color.FromArgb(215, 0, 0), Orange = Color.FromArgb(215, 88, 0), Gold = Color.FromArgb(199, 155, 8),
+        Olive = Color.FromArgb(126, 139, 8), Grey = Color.FromArgb(126, 126, 126);
+
+    private static void RaiseEvent(Control control, string method, EventArgs e)
+    {
+        typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
+    }
+
+    [Fact]
+    public void SettingsSavedInTheSettingsWindowAreAppliedAtTheNextStart()
+    {
+        try
+        {
+            using (Form1 form = Editor.Start())
+            {
+                Editor.Get<ToolStripMenuItem>(form, "MenuItemOption06").PerformClick();
+                SettingsForm settings = Application.OpenForms.OfType<SettingsForm>().Single();
+                Editor.Pump(() => Form.ActiveForm == settings);
+                Editor.Get<MetroComboBox>(settings, "languageComboBox").SelectedIndex = 1;
+                Editor.Get<MetroComboBox>(settings, "themeComboBox").SelectedIndex = 1;
+                Editor.Get<MetroComboBox>(settings, "styleComboBox").SelectedIndex = 12;
+                Editor.Get<Button>(settings, "saveButton").PerformClick();
+                Assert.True(settings.IsDisposed);
+            }
+            FormSetting.Default.Reload();
+            using (Form1 form = Editor.Start())
+            {
+                Assert.Equal(MetroThemeStyle.Dark, form.StyleManager.Theme);
+                Assert.Equal(MetroColorStyle.Red, form.StyleManager.Style);
+                Assert.Equal(Color.FromArgb(17, 17, 17), form.BackColor);
+                Assert.Equal("Türkçe", Editor.Get<ComboBox>(form, "ComboBoxPosition02").SelectedItem);
+                Assert.Equal("Türkiye", Editor.Get<MetroComboBox>(form, "playerComboBox").Items[1]);
+                Assert.Equal("Dosya Aç", Editor.Get<ToolStripMenuItem>(form, "MenuItemOption01").Text);
+            }
+        }
+        finally
+        {
+            FormSetting.Default.Language = "0";
+            FormSetting.Default.Theme = "0";
+            FormSetting.Default.Style = "4";
+            FormSetting.Default.Save();
+        }
+    }
+
+    [Fact]
+    public void SwitchingTheLanguageChangesTheLabelsGroupsAndListItems()
+    {
+        using (Form1 form = Editor.Start())
+        {
+            ComboBox language = Editor.Get<ComboBox>(form, "ComboBoxPosition02");
+            language.SelectedIndex = 1;
+            Assert.Equal("Hücum Yeteneği", Editor.Get<MetroLabel>(form, "MetroLabelField24").Text);
+            Assert.Equal("Oyuncu Becerileri", Editor.Get<GroupBox>(form, "GroupBoxSection02").Text);
+            Assert.Equal("KL", Editor.Get<ComboBox>(form, "ComboBoxPosition01").Items[0]);
+            Assert.Equal("Makas Çalımı", Editor.Get<MetroCheckBox>(form, "MetroCheckBoxOption31").Text);
+            language.SelectedIndex = 0;
+            Assert.Equal("Attacking Prowess", Editor.Get<MetroLabel>(form, "MetroLabelField24").Text);
+            Assert.Equal("GK", Editor.Get<ComboBox>(form, "ComboBoxPosition01").Items[0]);
+        }
+    }
+
+    [Fact]
+    public void AboutShowsTheProgramsNameAndVersion()
+    {
+        using (Form1 form = Editor.Start())
+        {
+            Editor.Get<ToolStripMenuItem>(form, "MenuItemOption09").PerformClick();
+            AboutForm about = Application.OpenForms.OfType<AboutForm>().Single();
+            Assert.Contains("PES 2017 Player Editor v1.1.0.0", Editor.Descendants(about).Select(control => control.Text));
+            about.Close();
+        }
+    }
+
+    [Fact]
+    public void PsdStatsShowsTheLinesOfThePastedTextOrTellsThatThereAreNone()
+    {
+        using (Form1 form = Editor.Start())
+        {
+            Editor.Get<MetroTabControl>(form, "MetroTabControlMain").SelectedTab = Editor.Get<MetroTabPage>(form, "MetroTabPageGeneral");
+            Button paste = Editor.Get<Button>(form, "MetroTextButtonOption01");
+            Clipboard.SetText("Name: LIONEL MESSI\nAge: 29\n\nAttack: 94");
+            paste.PerformClick();
+            PSDStats stats = Application.OpenForms.OfType<PSDStats>().Single();
+            Assert.Equal(new[] { "Name LIONEL MESSI", "Age 29", "Attack 94" },
+                Editor.Get<ListView>(stats, "statsList").Items.Cast<ListViewItem>().Select(item => item.Text + " " + item.SubItems[1].Text));
+            stats.Close();
+
+            List<string> titles = new List<string>();
+            Editor.Answer(Editor.Ok(titles));
+            Clipboard.SetText(" ");
+            paste.PerformClick();
+            Assert.Equal(new[] { "PSD Stats" }, titles);
+            Assert.Empty(Application.OpenForms.OfType<PSDStats>());
+        }
+    }
+
+    [Fact]
+    public void EveryStatIsColouredByItsValue()
+    {
+        using (Form1 form = Editor.Start())
+        {
+            foreach (int stat in new[] { 12, 13, 14, 15, 16, 17, 18, 19, 20, 21, 22, 23, 24, 25, 26, 27, 28, 29, 30, 31, 32, 33, 36 })
+            {
+                NumericUpDown field = Editor.Get<NumericUpDown>(form, "NumericRating" + stat);
+                field.Value = 99;
+                Assert.Equal(Red, field.BackColor);
+                field.Value = 60;
+                Assert.Equal(Grey, field.BackColor);
+            }
+            NumericUpDown speed = Editor.Get<NumericUpDown>(form, "NumericRating26");
+            foreach (var step in new[] { Tuple.Create(95, Red), Tuple.Create(94, Orange), Tuple.Create(90, Orange), Tuple.Create(89, Gold),
+                Tuple.Create(80, Gold), Tuple.Create(79, Olive), Tuple.Create(75, Olive), Tuple.Create(74, Grey) })
+            {
+                speed.Value = step.Item1;
+                Assert.Equal(step.Item2, speed.BackColor);
+            }
+        }
+    }
+
+    [Fact]
+    public void TheSmallScalesAreColouredByTheirSteps()
+    {
+        using (Form1 form = Editor.Start())
+        {
+            foreach (var step in new[] { Tuple.Create("11", 4, Red), Tuple.Create("11", 3, Orange), Tuple.Create("11", 2, Gold), Tuple.Create("11", 1, Grey),
+                Tuple.Create("10", 4, Red), Tuple.Create("10", 3, Orange), Tuple.Create("10", 2, Gold), Tuple.Create("10", 1, Grey),
+                Tuple.Create("09", 8, Red), Tuple.Create("09", 7, Orange), Tuple.Create("09", 6, Gold), Tuple.Create("09", 5, Grey),
+                Tuple.Create("08", 3, Red), Tuple.Create("08", 2, Orange), Tuple.Create("08", 1, Grey) })
+            {
+                NumericUpDown field = Editor.Get<NumericUpDown>(form, "NumericRating" + step.Item1);
+                field.Value = step.Item2;
+                Assert.Equal(step.Item3, field.BackColor);
+            }
+        }
+    }
+
+    [Fact]
+    public void AtMostFiveComStylesAndTenSkillsCanBeTicked()
+    {
+        using (Form1 form = Editor.Start())
+        {
+            for (int box = 1; box <= 5; box++)
+            {
+                Editor.Get<CheckBox>(form, "MetroCheckBoxOption0" + box).Checked = true;
+            }
+            Assert.False(Editor.Get<CheckBox>(form, "MetroCheckBoxOption06").Enabled);
+            Assert.Equal("5/11", Editor.Get<MetroLabel>(form, "MetroLabelField02").Text);
+            Editor.Get<CheckBox>(form, "MetroCheckBoxOption01").Checked = false;
+            Assert.True(Editor.Get<CheckBox>(form, "MetroCheckBoxOption06").Enabled);
+
+            for (int box = 8; box <= 17; box++)
+            {
+                Editor.Get<CheckBox>(form, "MetroCheckBoxOption" + box.ToString("00")).Checked = true;
+            }
+            Assert.False(Editor.Get<CheckBox>(form, "MetroCheckBoxOption18").Enabled);
+            Assert.True(Editor.Get<CheckBox>(form, "MetroCheckBoxOption17").Enabled);
+            Assert.Equal("10/11", Editor.Get<MetroLabel>(form, "MetroLabelField01").Text);
+        }
+    }
+
+    [Fact]
+    public void NamesAreTypedUpperCaseInLatinLettersWithoutDigits()
+    {
+        using (Form1 form = Editor.Start())
+        {
+            foreach (var key in new[] { Tuple.Create('a', 'A', false), Tuple.Create('7', '7', true), Tuple.Create('ş', 'S', false),
+                Tuple.Create('ç', 'C', false), Tuple.Create('ğ', 'G', false), Tuple.Create('ü', 'U', false), Tuple.Create('ö', 'O', false),
+                Tuple.Create('İ', 'I', false), Tuple.Create('Ý', 'Y', false) })
+            {
+                KeyPressEventArgs press = new KeyPressEventArgs(key.Item1);
+                RaiseEvent(Editor.Get<MetroTextBox>(form, "MetroTextBoxEdit06"), "OnKeyPress", press);
+                Assert.Equal(key.Item2, press.KeyChar);
+                Assert.Equal(key.Item3, press.Handled);
+            }
+        }
+    }
+
+    [Fact]
+    public void TheRegisteredPositionIsColouredAndGetsGradeA()
+    {
+        using (Form1 form = Editor.Start())
+        {
+            ComboBox position = Editor.Get<ComboBox>(form, "ComboBoxPosition01");
+            ComboBox leftBack = Editor.Get<ComboBox>(form, "ComboBoxOption04");
+            position.SelectedIndex = 2;
+            Assert.Equal(Color.FromArgb(36, 105, 217), position.BackColor);
+            Assert.Equal(0, leftBack.SelectedIndex);
+            Assert.NotNull(Editor.Get<PictureBox>(form, "PictureBoxFlag08").Image);
+            leftBack.SelectedIndex = 2;
+            Assert.Null(Editor.Get<PictureBox>(form, "PictureBoxFlag08").Image);
+            position.SelectedIndex = 9;
+            Assert.Equal(Color.FromArgb(190, 38, 46), position.BackColor);
+            Assert.Equal(0, Editor.Get<ComboBox>(form, "ComboBoxOption06").SelectedIndex);
+        }
+    }
+
+    [Fact]
+    public void TheStrongFootShowsItsImage()
+    {
+        using (Form1 form = Editor.Start())
+        {
+            PictureBox foot = Editor.Get<PictureBox>(form, "PictureBoxLogo01");
+            Editor.Get<ComboBox>(form, "MetroComboBoxOption03").SelectedIndex = 1;
+            Image left = foot.Image;
+            Editor.Get<ComboBox>(form, "MetroComboBoxOption03").SelectedIndex = 0;
+            Assert.NotNull(left);
+            Assert.NotSame(left, foot.Image);
+        }
+    }
+
+    [Fact]
+    public void TheStartUpProgressBarAdvancesToNineteenAndStops()
+    {
+        using (Form1 form = Editor.Start())
+        {
+            Timer timer = Editor.Get<Timer>(form, "TimerRefresh02");
+            Editor.Pump(() => !timer.Enabled);
+            Assert.Equal(19, Editor.Get<ProgressBar>(form, "ProgressBarCustom01").Value);
+        }
+    }
+
+    [Fact]
+    public void TheLinksAndTheIconButtonShowTheirTipsAndHoverColours()
+    {
+        using (Form1 form = Editor.Start())
+        {
+            ToolTip tip = Editor.Get<ToolTip>(form, "ToolTipMain");
+            MetroLink find = Editor.Get<MetroLink>(form, "MetroLinkOption01"), extract = Editor.Get<MetroLink>(form, "MetroLinkOption02");
+            RaiseEvent(find, "OnMouseEnter", EventArgs.Empty);
+            RaiseEvent(extract, "OnMouseEnter", EventArgs.Empty);
+            Assert.Equal("Find 0112_WE9LE_PL_0_E.bin", tip.GetToolTip(find));
+            Assert.Equal("Extract featurespatch.sav files to C:\\evo\\featurespatch", tip.GetToolTip(extract));
+            Editor.Get<ComboBox>(form, "ComboBoxPosition02").SelectedIndex = 1;
+            RaiseEvent(extract, "OnMouseEnter", EventArgs.Empty);
+            Assert.Equal("Extract featspatch.sav files to C:\\evo\\featspatch", tip.GetToolTip(extract));
+
+            Button icons = Editor.Get<Button>(form, "ButtonSave");
+            RaiseEvent(icons, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 1, 1, 0));
+            Assert.Equal(Color.FromArgb(57, 184, 203), icons.BackColor);
+            RaiseEvent(icons, "OnMouseLeave", EventArgs.Empty);
+            Assert.Equal(Color.FromArgb(206, 229, 247), icons.BackColor);
+            RaiseEvent(icons, "OnMouseHover", EventArgs.Empty);
+            Assert.StartsWith("Right-Click", tip.GetToolTip(icons));
+        }
+    }
+}
