@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.Drawing.Text;
+using System.IO;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using MetroFramework.Controls;
@@ -841,7 +844,7 @@ namespace PES_2017_Player_Editor
 
         private PictureBox PictureBoxPhoto06;
 
-        private readonly System.Collections.Generic.List<System.Drawing.Text.PrivateFontCollection> fontCollections = new System.Collections.Generic.List<System.Drawing.Text.PrivateFontCollection>();
+        private readonly List<PrivateFontCollection> fontCollections = new List<PrivateFontCollection>();
 
         public Form1()
         {
@@ -851,7 +854,7 @@ namespace PES_2017_Player_Editor
         // Loads a font file's bytes into a private collection kept for the form's life (AddFontMemResourceEx exists on Windows only).
         private FontFamily LoadFontFamily(byte[] fontData)
         {
-            System.Drawing.Text.PrivateFontCollection fonts = new System.Drawing.Text.PrivateFontCollection();
+            PrivateFontCollection fonts = new PrivateFontCollection();
             IntPtr data = Marshal.AllocCoTaskMem(fontData.Length);
             Marshal.Copy(fontData, 0, data, fontData.Length);
             fonts.AddMemoryFont(data, fontData.Length);
@@ -871,8 +874,8 @@ namespace PES_2017_Player_Editor
 
         private byte[] DecompressData(byte[] data)
         {
-            using (System.IO.MemoryStream output = new System.IO.MemoryStream())
-            using (InflaterInputStream input = new InflaterInputStream(new System.IO.MemoryStream(data)))
+            using (MemoryStream output = new MemoryStream())
+            using (InflaterInputStream input = new InflaterInputStream(new MemoryStream(data)))
             {
                 input.CopyTo(output);
                 return output.ToArray();
@@ -881,7 +884,7 @@ namespace PES_2017_Player_Editor
 
         private byte[] CompressData(byte[] data)
         {
-            System.IO.MemoryStream output = new System.IO.MemoryStream();
+            MemoryStream output = new MemoryStream();
             using (DeflaterOutputStream deflater = new DeflaterOutputStream(output))
             {
                 deflater.Write(data, 0, data.Length);
