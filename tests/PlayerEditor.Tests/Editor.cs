@@ -26,11 +26,6 @@ internal static class Editor
         return (T)owner.GetType().GetField(field, All).GetValue(owner);
     }
 
-    public static void Raise(object owner, string handler, EventArgs e)
-    {
-        owner.GetType().GetMethod(handler, All).Invoke(owner, new object[] { owner, e });
-    }
-
     public static IEnumerable<Control> Descendants(Control control)
     {
         return control.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(Descendants(child)));
