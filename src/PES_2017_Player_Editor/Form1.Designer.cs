@@ -439,7 +439,7 @@ namespace PES_2017_Player_Editor
             this.NumericRating35.Maximum = new decimal(new int[] { 19, 0, 0, 0 });
             this.StatusLabelVersion.Spring = true;
             this.StatusLabelVersion.TextAlign = ContentAlignment.MiddleRight;
-            this.StatusStripMain.BackColor = Color.Transparent;
+            this.StatusStripMain.DataBindings.Add("BackColor", this, "BackColor");
             this.StatusStripMain.Items.AddRange(new ToolStripItem[] {
             this.StatusLabelMain,
             this.StatusLabelInfo,

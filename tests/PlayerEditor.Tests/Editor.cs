@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -139,6 +140,17 @@ internal static class Editor
     {
         Answer(FileName(path));
         Get<ToolStripMenuItem>(form, "MenuItemOption01").PerformClick();
+    }
+
+    // The colour that the status strip is painted with, between its texts.
+    public static int StatusStripColour(Form1 form)
+    {
+        StatusStrip strip = Get<StatusStrip>(form, "StatusStripMain");
+        using (Bitmap bitmap = new Bitmap(strip.Width, strip.Height))
+        {
+            strip.DrawToBitmap(bitmap, new Rectangle(Point.Empty, strip.Size));
+            return bitmap.GetPixel(strip.Width / 2, strip.Height / 2).ToArgb();
+        }
     }
 
     public static byte[] WorkingRecord(int index)

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -38,6 +39,9 @@ public class FileJobsTests
             Assert.Equal("40352", Editor.Get<MetroTextBox>(form, "MetroTextBoxEdit04").Text);
             Editor.Get<Button>(form, "MetroTextButtonOption02").PerformClick();
             Assert.Equal(Editor.Players[1], Editor.WorkingRecord(1));
+            Assert.Equal("NEYMAR has been saved.", Editor.Get<ToolStripStatusLabel>(form, "StatusLabelMain").Text);
+            Assert.Equal(Color.White.ToArgb(), Editor.StatusStripColour(form));
+            Assert.Equal(Color.Black.ToArgb(), Editor.Get<StatusStrip>(form, "StatusStripMain").ForeColor.ToArgb());
         }
     }
 

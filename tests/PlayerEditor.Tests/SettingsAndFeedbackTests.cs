@@ -42,6 +42,8 @@ public class SettingsAndFeedbackTests
                 Assert.Equal(MetroThemeStyle.Dark, form.StyleManager.Theme);
                 Assert.Equal(MetroColorStyle.Red, form.StyleManager.Style);
                 Assert.Equal(Color.FromArgb(17, 17, 17), form.BackColor);
+                Assert.Equal(form.BackColor.ToArgb(), Editor.StatusStripColour(form));
+                Assert.Equal(Color.White, Editor.Get<StatusStrip>(form, "StatusStripMain").ForeColor);
                 Assert.Equal("Türkçe", Editor.Get<ComboBox>(form, "ComboBoxPosition02").SelectedItem);
                 Assert.Equal("Türkiye", Editor.Get<MetroComboBox>(form, "playerComboBox").Items[1]);
                 Assert.Equal("Dosya Aç", Editor.Get<ToolStripMenuItem>(form, "MenuItemOption01").Text);
