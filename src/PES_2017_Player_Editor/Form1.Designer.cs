@@ -314,6 +314,7 @@ namespace PES_2017_Player_Editor
             this.NumericRating130 = new NumericUpDown();
             this.NumericRating71 = new NumericUpDown();
             this.NumericRating72 = new NumericUpDown();
+            this.NumericRating45 = new NumericUpDown();
             this.NumericRating55 = new NumericUpDown();
             this.NumericRating77 = new NumericUpDown();
             this.NumericRating88 = new NumericUpDown();
@@ -1353,6 +1354,7 @@ namespace PES_2017_Player_Editor
             this.NumericRating130.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
             this.NumericRating71.Maximum = new decimal(new int[] { 15, 0, 0, 0 });
             this.NumericRating72.Maximum = new decimal(new int[] { 31, 0, 0, 0 });
+            this.NumericRating45.Maximum = new decimal(new int[] { 3, 0, 0, 0 });
             this.NumericRating55.Maximum = new decimal(new int[] { 3, 0, 0, 0 });
             this.NumericRating77.Maximum = new decimal(new int[] { 3, 0, 0, 0 });
             this.NumericRating88.Maximum = new decimal(new int[] { 3, 0, 0, 0 });

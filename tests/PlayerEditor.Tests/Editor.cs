@@ -91,15 +91,12 @@ internal static class Editor
         }
     }
 
-    // A record as the editor writes it, with every other bit set at random: the id at 0, the words at 12-51 (slot 3's
-    // top bits repeating slot 2's top bit, the flags word a single byte), the shirt name at 112 and the player name at 144.
+    // A record with every bit set at random but the id at 0, the shirt name at 112 and the player name at 144.
     public static byte[] Record(int seed, uint id, string name, string shirt)
     {
         byte[] record = new byte[192];
         new Random(seed).NextBytes(record);
         BitConverter.GetBytes(id).CopyTo(record, 0);
-        record[23] = (byte)((record[23] & 0x3F) | ((record[19] >> 7) << 6));
-        record[49] = record[50] = record[51] = 0;
         Array.Clear(record, 112, 32);
         Array.Clear(record, 144, 46);
         Encoding.UTF8.GetBytes(shirt).CopyTo(record, 112);

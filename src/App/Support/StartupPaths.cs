@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace App.Support
 {
     // The working file and the byte offsets, inside a 192-byte player record, of the ten words that SavePlayerEdits writes.
-    // A record: 0-3 player id, 12-51 the words (the last one written as four bytes), 112 shirt name, 144 player name.
+    // A record: 0-3 player id, 12-48 the words (the last one a single byte of flags), 112 shirt name, 144 player name.
     public static class StartupPaths
     {
         public const int OffsetSlot01 = 12;

@@ -153,7 +153,7 @@ namespace PES_2017_Player_Editor
             this.TextBoxEdit52.Text = word2.Substring(6, 2) + word2.Substring(4, 2) + word2.Substring(2, 2) + word2.Substring(0, 2);
 
             string word3 = string.Concat(
-                Convert.ToString(Convert.ToInt32(this.NumericRating44.Value), 2).PadLeft(2, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericRating45.Value), 2).PadLeft(2, '0'),
                 Convert.ToString(Convert.ToInt32(this.NumericRating12.Value - 40), 2).PadLeft(6, '0'),
                 Convert.ToString(Convert.ToInt32(this.NumericRating15.Value - 40), 2).PadLeft(6, '0'),
                 Convert.ToString(Convert.ToInt32(this.NumericRating25.Value - 40), 2).PadLeft(6, '0'),
@@ -361,7 +361,7 @@ namespace PES_2017_Player_Editor
             writer10.BaseStream.Position = position10;
             uint value10 = uint.Parse(flagsByte, NumberStyles.AllowHexSpecifier);
             byte[] bytes10 = BitConverter.GetBytes(value10);
-            writer10.Write(bytes10);
+            writer10.Write(bytes10[0]);
             writer10.Flush();
             writer10.Close();
 
@@ -461,6 +461,7 @@ namespace PES_2017_Player_Editor
             LoadField(this.NumericRating19, record, StartupPaths.OffsetSlot02, 13, 6, 40);
             LoadField(this.NumericRating22, record, StartupPaths.OffsetSlot02, 7, 6, 40);
             LoadField(this.NumericRating34, record, StartupPaths.OffsetSlot02, 0, 7, 0);
+            LoadField(this.NumericRating45, record, StartupPaths.OffsetSlot03, 30, 2, 0);
             LoadField(this.NumericRating12, record, StartupPaths.OffsetSlot03, 24, 6, 40);
             LoadField(this.NumericRating15, record, StartupPaths.OffsetSlot03, 18, 6, 40);
             LoadField(this.NumericRating25, record, StartupPaths.OffsetSlot03, 12, 6, 40);
