@@ -14,8 +14,13 @@ internal static class Editor
 {
     private const BindingFlags All = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
+    // Starts a new editor, dropping the answers that an earlier test left waiting.
     public static Form1 Start()
     {
+        if (answering != null)
+        {
+            answering.Dispose();
+        }
         Form1 form = new Form1();
         form.Show();
         Application.DoEvents();

@@ -90,14 +90,20 @@ public class FileJobsTests
     }
 
     [Fact]
-    public void SearchSelectsTheNextPlayerWhoseNameStartsWithTheTextAndTellsWhenNoneDoes()
+    public void SearchSelectsTheNextPlayerWhoseNameStartsWithTheTextAndTellsWhenNoneDoesEvenBeforeAFileIsOpen()
     {
         using (Form1 form = Editor.Start())
         {
-            Editor.Open(form, Editor.PlayerFile(Editor.Players));
             MetroTextBox search = Editor.Get<MetroTextBox>(form, "MetroTextBoxEdit01");
             ListBox list = Editor.Get<ListBox>(form, "ListBoxPlayers");
+            List<string> messages = new List<string>();
+            Editor.Answer(Editor.Ok(messages));
+            search.Text = "NEYMAR";
+            search.CustomButton.PerformClick();
+            Assert.Equal(new[] { "File not Found!" }, messages);
 
+            Editor.Open(form, Editor.PlayerFile(Editor.Players));
+            search.Text = "";
             search.CustomButton.PerformClick();
             Assert.Equal(-1, list.SelectedIndex);
             search.Text = "L";
@@ -106,11 +112,10 @@ public class FileJobsTests
             search.CustomButton.PerformClick();
             Assert.Equal(0, list.SelectedIndex);
 
-            List<string> messages = new List<string>();
             Editor.Answer(Editor.Ok(messages));
             search.Text = "ZIDANE";
             search.CustomButton.PerformClick();
-            Assert.Equal(new[] { "File not Found!" }, messages);
+            Assert.Equal(new[] { "File not Found!", "File not Found!" }, messages);
             Assert.Equal(0, list.SelectedIndex);
         }
     }

@@ -51,7 +51,7 @@ namespace PES_2017_Player_Editor
         {
             if (string.Compare(MetroTextBoxEdit01.Text, String.Empty) == 0) return;
 
-            if (ListBoxPlayers.SelectedIndex == -1) ListBoxPlayers.SelectedIndex = 0;
+            if (ListBoxPlayers.SelectedIndex == -1 && ListBoxPlayers.Items.Count > 0) ListBoxPlayers.SelectedIndex = 0;
 
             int index = ListBoxPlayers.FindString(MetroTextBoxEdit01.Text, ListBoxPlayers.SelectedIndex);
 
