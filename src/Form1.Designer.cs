@@ -272,6 +272,7 @@ namespace PES_2017_Player_Editor
 				BinaryReader binaryReader = new BinaryReader(File.Open(text, FileMode.Open, FileAccess.Read));
 				binaryReader.BaseStream.Position = checked(ListBoxPlayers.SelectedIndex * 192L);
 				byte[] array = binaryReader.ReadBytes(192);
+				binaryReader.Close();
 				string text2 = MetroTextBoxEdit04.Text + StringTable.DecodeString(9355) + MetroTextBoxEdit06.Text + StringTable.DecodeString(9358);
 				try
 				{
@@ -287,7 +288,6 @@ namespace PES_2017_Player_Editor
 				FileStream fileStream = new FileStream(Application.StartupPath + StringTable.DecodeString(9377) + text2, FileMode.OpenOrCreate);
 				fileStream.Write(array, 0, array.Length);
 				fileStream.Close();
-				binaryReader.Close();
 				if (ComboBoxPosition02.SelectedIndex == 0)
 				{
 					MetroMessageBox.Show(this, MetroTextBoxEdit05.Text + StringTable.DecodeString(9466).ToUpper(), StringTable.DecodeString(9439), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -305,7 +305,7 @@ namespace PES_2017_Player_Editor
 			OpenFileDialog openFileDialog = new OpenFileDialog();
 			openFileDialog.Title = StringTable.DecodeString(9579);
 			openFileDialog.Filter = StringTable.DecodeString(9642);
-			openFileDialog.Multiselect = true;
+			openFileDialog.Multiselect = false;
 			if (Directory.Exists(Application.StartupPath + StringTable.DecodeString(9377)))
 			{
 				openFileDialog.InitialDirectory = Application.StartupPath + StringTable.DecodeString(9377);

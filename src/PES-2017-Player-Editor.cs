@@ -25,7 +25,7 @@ namespace PES_2017_Player_Editor
                     if (((CheckBox)GroupBoxSection02.Controls[h]).Checked == true)
                         i++;
                 }
-                MetroLabelField01.Text = i.ToString() + "/11";
+                MetroLabelField01.Text = i.ToString() + "/10";
 
             }
             foreach (Control cb in GroupBoxSection02.Controls)
@@ -52,7 +52,7 @@ namespace PES_2017_Player_Editor
                     if (((CheckBox)GroupBoxSection01.Controls[h]).Checked == true)
                         j++;
                 }
-                MetroLabelField02.Text = j.ToString() + "/11";
+                MetroLabelField02.Text = j.ToString() + "/5";
 
             }
             foreach (Control cb in GroupBoxSection01.Controls)

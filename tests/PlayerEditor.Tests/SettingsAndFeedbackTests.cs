@@ -160,7 +160,7 @@ public class SettingsAndFeedbackTests
                 Editor.Get<CheckBox>(form, "MetroCheckBoxOption0" + box).Checked = true;
             }
             Assert.False(Editor.Get<CheckBox>(form, "MetroCheckBoxOption06").Enabled);
-            Assert.Equal("5/11", Editor.Get<MetroLabel>(form, "MetroLabelField02").Text);
+            Assert.Equal("5/5", Editor.Get<MetroLabel>(form, "MetroLabelField02").Text);
             Editor.Get<CheckBox>(form, "MetroCheckBoxOption01").Checked = false;
             Assert.True(Editor.Get<CheckBox>(form, "MetroCheckBoxOption06").Enabled);
 
@@ -170,7 +170,7 @@ public class SettingsAndFeedbackTests
             }
             Assert.False(Editor.Get<CheckBox>(form, "MetroCheckBoxOption18").Enabled);
             Assert.True(Editor.Get<CheckBox>(form, "MetroCheckBoxOption17").Enabled);
-            Assert.Equal("10/11", Editor.Get<MetroLabel>(form, "MetroLabelField01").Text);
+            Assert.Equal("10/10", Editor.Get<MetroLabel>(form, "MetroLabelField01").Text);
         }
     }
 
