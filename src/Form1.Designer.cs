@@ -23,70 +23,70 @@ namespace PES_2017_Player_Editor
         {
             this.components = new System.ComponentModel.Container();
             this.ToolTipMain = new ToolTip(this.components);
-            this.TimerRefresh02 = new Timer(this.components);
+            this.TimerProgress = new Timer(this.components);
             this.MetroStyleManagerMain = new MetroStyleManager(this.components);
             this.SaveFileDialogExport = new SaveFileDialog();
             this.MenuStripMain = new MenuStrip();
-            this.MetroContextMenuMain = new MetroContextMenu(this.components);
-            this.MenuItemOption01 = new ToolStripMenuItem();
-            this.MenuItemOption02 = new ToolStripMenuItem();
-            this.MenuItemOption03 = new ToolStripMenuItem();
-            this.MetroContextMenuOption01 = new MetroContextMenu(this.components);
-            this.MenuItemOption04 = new ToolStripMenuItem();
-            this.MenuItemOption05 = new ToolStripMenuItem();
-            this.MetroContextMenuOption02 = new MetroContextMenu(this.components);
-            this.MenuItemOption06 = new ToolStripMenuItem();
-            this.MetroContextMenuOption03 = new MetroContextMenu(this.components);
-            this.MenuItemOption07 = new ToolStripMenuItem();
-            this.MenuItemOption09 = new ToolStripMenuItem();
-            this.MenuItemOption10 = new ToolStripMenuItem();
-            this.MetroLinkOption03 = new MetroLink();
-            this.MetroLinkOption06 = new MetroLink();
-            this.MetroLinkOption05 = new MetroLink();
-            this.MetroLinkOption04 = new MetroLink();
-            this.PictureBoxPhoto05 = new PictureBox();
-            this.PictureBoxPhoto06 = new PictureBox();
-            this.ComboBoxPosition02 = new ComboBox();
-            this.LabelHeader = new Label();
-            this.MetroTextBoxEdit01 = new MetroTextBox();
+            this.MetroContextMenuFile = new MetroContextMenu(this.components);
+            this.MenuItemOpenFile = new ToolStripMenuItem();
+            this.MenuItemSaveFile = new ToolStripMenuItem();
+            this.MenuItemExit = new ToolStripMenuItem();
+            this.MetroContextMenuTools = new MetroContextMenu(this.components);
+            this.MenuItemImport = new ToolStripMenuItem();
+            this.MenuItemToTxt = new ToolStripMenuItem();
+            this.MetroContextMenuOptions = new MetroContextMenu(this.components);
+            this.MenuItemSettings = new ToolStripMenuItem();
+            this.MetroContextMenuAbout = new MetroContextMenu(this.components);
+            this.MenuItemReadme = new ToolStripMenuItem();
+            this.MenuItemAbout = new ToolStripMenuItem();
+            this.MenuItemExtractFeatures = new ToolStripMenuItem();
+            this.MetroLinkFile = new MetroLink();
+            this.MetroLinkTools = new MetroLink();
+            this.MetroLinkOptions = new MetroLink();
+            this.MetroLinkAbout = new MetroLink();
+            this.PictureBoxFacebook = new PictureBox();
+            this.PictureBoxYoutube = new PictureBox();
+            this.ComboBoxLanguage = new ComboBox();
+            this.LabelFilePath = new Label();
+            this.MetroTextBoxSearch = new MetroTextBox();
             this.ListBoxPlayers = new ListBox();
-            this.MetroLabelField43 = new MetroLabel();
-            this.MetroTextButtonOption05 = new MetroTextBox.MetroTextButton();
-            this.MetroTextButtonOption06 = new MetroTextBox.MetroTextButton();
-            this.MetroTextButtonOption02 = new MetroTextBox.MetroTextButton();
-            this.ProgressBarCustom01 = new iTalk_ProgressBar();
-            this.MetroLinkOption01 = new MetroLink();
-            this.MetroLinkOption02 = new MetroLink();
-            this.NumericRating35 = new NumericUpDown();
+            this.MetroLabelPlayerCount = new MetroLabel();
+            this.MetroTextButtonExportPlayer = new MetroTextBox.MetroTextButton();
+            this.MetroTextButtonImportPlayer = new MetroTextBox.MetroTextButton();
+            this.MetroTextButtonApply = new MetroTextBox.MetroTextButton();
+            this.ProgressBarStartup = new iTalk_ProgressBar();
+            this.MetroLinkFindFile = new MetroLink();
+            this.MetroLinkExtract = new MetroLink();
+            this.NumericProgress = new NumericUpDown();
             this.StatusLabelMain = new ToolStripStatusLabel();
-            this.StatusLabelInfo = new ToolStripStatusLabel();
             this.StatusLabelVersion = new ToolStripStatusLabel();
+            this.StatusLabelTitle = new ToolStripStatusLabel();
             this.StatusStripMain = new StatusStrip();
             this.MetroTabControlMain = new MetroTabControl();
             this.MetroTabPageGeneral = new MetroTabPage();
             this.MetroTabPageAttributes = new MetroTabPage();
             this.MetroLabelField42 = new MetroLabel();
-            this.MetroTextBoxEdit05 = new MetroTextBox();
+            this.MetroTextBoxPlayerName = new MetroTextBox();
             this.MetroLabelField41 = new MetroLabel();
-            this.MetroTextBoxEdit06 = new MetroTextBox();
+            this.MetroTextBoxShirtName = new MetroTextBox();
             this.MetroLabelField30 = new MetroLabel();
-            this.MetroTextBoxEdit04 = new MetroTextBox();
+            this.MetroTextBoxPlayerId = new MetroTextBox();
             this.MetroLabelField44 = new MetroLabel();
-            this.MetroTextBoxEdit02 = new MetroTextBox();
+            this.MetroTextBoxPesdbId = new MetroTextBox();
             this.LabelField15 = new Label();
             this.MetroTextBoxEdit03 = new MetroTextBox();
             this.MetroLabelField39 = new MetroLabel();
-            this.ComboBoxPosition01 = new ComboBox();
+            this.ComboBoxRegisteredPosition = new ComboBox();
             this.MetroLabelField37 = new MetroLabel();
-            this.MetroComboBoxOption01 = new MetroComboBox();
+            this.MetroComboBoxPlayingStyle = new MetroComboBox();
             this.MetroLabelField35 = new MetroLabel();
-            this.MetroComboBoxOption03 = new MetroComboBox();
+            this.MetroComboBoxStrongFoot = new MetroComboBox();
             this.MetroLabelField53 = new MetroLabel();
-            this.MetroComboBoxOption05 = new MetroComboBox();
+            this.MetroComboBoxEditedPlayer = new MetroComboBox();
             this.MetroLabelField52 = new MetroLabel();
-            this.playerComboBox = new MetroComboBox();
+            this.MetroComboBoxNationality = new MetroComboBox();
             this.MetroLabelField54 = new MetroLabel();
-            this.MetroComboBoxOption04 = new MetroComboBox();
+            this.MetroComboBoxSecondNationality = new MetroComboBox();
             this.PictureBoxLogo01 = new PictureBox();
             this.MetroLabelField34 = new MetroLabel();
             this.NumericRating07 = new NumericUpDown();
@@ -111,8 +111,8 @@ namespace PES_2017_Player_Editor
             this.NumericRating135 = new NumericUpDown();
             this.NumericRating136 = new NumericUpDown();
             this.NumericRating137 = new NumericUpDown();
-            this.ButtonSave = new Button();
-            this.GroupBoxSection01 = new GroupBox();
+            this.ButtonIconList = new Button();
+            this.GroupBoxComPlayingStyles = new GroupBox();
             this.MetroCheckBoxOption01 = new MetroCheckBox();
             this.MetroCheckBoxOption02 = new MetroCheckBox();
             this.MetroCheckBoxOption03 = new MetroCheckBox();
@@ -120,8 +120,8 @@ namespace PES_2017_Player_Editor
             this.MetroCheckBoxOption05 = new MetroCheckBox();
             this.MetroCheckBoxOption06 = new MetroCheckBox();
             this.MetroCheckBoxOption07 = new MetroCheckBox();
-            this.MetroLabelField02 = new MetroLabel();
-            this.GroupBoxSection02 = new GroupBox();
+            this.MetroLabelComStyleCount = new MetroLabel();
+            this.GroupBoxPlayerSkills = new GroupBox();
             this.MetroCheckBoxOption08 = new MetroCheckBox();
             this.MetroCheckBoxOption09 = new MetroCheckBox();
             this.MetroCheckBoxOption10 = new MetroCheckBox();
@@ -150,11 +150,11 @@ namespace PES_2017_Player_Editor
             this.MetroCheckBoxOption33 = new MetroCheckBox();
             this.MetroCheckBoxOption34 = new MetroCheckBox();
             this.MetroCheckBoxOption35 = new MetroCheckBox();
-            this.MetroLabelField01 = new MetroLabel();
+            this.MetroLabelSkillCount = new MetroLabel();
             this.LabelField17 = new Label();
-            this.TextBoxEdit44 = new MetroTextBox();
-            this.MetroTextButtonOption01 = new MetroTextBox.MetroTextButton();
-            this.GroupBoxSection03 = new GroupBox();
+            this.TextBoxPsd = new MetroTextBox();
+            this.MetroTextButtonPastePsd = new MetroTextBox.MetroTextButton();
+            this.GroupBoxAbility = new GroupBox();
             this.MetroLabelField24 = new MetroLabel();
             this.NumericRating18 = new NumericUpDown();
             this.MetroLabelField23 = new MetroLabel();
@@ -209,47 +209,47 @@ namespace PES_2017_Player_Editor
             this.NumericRating09 = new NumericUpDown();
             this.MetroLabelField32 = new MetroLabel();
             this.NumericRating08 = new NumericUpDown();
-            this.GroupBoxSection04 = new GroupBox();
+            this.GroupBoxPlayablePosition = new GroupBox();
             this.LabelField13 = new Label();
-            this.ComboBoxOption02 = new ComboBox();
-            this.PictureBoxFlag01 = new PictureBox();
+            this.ComboBoxGK = new ComboBox();
+            this.PictureBoxGK = new PictureBox();
             this.LabelField01 = new Label();
-            this.ComboBoxOption03 = new ComboBox();
-            this.PictureBoxFlag03 = new PictureBox();
+            this.ComboBoxCB = new ComboBox();
+            this.PictureBoxCB = new PictureBox();
             this.LabelField02 = new Label();
-            this.ComboBoxOption04 = new ComboBox();
-            this.PictureBoxFlag08 = new PictureBox();
+            this.ComboBoxLB = new ComboBox();
+            this.PictureBoxLB = new PictureBox();
             this.LabelField03 = new Label();
-            this.ComboBoxOption01 = new ComboBox();
-            this.PictureBoxFlag05 = new PictureBox();
+            this.ComboBoxRB = new ComboBox();
+            this.PictureBoxRB = new PictureBox();
             this.LabelField07 = new Label();
-            this.ComboBoxOption05 = new ComboBox();
-            this.PictureBoxFlag11 = new PictureBox();
+            this.ComboBoxDMF = new ComboBox();
+            this.PictureBoxDMF = new PictureBox();
             this.LabelField06 = new Label();
-            this.ComboBoxOption08 = new ComboBox();
-            this.PictureBoxFlag13 = new PictureBox();
+            this.ComboBoxCMF = new ComboBox();
+            this.PictureBoxCMF = new PictureBox();
             this.LabelField04 = new Label();
-            this.ComboBoxOption11 = new ComboBox();
-            this.PictureBoxFlag06 = new PictureBox();
+            this.ComboBoxLMF = new ComboBox();
+            this.PictureBoxLMF = new PictureBox();
             this.LabelField05 = new Label();
-            this.ComboBoxOption09 = new ComboBox();
-            this.PictureBoxFlag07 = new PictureBox();
+            this.ComboBoxRMF = new ComboBox();
+            this.PictureBoxRMF = new PictureBox();
             this.LabelField08 = new Label();
-            this.ComboBoxOption12 = new ComboBox();
-            this.PictureBoxFlag10 = new PictureBox();
+            this.ComboBoxAMF = new ComboBox();
+            this.PictureBoxAMF = new PictureBox();
             this.LabelField12 = new Label();
-            this.ComboBoxOption06 = new ComboBox();
-            this.PictureBoxFlag04 = new PictureBox();
+            this.ComboBoxLWF = new ComboBox();
+            this.PictureBoxLWF = new PictureBox();
             this.LabelField11 = new Label();
-            this.ComboBoxOption07 = new ComboBox();
-            this.PictureBoxFlag09 = new PictureBox();
+            this.ComboBoxRWF = new ComboBox();
+            this.PictureBoxRWF = new PictureBox();
             this.LabelField10 = new Label();
-            this.ComboBoxOption13 = new ComboBox();
-            this.PictureBoxFlag12 = new PictureBox();
+            this.ComboBoxSS = new ComboBox();
+            this.PictureBoxSS = new PictureBox();
             this.LabelField09 = new Label();
-            this.ComboBoxOption10 = new ComboBox();
-            this.PictureBoxFlag02 = new PictureBox();
-            this.GroupBoxSection05 = new GroupBox();
+            this.ComboBoxCF = new ComboBox();
+            this.PictureBoxCF = new PictureBox();
+            this.GroupBoxMotion = new GroupBox();
             this.MetroLabelField48 = new MetroLabel();
             this.NumericRating02 = new NumericUpDown();
             this.MetroLabelField51 = new MetroLabel();
@@ -333,118 +333,118 @@ namespace PES_2017_Player_Editor
             this.MetroTabControlMain.SuspendLayout();
             this.MetroTabPageGeneral.SuspendLayout();
             this.MetroTabPageAttributes.SuspendLayout();
-            this.GroupBoxSection01.SuspendLayout();
-            this.GroupBoxSection02.SuspendLayout();
-            this.GroupBoxSection03.SuspendLayout();
-            this.GroupBoxSection04.SuspendLayout();
-            this.GroupBoxSection05.SuspendLayout();
+            this.GroupBoxComPlayingStyles.SuspendLayout();
+            this.GroupBoxPlayerSkills.SuspendLayout();
+            this.GroupBoxAbility.SuspendLayout();
+            this.GroupBoxPlayablePosition.SuspendLayout();
+            this.GroupBoxMotion.SuspendLayout();
             this.StatusStripMain.SuspendLayout();
             this.SuspendLayout();
-            this.TimerRefresh02.Enabled = true;
-            this.TimerRefresh02.Interval = 100;
-            this.TimerRefresh02.Tick += new EventHandler(this.AdvanceProgressCounter);
+            this.TimerProgress.Enabled = true;
+            this.TimerProgress.Interval = 100;
+            this.TimerProgress.Tick += new EventHandler(this.AdvanceProgressCounter);
             this.MetroStyleManagerMain.Owner = this;
             this.MenuStripMain.Text = "MenuStripMain";
-            this.MetroContextMenuMain.Name = "MetroContextMenuMain";
-            this.MetroContextMenuMain.Items.AddRange(new ToolStripItem[] {
-            this.MenuItemOption01,
-            this.MenuItemOption02,
-            this.MenuItemOption03});
-            this.MenuItemOption01.Click += new EventHandler(this.ImportPlayerFile);
-            this.MenuItemOption02.Click += new EventHandler(this.ExportPlayerFile);
-            this.MenuItemOption03.Click += new EventHandler(this.ExitApplication);
-            this.MetroContextMenuOption01.Name = "MetroContextMenuOption01";
-            this.MetroContextMenuOption01.Items.AddRange(new ToolStripItem[] {
-            this.MenuItemOption04,
-            this.MenuItemOption05});
-            this.MenuItemOption04.Click += new EventHandler(this.ImportEntries);
-            this.MenuItemOption05.Click += new EventHandler(this.SaveListToTextFile);
-            this.MetroContextMenuOption02.Name = "MetroContextMenuOption02";
-            this.MetroContextMenuOption02.Items.AddRange(new ToolStripItem[] {
-            this.MenuItemOption06});
-            this.MenuItemOption06.Click += new EventHandler(this.OpenSettings);
-            this.MetroContextMenuOption03.Name = "MetroContextMenuOption03";
-            this.MetroContextMenuOption03.Items.AddRange(new ToolStripItem[] {
-            this.MenuItemOption07,
-            this.MenuItemOption09,
-            this.MenuItemOption10});
-            this.MenuItemOption07.Click += new EventHandler(this.LaunchFileFromStartupFolder);
-            this.MenuItemOption09.Click += new EventHandler(this.ShowAbout);
-            this.MenuItemOption10.Click += new EventHandler(this.LaunchExternalFile);
-            this.MetroLinkOption03.Location = new Point(20, 62);
-            this.MetroLinkOption03.Size = new Size(60, 25);
-            this.MetroLinkOption03.Click += new EventHandler(this.ShowFirstDropDown);
-            this.MetroLinkOption06.Location = new Point(85, 62);
-            this.MetroLinkOption06.Size = new Size(60, 25);
-            this.MetroLinkOption06.Click += new EventHandler(this.ShowSecondDropDown);
-            this.MetroLinkOption05.Location = new Point(150, 62);
-            this.MetroLinkOption05.Size = new Size(75, 25);
-            this.MetroLinkOption05.Click += new EventHandler(this.ShowThirdDropDown);
-            this.MetroLinkOption04.Location = new Point(230, 62);
-            this.MetroLinkOption04.Size = new Size(70, 25);
-            this.MetroLinkOption04.Click += new EventHandler(this.ShowFourthDropDown);
-            this.PictureBoxPhoto05.BackgroundImageLayout = ImageLayout.Zoom;
-            this.PictureBoxPhoto05.Cursor = Cursors.Hand;
-            this.PictureBoxPhoto05.Location = new Point(1040, 20);
-            this.PictureBoxPhoto05.Size = new Size(32, 32);
-            this.PictureBoxPhoto05.Click += new EventHandler(this.LaunchFirstTool);
-            this.PictureBoxPhoto06.BackgroundImageLayout = ImageLayout.Zoom;
-            this.PictureBoxPhoto06.Cursor = Cursors.Hand;
-            this.PictureBoxPhoto06.Location = new Point(1080, 20);
-            this.PictureBoxPhoto06.Size = new Size(32, 32);
-            this.PictureBoxPhoto06.Click += new EventHandler(this.LaunchSecondTool);
-            this.ComboBoxPosition02.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.ComboBoxPosition02.Location = new Point(1040, 62);
-            this.ComboBoxPosition02.Size = new Size(120, 21);
-            this.ComboBoxPosition02.SelectedIndexChanged += new EventHandler(this.RefreshLabelsForSelection);
-            this.LabelHeader.AutoEllipsis = true;
-            this.LabelHeader.Location = new Point(20, 92);
-            this.LabelHeader.Size = new Size(360, 18);
-            this.MetroTextBoxEdit01.Location = new Point(20, 113);
-            this.MetroTextBoxEdit01.ShowButton = true;
-            this.MetroTextBoxEdit01.Size = new Size(360, 25);
-            this.MetroTextBoxEdit01.CustomButton.Text = "Go";
+            this.MetroContextMenuFile.Name = "MetroContextMenuFile";
+            this.MetroContextMenuFile.Items.AddRange(new ToolStripItem[] {
+            this.MenuItemOpenFile,
+            this.MenuItemSaveFile,
+            this.MenuItemExit});
+            this.MenuItemOpenFile.Click += new EventHandler(this.OpenPlayerFile);
+            this.MenuItemSaveFile.Click += new EventHandler(this.SavePlayerFile);
+            this.MenuItemExit.Click += new EventHandler(this.ExitApplication);
+            this.MetroContextMenuTools.Name = "MetroContextMenuTools";
+            this.MetroContextMenuTools.Items.AddRange(new ToolStripItem[] {
+            this.MenuItemImport,
+            this.MenuItemToTxt});
+            this.MenuItemImport.Click += new EventHandler(this.ImportPlayer);
+            this.MenuItemToTxt.Click += new EventHandler(this.SaveListToTextFile);
+            this.MetroContextMenuOptions.Name = "MetroContextMenuOptions";
+            this.MetroContextMenuOptions.Items.AddRange(new ToolStripItem[] {
+            this.MenuItemSettings});
+            this.MenuItemSettings.Click += new EventHandler(this.OpenSettings);
+            this.MetroContextMenuAbout.Name = "MetroContextMenuAbout";
+            this.MetroContextMenuAbout.Items.AddRange(new ToolStripItem[] {
+            this.MenuItemReadme,
+            this.MenuItemAbout,
+            this.MenuItemExtractFeatures});
+            this.MenuItemReadme.Click += new EventHandler(this.OpenReadMe);
+            this.MenuItemAbout.Click += new EventHandler(this.ShowAbout);
+            this.MenuItemExtractFeatures.Click += new EventHandler(this.StartExtractor);
+            this.MetroLinkFile.Location = new Point(20, 62);
+            this.MetroLinkFile.Size = new Size(60, 25);
+            this.MetroLinkFile.Click += new EventHandler(this.ShowFileMenu);
+            this.MetroLinkTools.Location = new Point(85, 62);
+            this.MetroLinkTools.Size = new Size(60, 25);
+            this.MetroLinkTools.Click += new EventHandler(this.ShowToolsMenu);
+            this.MetroLinkOptions.Location = new Point(150, 62);
+            this.MetroLinkOptions.Size = new Size(75, 25);
+            this.MetroLinkOptions.Click += new EventHandler(this.ShowOptionsMenu);
+            this.MetroLinkAbout.Location = new Point(230, 62);
+            this.MetroLinkAbout.Size = new Size(70, 25);
+            this.MetroLinkAbout.Click += new EventHandler(this.ShowAboutMenu);
+            this.PictureBoxFacebook.BackgroundImageLayout = ImageLayout.Zoom;
+            this.PictureBoxFacebook.Cursor = Cursors.Hand;
+            this.PictureBoxFacebook.Location = new Point(1040, 20);
+            this.PictureBoxFacebook.Size = new Size(32, 32);
+            this.PictureBoxFacebook.Click += new EventHandler(this.OpenFacebookPage);
+            this.PictureBoxYoutube.BackgroundImageLayout = ImageLayout.Zoom;
+            this.PictureBoxYoutube.Cursor = Cursors.Hand;
+            this.PictureBoxYoutube.Location = new Point(1080, 20);
+            this.PictureBoxYoutube.Size = new Size(32, 32);
+            this.PictureBoxYoutube.Click += new EventHandler(this.OpenYoutubePage);
+            this.ComboBoxLanguage.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.ComboBoxLanguage.Location = new Point(1040, 62);
+            this.ComboBoxLanguage.Size = new Size(120, 21);
+            this.ComboBoxLanguage.SelectedIndexChanged += new EventHandler(this.ApplyLanguage);
+            this.LabelFilePath.AutoEllipsis = true;
+            this.LabelFilePath.Location = new Point(20, 92);
+            this.LabelFilePath.Size = new Size(360, 18);
+            this.MetroTextBoxSearch.Location = new Point(20, 113);
+            this.MetroTextBoxSearch.ShowButton = true;
+            this.MetroTextBoxSearch.Size = new Size(360, 25);
+            this.MetroTextBoxSearch.CustomButton.Text = "Go";
             this.ListBoxPlayers.FormattingEnabled = true;
             this.ListBoxPlayers.IntegralHeight = false;
             this.ListBoxPlayers.Location = new Point(20, 143);
             this.ListBoxPlayers.Size = new Size(360, 472);
             this.ListBoxPlayers.SelectedIndexChanged += new EventHandler(this.LoadSelectedPlayer);
             this.ListBoxPlayers.SelectedIndexChanged += new EventHandler(this.ReturnToDefaultTab);
-            this.MetroLabelField43.Location = new Point(20, 620);
-            this.MetroLabelField43.Size = new Size(360, 20);
-            this.MetroTextButtonOption05.Enabled = false;
-            this.MetroTextButtonOption05.Location = new Point(20, 645);
-            this.MetroTextButtonOption05.Size = new Size(115, 25);
-            this.MetroTextButtonOption05.Text = "Export Player";
-            this.MetroTextButtonOption05.Click += new EventHandler(this.ExtractSelectedEntry);
-            this.MetroTextButtonOption06.Enabled = false;
-            this.MetroTextButtonOption06.Location = new Point(143, 645);
-            this.MetroTextButtonOption06.Size = new Size(115, 25);
-            this.MetroTextButtonOption06.Text = "Import Player";
-            this.MetroTextButtonOption06.Click += new EventHandler(this.ImportEntries);
-            this.MetroTextButtonOption02.Location = new Point(266, 645);
-            this.MetroTextButtonOption02.Size = new Size(114, 25);
-            this.MetroTextButtonOption02.Click += new EventHandler(this.SavePlayerEdits);
-            this.ProgressBarCustom01.Location = new Point(20, 680);
-            this.ProgressBarCustom01.Maximum = 19;
-            this.ProgressBarCustom01.Size = new Size(360, 12);
-            this.MetroLinkOption01.Location = new Point(400, 672);
-            this.MetroLinkOption01.Size = new Size(110, 25);
-            this.MetroLinkOption01.Click += new EventHandler(this.OpenGuideFile);
-            this.MetroLinkOption01.MouseEnter += new EventHandler(this.UpdateFirstLinkTip);
-            this.MetroLinkOption02.Location = new Point(515, 672);
-            this.MetroLinkOption02.Size = new Size(110, 25);
-            this.MetroLinkOption02.Text = "Extract";
-            this.MetroLinkOption02.Click += new EventHandler(this.LaunchExternalFile);
-            this.MetroLinkOption02.MouseEnter += new EventHandler(this.UpdateSecondLinkTip);
-            this.NumericRating35.Maximum = new decimal(new int[] { 19, 0, 0, 0 });
-            this.StatusLabelVersion.Spring = true;
-            this.StatusLabelVersion.TextAlign = ContentAlignment.MiddleRight;
+            this.MetroLabelPlayerCount.Location = new Point(20, 620);
+            this.MetroLabelPlayerCount.Size = new Size(360, 20);
+            this.MetroTextButtonExportPlayer.Enabled = false;
+            this.MetroTextButtonExportPlayer.Location = new Point(20, 645);
+            this.MetroTextButtonExportPlayer.Size = new Size(115, 25);
+            this.MetroTextButtonExportPlayer.Text = "Export Player";
+            this.MetroTextButtonExportPlayer.Click += new EventHandler(this.ExportPlayer);
+            this.MetroTextButtonImportPlayer.Enabled = false;
+            this.MetroTextButtonImportPlayer.Location = new Point(143, 645);
+            this.MetroTextButtonImportPlayer.Size = new Size(115, 25);
+            this.MetroTextButtonImportPlayer.Text = "Import Player";
+            this.MetroTextButtonImportPlayer.Click += new EventHandler(this.ImportPlayer);
+            this.MetroTextButtonApply.Location = new Point(266, 645);
+            this.MetroTextButtonApply.Size = new Size(114, 25);
+            this.MetroTextButtonApply.Click += new EventHandler(this.SavePlayerEdits);
+            this.ProgressBarStartup.Location = new Point(20, 680);
+            this.ProgressBarStartup.Maximum = 19;
+            this.ProgressBarStartup.Size = new Size(360, 12);
+            this.MetroLinkFindFile.Location = new Point(400, 672);
+            this.MetroLinkFindFile.Size = new Size(110, 25);
+            this.MetroLinkFindFile.Click += new EventHandler(this.StartRunLast);
+            this.MetroLinkFindFile.MouseEnter += new EventHandler(this.ShowFindFileTip);
+            this.MetroLinkExtract.Location = new Point(515, 672);
+            this.MetroLinkExtract.Size = new Size(110, 25);
+            this.MetroLinkExtract.Text = "Extract";
+            this.MetroLinkExtract.Click += new EventHandler(this.StartExtractor);
+            this.MetroLinkExtract.MouseEnter += new EventHandler(this.ShowExtractTip);
+            this.NumericProgress.Maximum = new decimal(new int[] { 19, 0, 0, 0 });
+            this.StatusLabelTitle.Spring = true;
+            this.StatusLabelTitle.TextAlign = ContentAlignment.MiddleRight;
             this.StatusStripMain.DataBindings.Add("BackColor", this, "BackColor");
             this.StatusStripMain.Items.AddRange(new ToolStripItem[] {
             this.StatusLabelMain,
-            this.StatusLabelInfo,
-            this.StatusLabelVersion});
+            this.StatusLabelVersion,
+            this.StatusLabelTitle});
             this.MetroTabControlMain.Location = new Point(400, 95);
             this.MetroTabControlMain.SelectedIndex = 1;
             this.MetroTabControlMain.Size = new Size(760, 572);
@@ -454,27 +454,27 @@ namespace PES_2017_Player_Editor
             this.MetroTabPageGeneral.Text = "General";
             this.MetroTabPageGeneral.Controls.AddRange(new Control[] {
             this.MetroLabelField42,
-            this.MetroTextBoxEdit05,
+            this.MetroTextBoxPlayerName,
             this.MetroLabelField41,
-            this.MetroTextBoxEdit06,
+            this.MetroTextBoxShirtName,
             this.MetroLabelField30,
-            this.MetroTextBoxEdit04,
+            this.MetroTextBoxPlayerId,
             this.MetroLabelField44,
-            this.MetroTextBoxEdit02,
+            this.MetroTextBoxPesdbId,
             this.LabelField15,
             this.MetroTextBoxEdit03,
             this.MetroLabelField39,
-            this.ComboBoxPosition01,
+            this.ComboBoxRegisteredPosition,
             this.MetroLabelField37,
-            this.MetroComboBoxOption01,
+            this.MetroComboBoxPlayingStyle,
             this.MetroLabelField35,
-            this.MetroComboBoxOption03,
+            this.MetroComboBoxStrongFoot,
             this.MetroLabelField53,
-            this.MetroComboBoxOption05,
+            this.MetroComboBoxEditedPlayer,
             this.MetroLabelField52,
-            this.playerComboBox,
+            this.MetroComboBoxNationality,
             this.MetroLabelField54,
-            this.MetroComboBoxOption04,
+            this.MetroComboBoxSecondNationality,
             this.PictureBoxLogo01,
             this.MetroLabelField34,
             this.NumericRating07,
@@ -499,16 +499,16 @@ namespace PES_2017_Player_Editor
             this.NumericRating135,
             this.NumericRating136,
             this.NumericRating137,
-            this.ButtonSave,
-            this.GroupBoxSection01,
-            this.GroupBoxSection02,
+            this.ButtonIconList,
+            this.GroupBoxComPlayingStyles,
+            this.GroupBoxPlayerSkills,
             this.LabelField17,
-            this.TextBoxEdit44,
-            this.MetroTextButtonOption01});
+            this.TextBoxPsd,
+            this.MetroTextButtonPastePsd});
             this.MetroTabPageAttributes.Controls.AddRange(new Control[] {
-            this.GroupBoxSection03,
-            this.GroupBoxSection04,
-            this.GroupBoxSection05,
+            this.GroupBoxAbility,
+            this.GroupBoxPlayablePosition,
+            this.GroupBoxMotion,
             this.LabelField16,
             this.TextBoxEdit46,
             this.TextBoxEdit52,
@@ -522,28 +522,28 @@ namespace PES_2017_Player_Editor
             this.TextBoxEdit59});
             this.MetroLabelField42.AutoSize = true;
             this.MetroLabelField42.Location = new Point(10, 15);
-            this.MetroTextBoxEdit05.Location = new Point(140, 12);
-            this.MetroTextBoxEdit05.MaxLength = 30;
-            this.MetroTextBoxEdit05.Size = new Size(200, 25);
-            this.MetroTextBoxEdit05.KeyPress += new KeyPressEventHandler(this.FilterKeyPressToLatin);
+            this.MetroTextBoxPlayerName.Location = new Point(140, 12);
+            this.MetroTextBoxPlayerName.MaxLength = 30;
+            this.MetroTextBoxPlayerName.Size = new Size(200, 25);
+            this.MetroTextBoxPlayerName.KeyPress += new KeyPressEventHandler(this.FilterKeyPressToLatin);
             this.MetroLabelField41.AutoSize = true;
             this.MetroLabelField41.Location = new Point(10, 47);
-            this.MetroTextBoxEdit06.Location = new Point(140, 44);
-            this.MetroTextBoxEdit06.MaxLength = 30;
-            this.MetroTextBoxEdit06.Size = new Size(200, 25);
-            this.MetroTextBoxEdit06.KeyPress += new KeyPressEventHandler(this.FilterKeyPressToLatin);
+            this.MetroTextBoxShirtName.Location = new Point(140, 44);
+            this.MetroTextBoxShirtName.MaxLength = 30;
+            this.MetroTextBoxShirtName.Size = new Size(200, 25);
+            this.MetroTextBoxShirtName.KeyPress += new KeyPressEventHandler(this.FilterKeyPressToLatin);
             this.MetroLabelField30.AutoSize = true;
             this.MetroLabelField30.Location = new Point(10, 79);
             this.MetroLabelField30.Text = "Player ID";
-            this.MetroTextBoxEdit04.Location = new Point(140, 76);
-            this.MetroTextBoxEdit04.Size = new Size(200, 25);
-            this.MetroTextBoxEdit04.Click += new EventHandler(this.OpenTextAsLink);
+            this.MetroTextBoxPlayerId.Location = new Point(140, 76);
+            this.MetroTextBoxPlayerId.Size = new Size(200, 25);
+            this.MetroTextBoxPlayerId.Click += new EventHandler(this.OpenPlayerIdOnPesdb);
             this.MetroLabelField44.AutoSize = true;
             this.MetroLabelField44.Location = new Point(10, 111);
             this.MetroLabelField44.Text = "PESDB ID";
-            this.MetroTextBoxEdit02.Location = new Point(140, 108);
-            this.MetroTextBoxEdit02.Size = new Size(200, 25);
-            this.MetroTextBoxEdit02.Click += new EventHandler(this.OpenSecondTextAsLink);
+            this.MetroTextBoxPesdbId.Location = new Point(140, 108);
+            this.MetroTextBoxPesdbId.Size = new Size(200, 25);
+            this.MetroTextBoxPesdbId.Click += new EventHandler(this.OpenPesdbIdOnPesdb);
             this.LabelField15.AutoSize = true;
             this.LabelField15.Location = new Point(10, 143);
             this.LabelField15.Text = "Licence";
@@ -552,33 +552,33 @@ namespace PES_2017_Player_Editor
             this.MetroTextBoxEdit03.Size = new Size(200, 25);
             this.MetroLabelField39.AutoSize = true;
             this.MetroLabelField39.Location = new Point(10, 175);
-            this.ComboBoxPosition01.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.ComboBoxPosition01.Location = new Point(140, 172);
-            this.ComboBoxPosition01.Size = new Size(200, 21);
-            this.ComboBoxPosition01.SelectedIndexChanged += new EventHandler(this.ApplyKitColorByIndex);
+            this.ComboBoxRegisteredPosition.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.ComboBoxRegisteredPosition.Location = new Point(140, 172);
+            this.ComboBoxRegisteredPosition.Size = new Size(200, 21);
+            this.ComboBoxRegisteredPosition.SelectedIndexChanged += new EventHandler(this.OnRegisteredPositionChanged);
             this.MetroLabelField37.AutoSize = true;
             this.MetroLabelField37.Location = new Point(10, 207);
-            this.MetroComboBoxOption01.Location = new Point(140, 204);
-            this.MetroComboBoxOption01.Size = new Size(200, 21);
+            this.MetroComboBoxPlayingStyle.Location = new Point(140, 204);
+            this.MetroComboBoxPlayingStyle.Size = new Size(200, 21);
             this.MetroLabelField35.AutoSize = true;
             this.MetroLabelField35.Location = new Point(10, 239);
-            this.MetroComboBoxOption03.Location = new Point(140, 236);
-            this.MetroComboBoxOption03.Size = new Size(160, 21);
-            this.MetroComboBoxOption03.SelectedIndexChanged += new EventHandler(this.OnFootChanged);
+            this.MetroComboBoxStrongFoot.Location = new Point(140, 236);
+            this.MetroComboBoxStrongFoot.Size = new Size(160, 21);
+            this.MetroComboBoxStrongFoot.SelectedIndexChanged += new EventHandler(this.OnFootChanged);
             this.MetroLabelField53.AutoSize = true;
             this.MetroLabelField53.Location = new Point(10, 271);
-            this.MetroComboBoxOption05.Location = new Point(140, 268);
-            this.MetroComboBoxOption05.Size = new Size(200, 21);
+            this.MetroComboBoxEditedPlayer.Location = new Point(140, 268);
+            this.MetroComboBoxEditedPlayer.Size = new Size(200, 21);
             this.MetroLabelField52.AutoSize = true;
             this.MetroLabelField52.Location = new Point(10, 303);
             this.MetroLabelField52.Text = "Nationality";
-            this.playerComboBox.Location = new Point(140, 300);
-            this.playerComboBox.Size = new Size(200, 21);
+            this.MetroComboBoxNationality.Location = new Point(140, 300);
+            this.MetroComboBoxNationality.Size = new Size(200, 21);
             this.MetroLabelField54.AutoSize = true;
             this.MetroLabelField54.Location = new Point(10, 335);
             this.MetroLabelField54.Text = "2nd Nationality";
-            this.MetroComboBoxOption04.Location = new Point(140, 332);
-            this.MetroComboBoxOption04.Size = new Size(200, 21);
+            this.MetroComboBoxSecondNationality.Location = new Point(140, 332);
+            this.MetroComboBoxSecondNationality.Size = new Size(200, 21);
             this.PictureBoxLogo01.Location = new Point(305, 236);
             this.PictureBoxLogo01.Size = new Size(35, 24);
             this.PictureBoxLogo01.SizeMode = PictureBoxSizeMode.Zoom;
@@ -647,17 +647,17 @@ namespace PES_2017_Player_Editor
             this.NumericRating137.Location = new Point(300, 484);
             this.NumericRating137.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
             this.NumericRating137.Size = new Size(38, 20);
-            this.ButtonSave.BackColor = Color.FromArgb(206, 229, 247);
-            this.ButtonSave.Location = new Point(10, 516);
-            this.ButtonSave.Size = new Size(130, 26);
-            this.ButtonSave.Text = "Icon List";
-            this.ButtonSave.UseVisualStyleBackColor = false;
-            this.ButtonSave.MouseMove += new MouseEventHandler(this.ShowHoverBackColor);
-            this.ButtonSave.MouseLeave += new EventHandler(this.ClearHoverBackColor);
-            this.ButtonSave.MouseHover += new EventHandler(this.ShowPositionTooltip);
-            this.GroupBoxSection01.Location = new Point(360, 6);
-            this.GroupBoxSection01.Size = new Size(385, 118);
-            this.GroupBoxSection01.Controls.AddRange(new Control[] {
+            this.ButtonIconList.BackColor = Color.FromArgb(206, 229, 247);
+            this.ButtonIconList.Location = new Point(10, 516);
+            this.ButtonIconList.Size = new Size(130, 26);
+            this.ButtonIconList.Text = "Icon List";
+            this.ButtonIconList.UseVisualStyleBackColor = false;
+            this.ButtonIconList.MouseMove += new MouseEventHandler(this.ShowHoverBackColor);
+            this.ButtonIconList.MouseLeave += new EventHandler(this.ClearHoverBackColor);
+            this.ButtonIconList.MouseHover += new EventHandler(this.ShowIconListTip);
+            this.GroupBoxComPlayingStyles.Location = new Point(360, 6);
+            this.GroupBoxComPlayingStyles.Size = new Size(385, 118);
+            this.GroupBoxComPlayingStyles.Controls.AddRange(new Control[] {
             this.MetroCheckBoxOption01,
             this.MetroCheckBoxOption02,
             this.MetroCheckBoxOption03,
@@ -665,7 +665,7 @@ namespace PES_2017_Player_Editor
             this.MetroCheckBoxOption05,
             this.MetroCheckBoxOption06,
             this.MetroCheckBoxOption07,
-            this.MetroLabelField02});
+            this.MetroLabelComStyleCount});
             this.MetroCheckBoxOption01.Location = new Point(10, 20);
             this.MetroCheckBoxOption01.Size = new Size(175, 20);
             this.MetroCheckBoxOption01.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
@@ -687,11 +687,11 @@ namespace PES_2017_Player_Editor
             this.MetroCheckBoxOption07.Location = new Point(10, 86);
             this.MetroCheckBoxOption07.Size = new Size(175, 20);
             this.MetroCheckBoxOption07.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
-            this.MetroLabelField02.AutoSize = true;
-            this.MetroLabelField02.Location = new Point(320, 88);
-            this.GroupBoxSection02.Location = new Point(360, 128);
-            this.GroupBoxSection02.Size = new Size(385, 330);
-            this.GroupBoxSection02.Controls.AddRange(new Control[] {
+            this.MetroLabelComStyleCount.AutoSize = true;
+            this.MetroLabelComStyleCount.Location = new Point(320, 88);
+            this.GroupBoxPlayerSkills.Location = new Point(360, 128);
+            this.GroupBoxPlayerSkills.Size = new Size(385, 330);
+            this.GroupBoxPlayerSkills.Controls.AddRange(new Control[] {
             this.MetroCheckBoxOption08,
             this.MetroCheckBoxOption09,
             this.MetroCheckBoxOption10,
@@ -720,7 +720,7 @@ namespace PES_2017_Player_Editor
             this.MetroCheckBoxOption33,
             this.MetroCheckBoxOption34,
             this.MetroCheckBoxOption35,
-            this.MetroLabelField01});
+            this.MetroLabelSkillCount});
             this.MetroCheckBoxOption08.Location = new Point(10, 20);
             this.MetroCheckBoxOption08.Size = new Size(175, 20);
             this.MetroCheckBoxOption08.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
@@ -805,22 +805,22 @@ namespace PES_2017_Player_Editor
             this.MetroCheckBoxOption35.Location = new Point(190, 293);
             this.MetroCheckBoxOption35.Size = new Size(175, 20);
             this.MetroCheckBoxOption35.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
-            this.MetroLabelField01.AutoSize = true;
-            this.MetroLabelField01.Location = new Point(320, 312);
+            this.MetroLabelSkillCount.AutoSize = true;
+            this.MetroLabelSkillCount.Location = new Point(320, 312);
             this.LabelField17.AutoSize = true;
             this.LabelField17.Location = new Point(360, 462);
             this.LabelField17.Text = "PES Stats Database text";
-            this.TextBoxEdit44.Location = new Point(360, 480);
-            this.TextBoxEdit44.Multiline = true;
-            this.TextBoxEdit44.Size = new Size(270, 60);
-            this.MetroTextButtonOption01.Location = new Point(640, 480);
-            this.MetroTextButtonOption01.Size = new Size(105, 25);
-            this.MetroTextButtonOption01.Text = "Paste PSD";
-            this.MetroTextButtonOption01.Click += new EventHandler(this.PasteFromClipboard);
-            this.MetroTextButtonOption01.Click += new EventHandler(this.ShowPsdStats);
-            this.GroupBoxSection03.Location = new Point(6, 6);
-            this.GroupBoxSection03.Size = new Size(470, 375);
-            this.GroupBoxSection03.Controls.AddRange(new Control[] {
+            this.TextBoxPsd.Location = new Point(360, 480);
+            this.TextBoxPsd.Multiline = true;
+            this.TextBoxPsd.Size = new Size(270, 60);
+            this.MetroTextButtonPastePsd.Location = new Point(640, 480);
+            this.MetroTextButtonPastePsd.Size = new Size(105, 25);
+            this.MetroTextButtonPastePsd.Text = "Paste PSD";
+            this.MetroTextButtonPastePsd.Click += new EventHandler(this.PasteFromClipboard);
+            this.MetroTextButtonPastePsd.Click += new EventHandler(this.ShowPsdStats);
+            this.GroupBoxAbility.Location = new Point(6, 6);
+            this.GroupBoxAbility.Size = new Size(470, 375);
+            this.GroupBoxAbility.Controls.AddRange(new Control[] {
             this.MetroLabelField24,
             this.NumericRating18,
             this.MetroLabelField23,
@@ -1064,168 +1064,168 @@ namespace PES_2017_Player_Editor
             this.NumericRating08.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             this.NumericRating08.Size = new Size(52, 20);
             this.NumericRating08.ValueChanged += new EventHandler(this.OnSecondaryRatingChanged);
-            this.GroupBoxSection04.Location = new Point(484, 6);
-            this.GroupBoxSection04.Size = new Size(262, 375);
-            this.GroupBoxSection04.Controls.AddRange(new Control[] {
+            this.GroupBoxPlayablePosition.Location = new Point(484, 6);
+            this.GroupBoxPlayablePosition.Size = new Size(262, 375);
+            this.GroupBoxPlayablePosition.Controls.AddRange(new Control[] {
             this.LabelField13,
-            this.ComboBoxOption02,
-            this.PictureBoxFlag01,
+            this.ComboBoxGK,
+            this.PictureBoxGK,
             this.LabelField01,
-            this.ComboBoxOption03,
-            this.PictureBoxFlag03,
+            this.ComboBoxCB,
+            this.PictureBoxCB,
             this.LabelField02,
-            this.ComboBoxOption04,
-            this.PictureBoxFlag08,
+            this.ComboBoxLB,
+            this.PictureBoxLB,
             this.LabelField03,
-            this.ComboBoxOption01,
-            this.PictureBoxFlag05,
+            this.ComboBoxRB,
+            this.PictureBoxRB,
             this.LabelField07,
-            this.ComboBoxOption05,
-            this.PictureBoxFlag11,
+            this.ComboBoxDMF,
+            this.PictureBoxDMF,
             this.LabelField06,
-            this.ComboBoxOption08,
-            this.PictureBoxFlag13,
+            this.ComboBoxCMF,
+            this.PictureBoxCMF,
             this.LabelField04,
-            this.ComboBoxOption11,
-            this.PictureBoxFlag06,
+            this.ComboBoxLMF,
+            this.PictureBoxLMF,
             this.LabelField05,
-            this.ComboBoxOption09,
-            this.PictureBoxFlag07,
+            this.ComboBoxRMF,
+            this.PictureBoxRMF,
             this.LabelField08,
-            this.ComboBoxOption12,
-            this.PictureBoxFlag10,
+            this.ComboBoxAMF,
+            this.PictureBoxAMF,
             this.LabelField12,
-            this.ComboBoxOption06,
-            this.PictureBoxFlag04,
+            this.ComboBoxLWF,
+            this.PictureBoxLWF,
             this.LabelField11,
-            this.ComboBoxOption07,
-            this.PictureBoxFlag09,
+            this.ComboBoxRWF,
+            this.PictureBoxRWF,
             this.LabelField10,
-            this.ComboBoxOption13,
-            this.PictureBoxFlag12,
+            this.ComboBoxSS,
+            this.PictureBoxSS,
             this.LabelField09,
-            this.ComboBoxOption10,
-            this.PictureBoxFlag02});
+            this.ComboBoxCF,
+            this.PictureBoxCF});
             this.LabelField13.AutoSize = true;
             this.LabelField13.Location = new Point(12, 23);
-            this.ComboBoxOption02.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.ComboBoxOption02.Location = new Point(60, 20);
-            this.ComboBoxOption02.Size = new Size(70, 21);
-            this.ComboBoxOption02.SelectedIndexChanged += new EventHandler(this.UpdateGoalkeeperImage);
-            this.PictureBoxFlag01.Location = new Point(140, 20);
-            this.PictureBoxFlag01.Size = new Size(24, 24);
-            this.PictureBoxFlag01.SizeMode = PictureBoxSizeMode.Zoom;
+            this.ComboBoxGK.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.ComboBoxGK.Location = new Point(60, 20);
+            this.ComboBoxGK.Size = new Size(70, 21);
+            this.ComboBoxGK.SelectedIndexChanged += new EventHandler(this.UpdateGoalkeeperImage);
+            this.PictureBoxGK.Location = new Point(140, 20);
+            this.PictureBoxGK.Size = new Size(24, 24);
+            this.PictureBoxGK.SizeMode = PictureBoxSizeMode.Zoom;
             this.LabelField01.AutoSize = true;
             this.LabelField01.Location = new Point(12, 49);
-            this.ComboBoxOption03.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.ComboBoxOption03.Location = new Point(60, 46);
-            this.ComboBoxOption03.Size = new Size(70, 21);
-            this.ComboBoxOption03.SelectedIndexChanged += new EventHandler(this.UpdateCenterBackImage);
-            this.PictureBoxFlag03.Location = new Point(140, 46);
-            this.PictureBoxFlag03.Size = new Size(24, 24);
-            this.PictureBoxFlag03.SizeMode = PictureBoxSizeMode.Zoom;
+            this.ComboBoxCB.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.ComboBoxCB.Location = new Point(60, 46);
+            this.ComboBoxCB.Size = new Size(70, 21);
+            this.ComboBoxCB.SelectedIndexChanged += new EventHandler(this.UpdateCenterBackImage);
+            this.PictureBoxCB.Location = new Point(140, 46);
+            this.PictureBoxCB.Size = new Size(24, 24);
+            this.PictureBoxCB.SizeMode = PictureBoxSizeMode.Zoom;
             this.LabelField02.AutoSize = true;
             this.LabelField02.Location = new Point(12, 75);
-            this.ComboBoxOption04.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.ComboBoxOption04.Location = new Point(60, 72);
-            this.ComboBoxOption04.Size = new Size(70, 21);
-            this.ComboBoxOption04.SelectedIndexChanged += new EventHandler(this.UpdateLeftBackImage);
-            this.PictureBoxFlag08.Location = new Point(140, 72);
-            this.PictureBoxFlag08.Size = new Size(24, 24);
-            this.PictureBoxFlag08.SizeMode = PictureBoxSizeMode.Zoom;
+            this.ComboBoxLB.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.ComboBoxLB.Location = new Point(60, 72);
+            this.ComboBoxLB.Size = new Size(70, 21);
+            this.ComboBoxLB.SelectedIndexChanged += new EventHandler(this.UpdateLeftBackImage);
+            this.PictureBoxLB.Location = new Point(140, 72);
+            this.PictureBoxLB.Size = new Size(24, 24);
+            this.PictureBoxLB.SizeMode = PictureBoxSizeMode.Zoom;
             this.LabelField03.AutoSize = true;
             this.LabelField03.Location = new Point(12, 101);
-            this.ComboBoxOption01.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.ComboBoxOption01.Location = new Point(60, 98);
-            this.ComboBoxOption01.Size = new Size(70, 21);
-            this.ComboBoxOption01.SelectedIndexChanged += new EventHandler(this.UpdateRightBackImage);
-            this.PictureBoxFlag05.Location = new Point(140, 98);
-            this.PictureBoxFlag05.Size = new Size(24, 24);
-            this.PictureBoxFlag05.SizeMode = PictureBoxSizeMode.Zoom;
+            this.ComboBoxRB.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.ComboBoxRB.Location = new Point(60, 98);
+            this.ComboBoxRB.Size = new Size(70, 21);
+            this.ComboBoxRB.SelectedIndexChanged += new EventHandler(this.UpdateRightBackImage);
+            this.PictureBoxRB.Location = new Point(140, 98);
+            this.PictureBoxRB.Size = new Size(24, 24);
+            this.PictureBoxRB.SizeMode = PictureBoxSizeMode.Zoom;
             this.LabelField07.AutoSize = true;
             this.LabelField07.Location = new Point(12, 127);
-            this.ComboBoxOption05.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.ComboBoxOption05.Location = new Point(60, 124);
-            this.ComboBoxOption05.Size = new Size(70, 21);
-            this.ComboBoxOption05.SelectedIndexChanged += new EventHandler(this.UpdateDefensiveMidfielderImage);
-            this.PictureBoxFlag11.Location = new Point(140, 124);
-            this.PictureBoxFlag11.Size = new Size(24, 24);
-            this.PictureBoxFlag11.SizeMode = PictureBoxSizeMode.Zoom;
+            this.ComboBoxDMF.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.ComboBoxDMF.Location = new Point(60, 124);
+            this.ComboBoxDMF.Size = new Size(70, 21);
+            this.ComboBoxDMF.SelectedIndexChanged += new EventHandler(this.UpdateDefensiveMidfielderImage);
+            this.PictureBoxDMF.Location = new Point(140, 124);
+            this.PictureBoxDMF.Size = new Size(24, 24);
+            this.PictureBoxDMF.SizeMode = PictureBoxSizeMode.Zoom;
             this.LabelField06.AutoSize = true;
             this.LabelField06.Location = new Point(12, 153);
-            this.ComboBoxOption08.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.ComboBoxOption08.Location = new Point(60, 150);
-            this.ComboBoxOption08.Size = new Size(70, 21);
-            this.ComboBoxOption08.SelectedIndexChanged += new EventHandler(this.UpdateCentralMidfielderImage);
-            this.PictureBoxFlag13.Location = new Point(140, 150);
-            this.PictureBoxFlag13.Size = new Size(24, 24);
-            this.PictureBoxFlag13.SizeMode = PictureBoxSizeMode.Zoom;
+            this.ComboBoxCMF.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.ComboBoxCMF.Location = new Point(60, 150);
+            this.ComboBoxCMF.Size = new Size(70, 21);
+            this.ComboBoxCMF.SelectedIndexChanged += new EventHandler(this.UpdateCentralMidfielderImage);
+            this.PictureBoxCMF.Location = new Point(140, 150);
+            this.PictureBoxCMF.Size = new Size(24, 24);
+            this.PictureBoxCMF.SizeMode = PictureBoxSizeMode.Zoom;
             this.LabelField04.AutoSize = true;
             this.LabelField04.Location = new Point(12, 179);
-            this.ComboBoxOption11.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.ComboBoxOption11.Location = new Point(60, 176);
-            this.ComboBoxOption11.Size = new Size(70, 21);
-            this.ComboBoxOption11.SelectedIndexChanged += new EventHandler(this.UpdateLeftMidfielderImage);
-            this.PictureBoxFlag06.Location = new Point(140, 176);
-            this.PictureBoxFlag06.Size = new Size(24, 24);
-            this.PictureBoxFlag06.SizeMode = PictureBoxSizeMode.Zoom;
+            this.ComboBoxLMF.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.ComboBoxLMF.Location = new Point(60, 176);
+            this.ComboBoxLMF.Size = new Size(70, 21);
+            this.ComboBoxLMF.SelectedIndexChanged += new EventHandler(this.UpdateLeftMidfielderImage);
+            this.PictureBoxLMF.Location = new Point(140, 176);
+            this.PictureBoxLMF.Size = new Size(24, 24);
+            this.PictureBoxLMF.SizeMode = PictureBoxSizeMode.Zoom;
             this.LabelField05.AutoSize = true;
             this.LabelField05.Location = new Point(12, 205);
-            this.ComboBoxOption09.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.ComboBoxOption09.Location = new Point(60, 202);
-            this.ComboBoxOption09.Size = new Size(70, 21);
-            this.ComboBoxOption09.SelectedIndexChanged += new EventHandler(this.UpdateRightMidfielderImage);
-            this.PictureBoxFlag07.Location = new Point(140, 202);
-            this.PictureBoxFlag07.Size = new Size(24, 24);
-            this.PictureBoxFlag07.SizeMode = PictureBoxSizeMode.Zoom;
+            this.ComboBoxRMF.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.ComboBoxRMF.Location = new Point(60, 202);
+            this.ComboBoxRMF.Size = new Size(70, 21);
+            this.ComboBoxRMF.SelectedIndexChanged += new EventHandler(this.UpdateRightMidfielderImage);
+            this.PictureBoxRMF.Location = new Point(140, 202);
+            this.PictureBoxRMF.Size = new Size(24, 24);
+            this.PictureBoxRMF.SizeMode = PictureBoxSizeMode.Zoom;
             this.LabelField08.AutoSize = true;
             this.LabelField08.Location = new Point(12, 231);
-            this.ComboBoxOption12.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.ComboBoxOption12.Location = new Point(60, 228);
-            this.ComboBoxOption12.Size = new Size(70, 21);
-            this.ComboBoxOption12.SelectedIndexChanged += new EventHandler(this.UpdateAttackingMidfielderImage);
-            this.PictureBoxFlag10.Location = new Point(140, 228);
-            this.PictureBoxFlag10.Size = new Size(24, 24);
-            this.PictureBoxFlag10.SizeMode = PictureBoxSizeMode.Zoom;
+            this.ComboBoxAMF.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.ComboBoxAMF.Location = new Point(60, 228);
+            this.ComboBoxAMF.Size = new Size(70, 21);
+            this.ComboBoxAMF.SelectedIndexChanged += new EventHandler(this.UpdateAttackingMidfielderImage);
+            this.PictureBoxAMF.Location = new Point(140, 228);
+            this.PictureBoxAMF.Size = new Size(24, 24);
+            this.PictureBoxAMF.SizeMode = PictureBoxSizeMode.Zoom;
             this.LabelField12.AutoSize = true;
             this.LabelField12.Location = new Point(12, 257);
-            this.ComboBoxOption06.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.ComboBoxOption06.Location = new Point(60, 254);
-            this.ComboBoxOption06.Size = new Size(70, 21);
-            this.ComboBoxOption06.SelectedIndexChanged += new EventHandler(this.UpdateLeftWingerImage);
-            this.PictureBoxFlag04.Location = new Point(140, 254);
-            this.PictureBoxFlag04.Size = new Size(24, 24);
-            this.PictureBoxFlag04.SizeMode = PictureBoxSizeMode.Zoom;
+            this.ComboBoxLWF.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.ComboBoxLWF.Location = new Point(60, 254);
+            this.ComboBoxLWF.Size = new Size(70, 21);
+            this.ComboBoxLWF.SelectedIndexChanged += new EventHandler(this.UpdateLeftWingerImage);
+            this.PictureBoxLWF.Location = new Point(140, 254);
+            this.PictureBoxLWF.Size = new Size(24, 24);
+            this.PictureBoxLWF.SizeMode = PictureBoxSizeMode.Zoom;
             this.LabelField11.AutoSize = true;
             this.LabelField11.Location = new Point(12, 283);
-            this.ComboBoxOption07.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.ComboBoxOption07.Location = new Point(60, 280);
-            this.ComboBoxOption07.Size = new Size(70, 21);
-            this.ComboBoxOption07.SelectedIndexChanged += new EventHandler(this.UpdateRightWingerImage);
-            this.PictureBoxFlag09.Location = new Point(140, 280);
-            this.PictureBoxFlag09.Size = new Size(24, 24);
-            this.PictureBoxFlag09.SizeMode = PictureBoxSizeMode.Zoom;
+            this.ComboBoxRWF.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.ComboBoxRWF.Location = new Point(60, 280);
+            this.ComboBoxRWF.Size = new Size(70, 21);
+            this.ComboBoxRWF.SelectedIndexChanged += new EventHandler(this.UpdateRightWingerImage);
+            this.PictureBoxRWF.Location = new Point(140, 280);
+            this.PictureBoxRWF.Size = new Size(24, 24);
+            this.PictureBoxRWF.SizeMode = PictureBoxSizeMode.Zoom;
             this.LabelField10.AutoSize = true;
             this.LabelField10.Location = new Point(12, 309);
-            this.ComboBoxOption13.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.ComboBoxOption13.Location = new Point(60, 306);
-            this.ComboBoxOption13.Size = new Size(70, 21);
-            this.ComboBoxOption13.SelectedIndexChanged += new EventHandler(this.UpdateSecondStrikerImage);
-            this.PictureBoxFlag12.Location = new Point(140, 306);
-            this.PictureBoxFlag12.Size = new Size(24, 24);
-            this.PictureBoxFlag12.SizeMode = PictureBoxSizeMode.Zoom;
+            this.ComboBoxSS.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.ComboBoxSS.Location = new Point(60, 306);
+            this.ComboBoxSS.Size = new Size(70, 21);
+            this.ComboBoxSS.SelectedIndexChanged += new EventHandler(this.UpdateSecondStrikerImage);
+            this.PictureBoxSS.Location = new Point(140, 306);
+            this.PictureBoxSS.Size = new Size(24, 24);
+            this.PictureBoxSS.SizeMode = PictureBoxSizeMode.Zoom;
             this.LabelField09.AutoSize = true;
             this.LabelField09.Location = new Point(12, 335);
-            this.ComboBoxOption10.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.ComboBoxOption10.Location = new Point(60, 332);
-            this.ComboBoxOption10.Size = new Size(70, 21);
-            this.ComboBoxOption10.SelectedIndexChanged += new EventHandler(this.UpdateCenterForwardImage);
-            this.PictureBoxFlag02.Location = new Point(140, 332);
-            this.PictureBoxFlag02.Size = new Size(24, 24);
-            this.PictureBoxFlag02.SizeMode = PictureBoxSizeMode.Zoom;
-            this.GroupBoxSection05.Location = new Point(6, 386);
-            this.GroupBoxSection05.Size = new Size(470, 150);
-            this.GroupBoxSection05.Controls.AddRange(new Control[] {
+            this.ComboBoxCF.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.ComboBoxCF.Location = new Point(60, 332);
+            this.ComboBoxCF.Size = new Size(70, 21);
+            this.ComboBoxCF.SelectedIndexChanged += new EventHandler(this.UpdateCenterForwardImage);
+            this.PictureBoxCF.Location = new Point(140, 332);
+            this.PictureBoxCF.Size = new Size(24, 24);
+            this.PictureBoxCF.SizeMode = PictureBoxSizeMode.Zoom;
+            this.GroupBoxMotion.Location = new Point(6, 386);
+            this.GroupBoxMotion.Size = new Size(470, 150);
+            this.GroupBoxMotion.Controls.AddRange(new Control[] {
             this.MetroLabelField48,
             this.NumericRating02,
             this.MetroLabelField51,
@@ -1375,23 +1375,23 @@ namespace PES_2017_Player_Editor
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(1180, 730);
             this.Controls.AddRange(new Control[] {
-            this.MetroLinkOption03,
-            this.MetroLinkOption06,
-            this.MetroLinkOption05,
-            this.MetroLinkOption04,
-            this.PictureBoxPhoto05,
-            this.PictureBoxPhoto06,
-            this.ComboBoxPosition02,
-            this.LabelHeader,
-            this.MetroTextBoxEdit01,
+            this.MetroLinkFile,
+            this.MetroLinkTools,
+            this.MetroLinkOptions,
+            this.MetroLinkAbout,
+            this.PictureBoxFacebook,
+            this.PictureBoxYoutube,
+            this.ComboBoxLanguage,
+            this.LabelFilePath,
+            this.MetroTextBoxSearch,
             this.ListBoxPlayers,
-            this.MetroLabelField43,
-            this.MetroTextButtonOption05,
-            this.MetroTextButtonOption06,
-            this.MetroTextButtonOption02,
-            this.ProgressBarCustom01,
-            this.MetroLinkOption01,
-            this.MetroLinkOption02,
+            this.MetroLabelPlayerCount,
+            this.MetroTextButtonExportPlayer,
+            this.MetroTextButtonImportPlayer,
+            this.MetroTextButtonApply,
+            this.ProgressBarStartup,
+            this.MetroLinkFindFile,
+            this.MetroLinkExtract,
             this.StatusStripMain,
             this.MetroTabControlMain});
             this.Name = "Form1";
@@ -1404,16 +1404,16 @@ namespace PES_2017_Player_Editor
             this.MetroTabPageGeneral.PerformLayout();
             this.MetroTabPageAttributes.ResumeLayout(false);
             this.MetroTabPageAttributes.PerformLayout();
-            this.GroupBoxSection01.ResumeLayout(false);
-            this.GroupBoxSection01.PerformLayout();
-            this.GroupBoxSection02.ResumeLayout(false);
-            this.GroupBoxSection02.PerformLayout();
-            this.GroupBoxSection03.ResumeLayout(false);
-            this.GroupBoxSection03.PerformLayout();
-            this.GroupBoxSection04.ResumeLayout(false);
-            this.GroupBoxSection04.PerformLayout();
-            this.GroupBoxSection05.ResumeLayout(false);
-            this.GroupBoxSection05.PerformLayout();
+            this.GroupBoxComPlayingStyles.ResumeLayout(false);
+            this.GroupBoxComPlayingStyles.PerformLayout();
+            this.GroupBoxPlayerSkills.ResumeLayout(false);
+            this.GroupBoxPlayerSkills.PerformLayout();
+            this.GroupBoxAbility.ResumeLayout(false);
+            this.GroupBoxAbility.PerformLayout();
+            this.GroupBoxPlayablePosition.ResumeLayout(false);
+            this.GroupBoxPlayablePosition.PerformLayout();
+            this.GroupBoxMotion.ResumeLayout(false);
+            this.GroupBoxMotion.PerformLayout();
             this.StatusStripMain.ResumeLayout(false);
             this.StatusStripMain.PerformLayout();
             this.ResumeLayout(false);

@@ -17,18 +17,18 @@ namespace PES_2017_Player_Editor
         {
             int i = 0;
 
-            for (int h = 0; h < GroupBoxSection02.Controls.Count; h++)
+            for (int h = 0; h < GroupBoxPlayerSkills.Controls.Count; h++)
             {
 
-                if (GroupBoxSection02.Controls[h] is CheckBox)
+                if (GroupBoxPlayerSkills.Controls[h] is CheckBox)
                 {
-                    if (((CheckBox)GroupBoxSection02.Controls[h]).Checked == true)
+                    if (((CheckBox)GroupBoxPlayerSkills.Controls[h]).Checked == true)
                         i++;
                 }
-                MetroLabelField01.Text = i.ToString() + "/10";
+                MetroLabelSkillCount.Text = i.ToString() + "/10";
 
             }
-            foreach (Control cb in GroupBoxSection02.Controls)
+            foreach (Control cb in GroupBoxPlayerSkills.Controls)
             {
                 if (cb is CheckBox)
                 {
@@ -44,18 +44,18 @@ namespace PES_2017_Player_Editor
                 }
             }
             int j = 0;
-            for (int h = 0; h < GroupBoxSection01.Controls.Count; h++)
+            for (int h = 0; h < GroupBoxComPlayingStyles.Controls.Count; h++)
             {
 
-                if (GroupBoxSection01.Controls[h] is CheckBox)
+                if (GroupBoxComPlayingStyles.Controls[h] is CheckBox)
                 {
-                    if (((CheckBox)GroupBoxSection01.Controls[h]).Checked == true)
+                    if (((CheckBox)GroupBoxComPlayingStyles.Controls[h]).Checked == true)
                         j++;
                 }
-                MetroLabelField02.Text = j.ToString() + "/5";
+                MetroLabelComStyleCount.Text = j.ToString() + "/5";
 
             }
-            foreach (Control cb in GroupBoxSection01.Controls)
+            foreach (Control cb in GroupBoxComPlayingStyles.Controls)
             {
                 if (cb is CheckBox)
                 {
@@ -72,73 +72,73 @@ namespace PES_2017_Player_Editor
             }
         }
 
-        void ApplyKitColorByIndex(object sender, EventArgs e)
+        void OnRegisteredPositionChanged(object sender, EventArgs e)
         {
 
-            if (ComboBoxPosition01.SelectedIndex == 0)
+            if (ComboBoxRegisteredPosition.SelectedIndex == 0)
             {
-                ComboBoxPosition01.BackColor = Color.FromArgb(219, 161, 16);
-                ComboBoxOption02.SelectedIndex = 0;
+                ComboBoxRegisteredPosition.BackColor = Color.FromArgb(219, 161, 16);
+                ComboBoxGK.SelectedIndex = 0;
             }
-          else  if (ComboBoxPosition01.SelectedIndex == 1)
+          else  if (ComboBoxRegisteredPosition.SelectedIndex == 1)
             {
-                ComboBoxPosition01.BackColor = Color.FromArgb(36, 105, 217);
-                ComboBoxOption03.SelectedIndex = 0;
+                ComboBoxRegisteredPosition.BackColor = Color.FromArgb(36, 105, 217);
+                ComboBoxCB.SelectedIndex = 0;
             }
-           else if (ComboBoxPosition01.SelectedIndex == 2)
+           else if (ComboBoxRegisteredPosition.SelectedIndex == 2)
             {
-                ComboBoxPosition01.BackColor = Color.FromArgb(36, 105, 217);
-                ComboBoxOption04.SelectedIndex = 0;
+                ComboBoxRegisteredPosition.BackColor = Color.FromArgb(36, 105, 217);
+                ComboBoxLB.SelectedIndex = 0;
             }
-          else  if (ComboBoxPosition01.SelectedIndex == 3)
+          else  if (ComboBoxRegisteredPosition.SelectedIndex == 3)
             {
-                ComboBoxPosition01.BackColor = Color.FromArgb(36, 105, 217);
-                ComboBoxOption01.SelectedIndex = 0;
+                ComboBoxRegisteredPosition.BackColor = Color.FromArgb(36, 105, 217);
+                ComboBoxRB.SelectedIndex = 0;
             }
-           else if (ComboBoxPosition01.SelectedIndex == 4)
+           else if (ComboBoxRegisteredPosition.SelectedIndex == 4)
             {
-                ComboBoxOption05.SelectedIndex = 0;
-                ComboBoxPosition01.BackColor = Color.FromArgb(75, 159, 35);
+                ComboBoxDMF.SelectedIndex = 0;
+                ComboBoxRegisteredPosition.BackColor = Color.FromArgb(75, 159, 35);
             }
-          else  if (ComboBoxPosition01.SelectedIndex == 5)
+          else  if (ComboBoxRegisteredPosition.SelectedIndex == 5)
             {
-                ComboBoxOption08.SelectedIndex = 0;
-                ComboBoxPosition01.BackColor = Color.FromArgb(75, 159, 35);
+                ComboBoxCMF.SelectedIndex = 0;
+                ComboBoxRegisteredPosition.BackColor = Color.FromArgb(75, 159, 35);
             }
-          else  if (ComboBoxPosition01.SelectedIndex == 6)
+          else  if (ComboBoxRegisteredPosition.SelectedIndex == 6)
             {
-                ComboBoxOption11.SelectedIndex = 0;
-                ComboBoxPosition01.BackColor = Color.FromArgb(75, 159, 35);
+                ComboBoxLMF.SelectedIndex = 0;
+                ComboBoxRegisteredPosition.BackColor = Color.FromArgb(75, 159, 35);
             }
-           else if (ComboBoxPosition01.SelectedIndex == 7)
+           else if (ComboBoxRegisteredPosition.SelectedIndex == 7)
             {
-                ComboBoxOption09.SelectedIndex = 0;
-                ComboBoxPosition01.BackColor = Color.FromArgb(75, 159, 35);
+                ComboBoxRMF.SelectedIndex = 0;
+                ComboBoxRegisteredPosition.BackColor = Color.FromArgb(75, 159, 35);
             }
-          else  if (ComboBoxPosition01.SelectedIndex == 8)
+          else  if (ComboBoxRegisteredPosition.SelectedIndex == 8)
             {
-                ComboBoxOption12.SelectedIndex = 0;
-                ComboBoxPosition01.BackColor = Color.FromArgb(75, 159, 35);
+                ComboBoxAMF.SelectedIndex = 0;
+                ComboBoxRegisteredPosition.BackColor = Color.FromArgb(75, 159, 35);
             }
-          else  if (ComboBoxPosition01.SelectedIndex == 9)
+          else  if (ComboBoxRegisteredPosition.SelectedIndex == 9)
             {
-                ComboBoxOption06.SelectedIndex = 0;
-                ComboBoxPosition01.BackColor = Color.FromArgb(190, 38, 46);
+                ComboBoxLWF.SelectedIndex = 0;
+                ComboBoxRegisteredPosition.BackColor = Color.FromArgb(190, 38, 46);
             }
-          else  if (ComboBoxPosition01.SelectedIndex == 10)
+          else  if (ComboBoxRegisteredPosition.SelectedIndex == 10)
             {
-                ComboBoxOption07.SelectedIndex = 0;
-                ComboBoxPosition01.BackColor = Color.FromArgb(190, 38, 46);
+                ComboBoxRWF.SelectedIndex = 0;
+                ComboBoxRegisteredPosition.BackColor = Color.FromArgb(190, 38, 46);
             }
-         else   if (ComboBoxPosition01.SelectedIndex == 11)
+         else   if (ComboBoxRegisteredPosition.SelectedIndex == 11)
             {
-                ComboBoxOption13.SelectedIndex = 0;
-                ComboBoxPosition01.BackColor = Color.FromArgb(190, 38, 46);
+                ComboBoxSS.SelectedIndex = 0;
+                ComboBoxRegisteredPosition.BackColor = Color.FromArgb(190, 38, 46);
             }
-         else   if (ComboBoxPosition01.SelectedIndex == 12)
+         else   if (ComboBoxRegisteredPosition.SelectedIndex == 12)
             {
-                ComboBoxOption10.SelectedIndex = 0;
-                ComboBoxPosition01.BackColor = Color.FromArgb(190, 38, 46);
+                ComboBoxCF.SelectedIndex = 0;
+                ComboBoxRegisteredPosition.BackColor = Color.FromArgb(190, 38, 46);
             }
         }
 
@@ -204,7 +204,7 @@ namespace PES_2017_Player_Editor
         }
 
 
-        void OpenGuideFile(object sender, EventArgs e)
+        void StartRunLast(object sender, EventArgs e)
         {
 
             Process.Start(Application.StartupPath + @"\RunLast.exe");
@@ -212,93 +212,93 @@ namespace PES_2017_Player_Editor
 
         void UpdateGoalkeeperImage(object sender, EventArgs e)
         {
-            if (ComboBoxOption02.SelectedIndex == 0)
+            if (ComboBoxGK.SelectedIndex == 0)
             {
-                PictureBoxFlag01.Image = EmbeddedResources.GK_A;
+                PictureBoxGK.Image = EmbeddedResources.GK_A;
             }
-            else if (ComboBoxOption02.SelectedIndex == 1)
+            else if (ComboBoxGK.SelectedIndex == 1)
             {
-                PictureBoxFlag01.Image = EmbeddedResources.GK_B;
+                PictureBoxGK.Image = EmbeddedResources.GK_B;
             }
-            else if (ComboBoxOption02.SelectedIndex == 2)
+            else if (ComboBoxGK.SelectedIndex == 2)
             {
-                PictureBoxFlag01.Image = null ;
+                PictureBoxGK.Image = null ;
             }
         }
         void UpdateLeftBackImage(object sender, EventArgs e)
         {
-            if (ComboBoxOption04.SelectedIndex == 0)
+            if (ComboBoxLB.SelectedIndex == 0)
             {
-                PictureBoxFlag08.Image = EmbeddedResources.LB_A;
+                PictureBoxLB.Image = EmbeddedResources.LB_A;
             }
-            else if (ComboBoxOption04.SelectedIndex == 1)
+            else if (ComboBoxLB.SelectedIndex == 1)
             {
-                PictureBoxFlag08.Image = EmbeddedResources.LB_B;
+                PictureBoxLB.Image = EmbeddedResources.LB_B;
             }
-            else if (ComboBoxOption04.SelectedIndex == 2)
+            else if (ComboBoxLB.SelectedIndex == 2)
             {
-                PictureBoxFlag08.Image = null;
+                PictureBoxLB.Image = null;
             }
         }
         void UpdateCenterBackImage(object sender, EventArgs e)
         {
-            if (ComboBoxOption03.SelectedIndex == 0)
+            if (ComboBoxCB.SelectedIndex == 0)
             {
-                PictureBoxFlag03.Image = EmbeddedResources.CB_A;
+                PictureBoxCB.Image = EmbeddedResources.CB_A;
             }
-            else if (ComboBoxOption03.SelectedIndex == 1)
+            else if (ComboBoxCB.SelectedIndex == 1)
             {
-                PictureBoxFlag03.Image = EmbeddedResources.CB_B;
+                PictureBoxCB.Image = EmbeddedResources.CB_B;
             }
-            else if (ComboBoxOption03.SelectedIndex == 2)
+            else if (ComboBoxCB.SelectedIndex == 2)
             {
-                PictureBoxFlag03.Image = null;
+                PictureBoxCB.Image = null;
             }
         }
         void UpdateRightBackImage(object sender, EventArgs e)
         {
-            if (ComboBoxOption01.SelectedIndex == 0)
+            if (ComboBoxRB.SelectedIndex == 0)
             {
-                PictureBoxFlag05.Image = EmbeddedResources.RB_A;
+                PictureBoxRB.Image = EmbeddedResources.RB_A;
             }
-            else if (ComboBoxOption01.SelectedIndex == 1)
+            else if (ComboBoxRB.SelectedIndex == 1)
             {
-                PictureBoxFlag05.Image = EmbeddedResources.RB_B;
+                PictureBoxRB.Image = EmbeddedResources.RB_B;
             }
-            else if (ComboBoxOption01.SelectedIndex == 2)
+            else if (ComboBoxRB.SelectedIndex == 2)
             {
-                PictureBoxFlag05.Image = null;
+                PictureBoxRB.Image = null;
             }
         }
 
         void UpdateDefensiveMidfielderImage(object sender, EventArgs e)
         {
-            if (ComboBoxOption05.SelectedIndex == 0)
+            if (ComboBoxDMF.SelectedIndex == 0)
             {
-                PictureBoxFlag11.Image = EmbeddedResources.DMF_A;
+                PictureBoxDMF.Image = EmbeddedResources.DMF_A;
             }
-            else if (ComboBoxOption05.SelectedIndex == 1)
+            else if (ComboBoxDMF.SelectedIndex == 1)
             {
-                PictureBoxFlag11.Image = EmbeddedResources.DMF_B;
+                PictureBoxDMF.Image = EmbeddedResources.DMF_B;
             }
-            else if (ComboBoxOption05.SelectedIndex == 2)
+            else if (ComboBoxDMF.SelectedIndex == 2)
             {
-                PictureBoxFlag11.Image = null;
+                PictureBoxDMF.Image = null;
             }
         }
         void UpdateCentralMidfielderImage(object sender, EventArgs e)
         {
-            if (ComboBoxOption08.SelectedIndex == 0)
+            if (ComboBoxCMF.SelectedIndex == 0)
             {
-                PictureBoxFlag13.Image = EmbeddedResources.CMF_A;
+                PictureBoxCMF.Image = EmbeddedResources.CMF_A;
             }
-            else if (ComboBoxOption08.SelectedIndex == 1)
+            else if (ComboBoxCMF.SelectedIndex == 1)
             {
-                PictureBoxFlag13.Image = EmbeddedResources.CMF_B;
+                PictureBoxCMF.Image = EmbeddedResources.CMF_B;
             }
-            else if (ComboBoxOption08.SelectedIndex == 2)
+            else if (ComboBoxCMF.SelectedIndex == 2)
             {
-                PictureBoxFlag13.Image = null;
+                PictureBoxCMF.Image = null;
             }
         }
 
@@ -306,120 +306,120 @@ namespace PES_2017_Player_Editor
 
         void UpdateAttackingMidfielderImage(object sender, EventArgs e)
         {
-            if (ComboBoxOption12.SelectedIndex == 0)
+            if (ComboBoxAMF.SelectedIndex == 0)
             {
-                PictureBoxFlag10.Image = EmbeddedResources.AMF_A;
+                PictureBoxAMF.Image = EmbeddedResources.AMF_A;
             }
-            else if (ComboBoxOption12.SelectedIndex == 1)
+            else if (ComboBoxAMF.SelectedIndex == 1)
             {
-                PictureBoxFlag10.Image = EmbeddedResources.AMF_B;
+                PictureBoxAMF.Image = EmbeddedResources.AMF_B;
             }
-            else if (ComboBoxOption12.SelectedIndex == 2)
+            else if (ComboBoxAMF.SelectedIndex == 2)
             {
-                PictureBoxFlag10.Image = null;
+                PictureBoxAMF.Image = null;
             }
         }
 
         void UpdateLeftMidfielderImage(object sender, EventArgs e)
         {
-            if (ComboBoxOption11.SelectedIndex == 0)
+            if (ComboBoxLMF.SelectedIndex == 0)
             {
-                PictureBoxFlag06.Image = EmbeddedResources.LMF_A;
+                PictureBoxLMF.Image = EmbeddedResources.LMF_A;
             }
-            else if (ComboBoxOption11.SelectedIndex == 1)
+            else if (ComboBoxLMF.SelectedIndex == 1)
             {
-                PictureBoxFlag06.Image = EmbeddedResources.LMF_B;
+                PictureBoxLMF.Image = EmbeddedResources.LMF_B;
             }
-            else if (ComboBoxOption11.SelectedIndex == 2)
+            else if (ComboBoxLMF.SelectedIndex == 2)
             {
-                PictureBoxFlag06.Image = null;
+                PictureBoxLMF.Image = null;
             }
         }
 
         void UpdateRightMidfielderImage(object sender, EventArgs e)
         {
-            if (ComboBoxOption09.SelectedIndex == 0)
+            if (ComboBoxRMF.SelectedIndex == 0)
             {
-                PictureBoxFlag07.Image = EmbeddedResources.RMF_A;
+                PictureBoxRMF.Image = EmbeddedResources.RMF_A;
             }
-            else if (ComboBoxOption09.SelectedIndex == 1)
+            else if (ComboBoxRMF.SelectedIndex == 1)
             {
-                PictureBoxFlag07.Image = EmbeddedResources.RMF_B;
+                PictureBoxRMF.Image = EmbeddedResources.RMF_B;
             }
-            else if (ComboBoxOption09.SelectedIndex == 2)
+            else if (ComboBoxRMF.SelectedIndex == 2)
             {
-                PictureBoxFlag07.Image = null;
+                PictureBoxRMF.Image = null;
             }
         }
 
         void UpdateLeftWingerImage(object sender, EventArgs e)
         {
-            if (ComboBoxOption06.SelectedIndex == 0)
+            if (ComboBoxLWF.SelectedIndex == 0)
             {
-                PictureBoxFlag04.Image = EmbeddedResources.LWF_A;
+                PictureBoxLWF.Image = EmbeddedResources.LWF_A;
             }
-            else if (ComboBoxOption06.SelectedIndex == 1)
+            else if (ComboBoxLWF.SelectedIndex == 1)
             {
-                PictureBoxFlag04.Image = EmbeddedResources.LWF_B;
+                PictureBoxLWF.Image = EmbeddedResources.LWF_B;
             }
-            else if (ComboBoxOption06.SelectedIndex == 2)
+            else if (ComboBoxLWF.SelectedIndex == 2)
             {
-                PictureBoxFlag04.Image = null;
+                PictureBoxLWF.Image = null;
             }
         }
 
         void UpdateCenterForwardImage(object sender, EventArgs e)
         {
-            if (ComboBoxOption10.SelectedIndex == 0)
+            if (ComboBoxCF.SelectedIndex == 0)
             {
-                PictureBoxFlag02.Image = EmbeddedResources.CF_A;
+                PictureBoxCF.Image = EmbeddedResources.CF_A;
             }
-            else if (ComboBoxOption10.SelectedIndex == 1)
+            else if (ComboBoxCF.SelectedIndex == 1)
             {
-                PictureBoxFlag02.Image = EmbeddedResources.CF_B;
+                PictureBoxCF.Image = EmbeddedResources.CF_B;
             }
-            else if (ComboBoxOption10.SelectedIndex == 2)
+            else if (ComboBoxCF.SelectedIndex == 2)
             {
-                PictureBoxFlag02.Image = null;
+                PictureBoxCF.Image = null;
             }
         }
 
         void UpdateSecondStrikerImage(object sender, EventArgs e)
         {
-            if (ComboBoxOption13.SelectedIndex == 0)
+            if (ComboBoxSS.SelectedIndex == 0)
             {
-                PictureBoxFlag12.Image = EmbeddedResources.SS_A;
+                PictureBoxSS.Image = EmbeddedResources.SS_A;
             }
-            else if (ComboBoxOption13.SelectedIndex == 1)
+            else if (ComboBoxSS.SelectedIndex == 1)
             {
-                PictureBoxFlag12.Image = EmbeddedResources.SS_B;
+                PictureBoxSS.Image = EmbeddedResources.SS_B;
             }
-            else if (ComboBoxOption13.SelectedIndex == 2)
+            else if (ComboBoxSS.SelectedIndex == 2)
             {
-                PictureBoxFlag12.Image = null;
+                PictureBoxSS.Image = null;
             }
         }
 
         void UpdateRightWingerImage(object sender, EventArgs e)
         {
-            if (ComboBoxOption07.SelectedIndex == 0)
+            if (ComboBoxRWF.SelectedIndex == 0)
             {
-                PictureBoxFlag09.Image = EmbeddedResources.RWF_A;
+                PictureBoxRWF.Image = EmbeddedResources.RWF_A;
             }
-            else if (ComboBoxOption07.SelectedIndex == 1)
+            else if (ComboBoxRWF.SelectedIndex == 1)
             {
-                PictureBoxFlag09.Image = EmbeddedResources.RWF_B;
+                PictureBoxRWF.Image = EmbeddedResources.RWF_B;
             }
-            else if (ComboBoxOption07.SelectedIndex == 2)
+            else if (ComboBoxRWF.SelectedIndex == 2)
             {
-                PictureBoxFlag09.Image = null;
+                PictureBoxRWF.Image = null;
             }
         }
 
-        void ShowPositionTooltip(object sender, EventArgs e)
+        void ShowIconListTip(object sender, EventArgs e)
         {
 
-            ToolTipMain.SetToolTip(ButtonSave, "Right-Click \r\nWorldwide Icon List \r\n" +
+            ToolTipMain.SetToolTip(ButtonIconList, "Right-Click \r\nWorldwide Icon List \r\n" +
                 "or\r\nPhysical Icon List");
         }
 

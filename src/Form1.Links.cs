@@ -4,15 +4,15 @@ using System.Diagnostics;
 
 namespace PES_2017_Player_Editor {
     public partial class Form1 : MetroFramework.Forms.MetroForm {
-        private void LaunchFirstTool(object sender, EventArgs e) {
+        private void OpenFacebookPage(object sender, EventArgs e) {
             Process.Start(App.Support.StringTable.DecodeString(578));
         }
 
-        private void LaunchSecondTool(object sender, EventArgs e) {
+        private void OpenYoutubePage(object sender, EventArgs e) {
             Process.Start(App.Support.StringTable.DecodeString(663));
         }
 
-        private void LaunchFileFromStartupFolder(object sender, EventArgs e) {
+        private void OpenReadMe(object sender, EventArgs e) {
             Process.Start(Application.StartupPath + App.Support.StringTable.DecodeString(547));
         }
 

@@ -37,8 +37,8 @@ namespace PES_2017_Player_Editor
                         num += 1348L;
                         fileStream.Seek(num, SeekOrigin.Begin);
                         string value = Encoding.UTF8.GetString(binaryReader.ReadBytes(30));
-                        playerComboBox.Items.Add(value);
-                        MetroComboBoxOption04.Items.Add(value);
+                        MetroComboBoxNationality.Items.Add(value);
+                        MetroComboBoxSecondNationality.Items.Add(value);
                     }
                 }
                 else if (FormSetting.Default.Language.ToString() == StringTable.DecodeString(4))
@@ -50,8 +50,8 @@ namespace PES_2017_Player_Editor
                         num += 1348L;
                         long position = fileStream.Seek(num, SeekOrigin.Begin);
                         string value = Encoding.UTF8.GetString(binaryReader.ReadBytes(30));
-                        playerComboBox.Items.Add(value);
-                        MetroComboBoxOption04.Items.Add(value);
+                        MetroComboBoxNationality.Items.Add(value);
+                        MetroComboBoxSecondNationality.Items.Add(value);
                     }
                 }
                 fileStream.Close();
@@ -63,10 +63,10 @@ namespace PES_2017_Player_Editor
                     binaryReader.Dispose();
                 }
             }
-            MetroTextBoxEdit01.CustomButton.Click += new EventHandler(btnSearch_Click);
-            MetroTextButtonOption02.Enabled = false;
-            PictureBoxPhoto05.BackgroundImage = EmbeddedResources.facebook_black_48;
-            PictureBoxPhoto06.BackgroundImage = EmbeddedResources.youtube_black_48;
+            MetroTextBoxSearch.CustomButton.Click += new EventHandler(btnSearch_Click);
+            MetroTextButtonApply.Enabled = false;
+            PictureBoxFacebook.BackgroundImage = EmbeddedResources.facebook_black_48;
+            PictureBoxYoutube.BackgroundImage = EmbeddedResources.youtube_black_48;
             if (FormSetting.Default.Theme.ToString() == StringTable.DecodeString(1))
             {
                 MetroStyleManagerMain.Theme = MetroThemeStyle.Light;
@@ -136,125 +136,125 @@ namespace PES_2017_Player_Editor
             {
                 StatusStripMain.ForeColor = System.Drawing.Color.White;
                 MenuStripMain.ForeColor = System.Drawing.Color.White;
-                GroupBoxSection01.ForeColor = System.Drawing.Color.White;
-                GroupBoxSection02.ForeColor = System.Drawing.Color.White;
-                GroupBoxSection03.ForeColor = System.Drawing.Color.White;
-                GroupBoxSection05.ForeColor = System.Drawing.Color.White;
-                GroupBoxSection04.ForeColor = System.Drawing.Color.White;
+                GroupBoxComPlayingStyles.ForeColor = System.Drawing.Color.White;
+                GroupBoxPlayerSkills.ForeColor = System.Drawing.Color.White;
+                GroupBoxAbility.ForeColor = System.Drawing.Color.White;
+                GroupBoxMotion.ForeColor = System.Drawing.Color.White;
+                GroupBoxPlayablePosition.ForeColor = System.Drawing.Color.White;
                 ListBoxPlayers.BackColor = System.Drawing.Color.FromArgb(17, 17, 17);
                 ListBoxPlayers.ForeColor = System.Drawing.Color.FromArgb(170, 170, 147);
                 LabelField17.ForeColor = System.Drawing.Color.FromArgb(170, 170, 147);
-                ComboBoxOption06.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
-                ComboBoxOption10.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
-                ComboBoxOption13.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
-                ComboBoxOption07.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
-                ComboBoxOption11.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
-                ComboBoxOption08.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
-                ComboBoxOption12.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
-                ComboBoxOption09.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
-                ComboBoxOption05.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
-                ComboBoxOption04.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
-                ComboBoxOption03.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
-                ComboBoxOption01.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
-                ComboBoxOption02.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
-                PictureBoxPhoto05.BackgroundImage = EmbeddedResources.facebook_gray_48;
-                PictureBoxPhoto06.BackgroundImage = EmbeddedResources.youtube_gray_48;
+                ComboBoxLWF.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
+                ComboBoxCF.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
+                ComboBoxSS.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
+                ComboBoxRWF.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
+                ComboBoxLMF.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
+                ComboBoxCMF.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
+                ComboBoxAMF.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
+                ComboBoxRMF.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
+                ComboBoxDMF.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
+                ComboBoxLB.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
+                ComboBoxCB.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
+                ComboBoxRB.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
+                ComboBoxGK.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
+                PictureBoxFacebook.BackgroundImage = EmbeddedResources.facebook_gray_48;
+                PictureBoxYoutube.BackgroundImage = EmbeddedResources.youtube_gray_48;
             }
-            ROBOTO_MEDIUM_12 = new Font(LoadFontFamily(EmbeddedResources.F_regular), 10f);
-            ROBOTO_BOLD_12 = new Font(LoadFontFamily(EmbeddedResources.F_extrabold), 10f);
-            ListBoxPlayers.Font = ROBOTO_MEDIUM_12;
-            MenuStripMain.Font = ROBOTO_MEDIUM_12;
+            ROBOTO_REGULAR_10 = new Font(LoadFontFamily(EmbeddedResources.F_regular), 10f);
+            ROBOTO_EXTRABOLD_10 = new Font(LoadFontFamily(EmbeddedResources.F_extrabold), 10f);
+            ListBoxPlayers.Font = ROBOTO_REGULAR_10;
+            MenuStripMain.Font = ROBOTO_REGULAR_10;
             StatusLabelMain.Text = "";
-            StatusLabelInfo.Text = Assembly.GetExecutingAssembly().GetName().Version.ToString();
-            MenuItemOption02.Enabled = false;
+            StatusLabelVersion.Text = Assembly.GetExecutingAssembly().GetName().Version.ToString();
+            MenuItemSaveFile.Enabled = false;
             MetroTabControlMain.SelectedTab = MetroTabPageAttributes;
             ListBoxPlayers.Enabled = false;
-            int value2 = ComboBoxPosition02.Items.Add(StringTable.DecodeString(2153));
-            int value3 = ComboBoxPosition02.Items.Add(StringTable.DecodeString(2168));
+            int value2 = ComboBoxLanguage.Items.Add(StringTable.DecodeString(2153));
+            int value3 = ComboBoxLanguage.Items.Add(StringTable.DecodeString(2168));
             if (FormSetting.Default.Language.ToString() == StringTable.DecodeString(1))
             {
-                ComboBoxPosition02.SelectedIndex = 0;
+                ComboBoxLanguage.SelectedIndex = 0;
             }
             else if (FormSetting.Default.Language.ToString() == StringTable.DecodeString(4))
             {
-                ComboBoxPosition02.SelectedIndex = 1;
+                ComboBoxLanguage.SelectedIndex = 1;
             }
-            ComboBoxOption02.Items.Add(StringTable.DecodeString(2181));
-            ComboBoxOption02.Items.Add(StringTable.DecodeString(2184));
-            ComboBoxOption02.Items.Add(StringTable.DecodeString(2187));
-            ComboBoxOption04.Items.Add(StringTable.DecodeString(2181));
-            int value4 = ComboBoxOption04.Items.Add(StringTable.DecodeString(2184));
-            int value5 = ComboBoxOption04.Items.Add(StringTable.DecodeString(2187));
-            int value6 = ComboBoxOption03.Items.Add(StringTable.DecodeString(2181));
-            int value7 = ComboBoxOption03.Items.Add(StringTable.DecodeString(2184));
-            int value8 = ComboBoxOption03.Items.Add(StringTable.DecodeString(2187));
-            int value9 = ComboBoxOption01.Items.Add(StringTable.DecodeString(2181));
-            int value10 = ComboBoxOption01.Items.Add(StringTable.DecodeString(2184));
-            int value11 = ComboBoxOption01.Items.Add(StringTable.DecodeString(2187));
-            int value12 = ComboBoxOption11.Items.Add(StringTable.DecodeString(2181));
-            ComboBoxOption11.Items.Add(StringTable.DecodeString(2184));
-            int value13 = ComboBoxOption11.Items.Add(StringTable.DecodeString(2187));
-            int value14 = ComboBoxOption05.Items.Add(StringTable.DecodeString(2181));
-            int value15 = ComboBoxOption05.Items.Add(StringTable.DecodeString(2184));
-            int value16 = ComboBoxOption05.Items.Add(StringTable.DecodeString(2187));
-            int value17 = ComboBoxOption08.Items.Add(StringTable.DecodeString(2181));
-            int value18 = ComboBoxOption08.Items.Add(StringTable.DecodeString(2184));
-            int value19 = ComboBoxOption08.Items.Add(StringTable.DecodeString(2187));
-            int value20 = ComboBoxOption12.Items.Add(StringTable.DecodeString(2181));
-            int value21 = ComboBoxOption12.Items.Add(StringTable.DecodeString(2184));
-            int value22 = ComboBoxOption12.Items.Add(StringTable.DecodeString(2187));
-            int value23 = ComboBoxOption09.Items.Add(StringTable.DecodeString(2181));
-            int value24 = ComboBoxOption09.Items.Add(StringTable.DecodeString(2184));
-            int value25 = ComboBoxOption09.Items.Add(StringTable.DecodeString(2187));
-            int value26 = ComboBoxOption06.Items.Add(StringTable.DecodeString(2181));
-            int value27 = ComboBoxOption06.Items.Add(StringTable.DecodeString(2184));
-            int value28 = ComboBoxOption06.Items.Add(StringTable.DecodeString(2187));
-            int value29 = ComboBoxOption13.Items.Add(StringTable.DecodeString(2181));
-            int value30 = ComboBoxOption13.Items.Add(StringTable.DecodeString(2184));
-            int value31 = ComboBoxOption13.Items.Add(StringTable.DecodeString(2187));
-            ComboBoxOption10.Items.Add(StringTable.DecodeString(2181));
-            int value32 = ComboBoxOption10.Items.Add(StringTable.DecodeString(2184));
-            int value33 = ComboBoxOption10.Items.Add(StringTable.DecodeString(2187));
-            int value34 = ComboBoxOption07.Items.Add(StringTable.DecodeString(2181));
-            int value35 = ComboBoxOption07.Items.Add(StringTable.DecodeString(2184));
-            int value36 = ComboBoxOption07.Items.Add(StringTable.DecodeString(2187));
-            if (ComboBoxPosition02.SelectedIndex == 0)
+            ComboBoxGK.Items.Add(StringTable.DecodeString(2181));
+            ComboBoxGK.Items.Add(StringTable.DecodeString(2184));
+            ComboBoxGK.Items.Add(StringTable.DecodeString(2187));
+            ComboBoxLB.Items.Add(StringTable.DecodeString(2181));
+            int value4 = ComboBoxLB.Items.Add(StringTable.DecodeString(2184));
+            int value5 = ComboBoxLB.Items.Add(StringTable.DecodeString(2187));
+            int value6 = ComboBoxCB.Items.Add(StringTable.DecodeString(2181));
+            int value7 = ComboBoxCB.Items.Add(StringTable.DecodeString(2184));
+            int value8 = ComboBoxCB.Items.Add(StringTable.DecodeString(2187));
+            int value9 = ComboBoxRB.Items.Add(StringTable.DecodeString(2181));
+            int value10 = ComboBoxRB.Items.Add(StringTable.DecodeString(2184));
+            int value11 = ComboBoxRB.Items.Add(StringTable.DecodeString(2187));
+            int value12 = ComboBoxLMF.Items.Add(StringTable.DecodeString(2181));
+            ComboBoxLMF.Items.Add(StringTable.DecodeString(2184));
+            int value13 = ComboBoxLMF.Items.Add(StringTable.DecodeString(2187));
+            int value14 = ComboBoxDMF.Items.Add(StringTable.DecodeString(2181));
+            int value15 = ComboBoxDMF.Items.Add(StringTable.DecodeString(2184));
+            int value16 = ComboBoxDMF.Items.Add(StringTable.DecodeString(2187));
+            int value17 = ComboBoxCMF.Items.Add(StringTable.DecodeString(2181));
+            int value18 = ComboBoxCMF.Items.Add(StringTable.DecodeString(2184));
+            int value19 = ComboBoxCMF.Items.Add(StringTable.DecodeString(2187));
+            int value20 = ComboBoxAMF.Items.Add(StringTable.DecodeString(2181));
+            int value21 = ComboBoxAMF.Items.Add(StringTable.DecodeString(2184));
+            int value22 = ComboBoxAMF.Items.Add(StringTable.DecodeString(2187));
+            int value23 = ComboBoxRMF.Items.Add(StringTable.DecodeString(2181));
+            int value24 = ComboBoxRMF.Items.Add(StringTable.DecodeString(2184));
+            int value25 = ComboBoxRMF.Items.Add(StringTable.DecodeString(2187));
+            int value26 = ComboBoxLWF.Items.Add(StringTable.DecodeString(2181));
+            int value27 = ComboBoxLWF.Items.Add(StringTable.DecodeString(2184));
+            int value28 = ComboBoxLWF.Items.Add(StringTable.DecodeString(2187));
+            int value29 = ComboBoxSS.Items.Add(StringTable.DecodeString(2181));
+            int value30 = ComboBoxSS.Items.Add(StringTable.DecodeString(2184));
+            int value31 = ComboBoxSS.Items.Add(StringTable.DecodeString(2187));
+            ComboBoxCF.Items.Add(StringTable.DecodeString(2181));
+            int value32 = ComboBoxCF.Items.Add(StringTable.DecodeString(2184));
+            int value33 = ComboBoxCF.Items.Add(StringTable.DecodeString(2187));
+            int value34 = ComboBoxRWF.Items.Add(StringTable.DecodeString(2181));
+            int value35 = ComboBoxRWF.Items.Add(StringTable.DecodeString(2184));
+            int value36 = ComboBoxRWF.Items.Add(StringTable.DecodeString(2187));
+            if (ComboBoxLanguage.SelectedIndex == 0)
             {
-                MetroTextBoxEdit01.WaterMark = StringTable.DecodeString(2190);
-                StatusLabelVersion.Text = StringTable.DecodeString(2203);
-                MetroLinkOption03.Text = StringTable.DecodeString(2268);
-                MenuItemOption01.Text = StringTable.DecodeString(2277);
-                MenuItemOption02.Text = StringTable.DecodeString(2296);
-                MenuItemOption03.Text = StringTable.DecodeString(2315);
-                MetroTextButtonOption02.Text = StringTable.DecodeString(2324);
-                MetroLinkOption05.Text = StringTable.DecodeString(2335);
-                MenuItemOption06.Text = StringTable.DecodeString(2350);
-                MetroLinkOption06.Text = StringTable.DecodeString(2367);
-                MenuItemOption04.Text = StringTable.DecodeString(2378);
-                MenuItemOption05.Text = StringTable.DecodeString(2391);
-                MenuItemOption10.Text = StringTable.DecodeString(2404);
-                MetroLinkOption04.Text = StringTable.DecodeString(1154);
-                MenuItemOption07.Text = StringTable.DecodeString(2467);
-                MenuItemOption09.Text = StringTable.DecodeString(1154);
+                MetroTextBoxSearch.WaterMark = StringTable.DecodeString(2190);
+                StatusLabelTitle.Text = StringTable.DecodeString(2203);
+                MetroLinkFile.Text = StringTable.DecodeString(2268);
+                MenuItemOpenFile.Text = StringTable.DecodeString(2277);
+                MenuItemSaveFile.Text = StringTable.DecodeString(2296);
+                MenuItemExit.Text = StringTable.DecodeString(2315);
+                MetroTextButtonApply.Text = StringTable.DecodeString(2324);
+                MetroLinkOptions.Text = StringTable.DecodeString(2335);
+                MenuItemSettings.Text = StringTable.DecodeString(2350);
+                MetroLinkTools.Text = StringTable.DecodeString(2367);
+                MenuItemImport.Text = StringTable.DecodeString(2378);
+                MenuItemToTxt.Text = StringTable.DecodeString(2391);
+                MenuItemExtractFeatures.Text = StringTable.DecodeString(2404);
+                MetroLinkAbout.Text = StringTable.DecodeString(1154);
+                MenuItemReadme.Text = StringTable.DecodeString(2467);
+                MenuItemAbout.Text = StringTable.DecodeString(1154);
             }
-            else if (ComboBoxPosition02.SelectedIndex == 1)
+            else if (ComboBoxLanguage.SelectedIndex == 1)
             {
-                MetroTextBoxEdit01.WaterMark = StringTable.DecodeString(2480);
-                StatusLabelVersion.Text = StringTable.DecodeString(2487);
-                MetroLinkOption03.Text = StringTable.DecodeString(2556);
-                MenuItemOption01.Text = StringTable.DecodeString(2567);
-                MenuItemOption02.Text = StringTable.DecodeString(2584);
-                MenuItemOption03.Text = StringTable.DecodeString(2609);
-                MetroTextButtonOption02.Text = StringTable.DecodeString(2620);
-                MetroLinkOption05.Text = StringTable.DecodeString(2633);
-                MenuItemOption06.Text = StringTable.DecodeString(2654);
-                MetroLinkOption06.Text = StringTable.DecodeString(2669);
-                MenuItemOption04.Text = StringTable.DecodeString(2684);
-                MenuItemOption05.Text = StringTable.DecodeString(2703);
-                MenuItemOption10.Text = StringTable.DecodeString(2724);
-                MetroLinkOption04.Text = StringTable.DecodeString(2791);
-                MenuItemOption07.Text = StringTable.DecodeString(2808);
-                MenuItemOption09.Text = StringTable.DecodeString(2791);
+                MetroTextBoxSearch.WaterMark = StringTable.DecodeString(2480);
+                StatusLabelTitle.Text = StringTable.DecodeString(2487);
+                MetroLinkFile.Text = StringTable.DecodeString(2556);
+                MenuItemOpenFile.Text = StringTable.DecodeString(2567);
+                MenuItemSaveFile.Text = StringTable.DecodeString(2584);
+                MenuItemExit.Text = StringTable.DecodeString(2609);
+                MetroTextButtonApply.Text = StringTable.DecodeString(2620);
+                MetroLinkOptions.Text = StringTable.DecodeString(2633);
+                MenuItemSettings.Text = StringTable.DecodeString(2654);
+                MetroLinkTools.Text = StringTable.DecodeString(2669);
+                MenuItemImport.Text = StringTable.DecodeString(2684);
+                MenuItemToTxt.Text = StringTable.DecodeString(2703);
+                MenuItemExtractFeatures.Text = StringTable.DecodeString(2724);
+                MetroLinkAbout.Text = StringTable.DecodeString(2791);
+                MenuItemReadme.Text = StringTable.DecodeString(2808);
+                MenuItemAbout.Text = StringTable.DecodeString(2791);
             }
         }
     }

@@ -56,34 +56,34 @@ namespace PES_2017_Player_Editor
 		{
 		}
 
-		private void ShowFirstDropDown(object sender, EventArgs e)
+		private void ShowFileMenu(object sender, EventArgs e)
 		{
-			MetroContextMenuMain.Show(MetroLinkOption03, 0, MetroLinkOption03.Height);
+			MetroContextMenuFile.Show(MetroLinkFile, 0, MetroLinkFile.Height);
 		}
 
-		private void ShowSecondDropDown(object sender, EventArgs e)
+		private void ShowToolsMenu(object sender, EventArgs e)
 		{
-			MetroContextMenuOption01.Show(MetroLinkOption06, 0, MetroLinkOption06.Height);
+			MetroContextMenuTools.Show(MetroLinkTools, 0, MetroLinkTools.Height);
 		}
 
-		private void ShowThirdDropDown(object sender, EventArgs e)
+		private void ShowOptionsMenu(object sender, EventArgs e)
 		{
-			MetroContextMenuOption02.Show(MetroLinkOption05, 0, MetroLinkOption05.Height);
+			MetroContextMenuOptions.Show(MetroLinkOptions, 0, MetroLinkOptions.Height);
 		}
 
-		private void ShowFourthDropDown(object sender, EventArgs e)
+		private void ShowAboutMenu(object sender, EventArgs e)
 		{
-			MetroContextMenuOption03.Show(MetroLinkOption04, 0, MetroLinkOption04.Height);
+			MetroContextMenuAbout.Show(MetroLinkAbout, 0, MetroLinkAbout.Height);
 		}
 
-		private void ImportPlayerFile(object sender, EventArgs e)
+		private void OpenPlayerFile(object sender, EventArgs e)
 		{
 			OpenFileDialog openFileDialog = new OpenFileDialog();
-			if (ComboBoxPosition02.SelectedIndex == 0)
+			if (ComboBoxLanguage.SelectedIndex == 0)
 			{
 				openFileDialog.Title = StringTable.DecodeString(8409);
 			}
-			else if (ComboBoxPosition02.SelectedIndex == 1)
+			else if (ComboBoxLanguage.SelectedIndex == 1)
 			{
 				openFileDialog.Title = StringTable.DecodeString(8432);
 			}
@@ -93,37 +93,37 @@ namespace PES_2017_Player_Editor
 			{
 				checked
 				{
-					if (ComboBoxPosition02.SelectedIndex == 0)
+					if (ComboBoxLanguage.SelectedIndex == 0)
 					{
 						StatusLabelMain.Text = StringTable.DecodeString(8517);
 					}
-					else if (ComboBoxPosition02.SelectedIndex == 1)
+					else if (ComboBoxLanguage.SelectedIndex == 1)
 					{
 						StatusLabelMain.Text = StringTable.DecodeString(8542);
 					}
-					LabelHeader.Text = openFileDialog.FileName;
-					File.Copy(LabelHeader.Text, Application.StartupPath + StringTable.DecodeString(8581), true);
+					LabelFilePath.Text = openFileDialog.FileName;
+					File.Copy(LabelFilePath.Text, Application.StartupPath + StringTable.DecodeString(8581), true);
 					byte[] array = this.DecompressData(File.ReadAllBytes(Application.StartupPath + StringTable.DecodeString(8581)));
 					string path = Application.StartupPath + StringTable.DecodeString(8618);
 					File.WriteAllBytes(path, array);
-					if (ComboBoxPosition02.SelectedIndex == 0)
+					if (ComboBoxLanguage.SelectedIndex == 0)
 					{
 						StatusLabelMain.Text = StringTable.DecodeString(8663);
 					}
-					else if (ComboBoxPosition02.SelectedIndex == 1)
+					else if (ComboBoxLanguage.SelectedIndex == 1)
 					{
 						StatusLabelMain.Text = StringTable.DecodeString(8698);
 					}
 					File.Copy(Application.StartupPath + StringTable.DecodeString(8618), Application.StartupPath + StringTable.DecodeString(8260), true);
 					string text = Application.StartupPath + StringTable.DecodeString(8260);
 					string text2 = (Convert.ToInt32(new FileInfo(text).Length) / 192).ToString();
-					if (ComboBoxPosition02.SelectedIndex == 0)
+					if (ComboBoxLanguage.SelectedIndex == 0)
 					{
-						MetroLabelField43.Text = StringTable.DecodeString(8731) + text2;
+						MetroLabelPlayerCount.Text = StringTable.DecodeString(8731) + text2;
 					}
-					else if (ComboBoxPosition02.SelectedIndex == 1)
+					else if (ComboBoxLanguage.SelectedIndex == 1)
 					{
-						MetroLabelField43.Text = StringTable.DecodeString(8762) + text2;
+						MetroLabelPlayerCount.Text = StringTable.DecodeString(8762) + text2;
 					}
 					FileStream fileStream = File.OpenRead(text);
 					BinaryReader binaryReader = new BinaryReader(fileStream);
@@ -149,24 +149,24 @@ namespace PES_2017_Player_Editor
 						}
 					}
 					fileStream.Close();
-					LabelHeader.Text = Application.StartupPath + StringTable.DecodeString(8260);
+					LabelFilePath.Text = Application.StartupPath + StringTable.DecodeString(8260);
 					ListBoxPlayers.Enabled = true;
-					if (ComboBoxPosition02.SelectedIndex == 0)
+					if (ComboBoxLanguage.SelectedIndex == 0)
 					{
 						StatusLabelMain.Text = StringTable.DecodeString(8795);
 					}
-					else if (ComboBoxPosition02.SelectedIndex == 1)
+					else if (ComboBoxLanguage.SelectedIndex == 1)
 					{
 						StatusLabelMain.Text = StringTable.DecodeString(8818);
 					}
 				}
 			}
-			MenuItemOption02.Enabled = true;
-			MetroTextButtonOption06.Enabled = true;
-			MetroTextButtonOption05.Enabled = true;
+			MenuItemSaveFile.Enabled = true;
+			MetroTextButtonImportPlayer.Enabled = true;
+			MetroTextButtonExportPlayer.Enabled = true;
 		}
 
-		private void ExportPlayerFile(object sender, EventArgs e)
+		private void SavePlayerFile(object sender, EventArgs e)
 		{
 			byte[] array = this.CompressData(File.ReadAllBytes(Application.StartupPath + StringTable.DecodeString(8260)));
 			SaveFileDialogExport.Title = StringTable.DecodeString(2296);
@@ -176,12 +176,12 @@ namespace PES_2017_Player_Editor
 				try
 				{
 					File.WriteAllBytes(SaveFileDialogExport.FileName, array);
-					if (ComboBoxPosition02.SelectedIndex == 0)
+					if (ComboBoxLanguage.SelectedIndex == 0)
 					{
 						MessageBox.Show(StringTable.DecodeString(8847), StringTable.DecodeString(8870), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 						return;
 					}
-					if (ComboBoxPosition02.SelectedIndex == 1)
+					if (ComboBoxLanguage.SelectedIndex == 1)
 					{
 						MessageBox.Show(StringTable.DecodeString(8881), StringTable.DecodeString(8916), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 						return;
@@ -189,12 +189,12 @@ namespace PES_2017_Player_Editor
 				}
 				catch (Exception)
 				{
-					if (ComboBoxPosition02.SelectedIndex == 0)
+					if (ComboBoxLanguage.SelectedIndex == 0)
 					{
 						MessageBox.Show(StringTable.DecodeString(8937), StringTable.DecodeString(8992), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 						return;
 					}
-					if (ComboBoxPosition02.SelectedIndex == 1)
+					if (ComboBoxLanguage.SelectedIndex == 1)
 					{
 						MessageBox.Show(StringTable.DecodeString(9003), StringTable.DecodeString(9044), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 						return;
@@ -210,11 +210,11 @@ namespace PES_2017_Player_Editor
 
 		private void SaveListToTextFile(object sender, EventArgs e)
 		{
-			if (ComboBoxPosition02.SelectedIndex == 0)
+			if (ComboBoxLanguage.SelectedIndex == 0)
 			{
 				SaveFileDialogExport.Title = StringTable.DecodeString(9053);
 			}
-			else if (ComboBoxPosition02.SelectedIndex == 1)
+			else if (ComboBoxLanguage.SelectedIndex == 1)
 			{
 				SaveFileDialogExport.Title = StringTable.DecodeString(9102);
 			}
@@ -227,12 +227,12 @@ namespace PES_2017_Player_Editor
 					streamWriter.WriteLine(obj.ToString());
 				}
 				streamWriter.Close();
-				if (ComboBoxPosition02.SelectedIndex == 0)
+				if (ComboBoxLanguage.SelectedIndex == 0)
 				{
 					MessageBox.Show(StringTable.DecodeString(9206), StringTable.DecodeString(2391), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 					return;
 				}
-				if (ComboBoxPosition02.SelectedIndex == 1)
+				if (ComboBoxLanguage.SelectedIndex == 1)
 				{
 					MessageBox.Show(StringTable.DecodeString(9259), StringTable.DecodeString(2703), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				}
@@ -244,7 +244,7 @@ namespace PES_2017_Player_Editor
 			new SettingsForm().Show();
 		}
 
-		private void LaunchExternalFile(object sender, EventArgs e)
+		private void StartExtractor(object sender, EventArgs e)
 		{
 			Process.Start(Application.StartupPath + StringTable.DecodeString(9336));
 		}
@@ -256,15 +256,15 @@ namespace PES_2017_Player_Editor
 
 		private void PasteFromClipboard(object sender, EventArgs e)
 		{
-			TextBoxEdit44.Text = Clipboard.GetText();
+			TextBoxPsd.Text = Clipboard.GetText();
 		}
 
 		private void ShowPsdStats(object sender, EventArgs e)
 		{
-			new PSDStats().Kizlar();
+			new PSDStats().ShowStats();
 		}
 
-		private void ExtractSelectedEntry(object sender, EventArgs e)
+		private void ExportPlayer(object sender, EventArgs e)
 		{
 			if (ListBoxPlayers.SelectedIndex != -1)
 			{
@@ -273,7 +273,7 @@ namespace PES_2017_Player_Editor
 				binaryReader.BaseStream.Position = checked(ListBoxPlayers.SelectedIndex * 192L);
 				byte[] array = binaryReader.ReadBytes(192);
 				binaryReader.Close();
-				string text2 = MetroTextBoxEdit04.Text + StringTable.DecodeString(9355) + MetroTextBoxEdit06.Text + StringTable.DecodeString(9358);
+				string text2 = MetroTextBoxPlayerId.Text + StringTable.DecodeString(9355) + MetroTextBoxShirtName.Text + StringTable.DecodeString(9358);
 				try
 				{
 					if (File.Exists(Application.StartupPath + StringTable.DecodeString(9377) + text2))
@@ -288,19 +288,19 @@ namespace PES_2017_Player_Editor
 				FileStream fileStream = new FileStream(Application.StartupPath + StringTable.DecodeString(9377) + text2, FileMode.OpenOrCreate);
 				fileStream.Write(array, 0, array.Length);
 				fileStream.Close();
-				if (ComboBoxPosition02.SelectedIndex == 0)
+				if (ComboBoxLanguage.SelectedIndex == 0)
 				{
-					MetroMessageBox.Show(this, MetroTextBoxEdit05.Text + StringTable.DecodeString(9466).ToUpper(), StringTable.DecodeString(9439), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+					MetroMessageBox.Show(this, MetroTextBoxPlayerName.Text + StringTable.DecodeString(9466).ToUpper(), StringTable.DecodeString(9439), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 					return;
 				}
-				if (ComboBoxPosition02.SelectedIndex == 1)
+				if (ComboBoxLanguage.SelectedIndex == 1)
 				{
-					MetroMessageBox.Show(this, MetroTextBoxEdit05.Text + StringTable.DecodeString(9509).ToUpper(), StringTable.DecodeString(9550), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+					MetroMessageBox.Show(this, MetroTextBoxPlayerName.Text + StringTable.DecodeString(9509).ToUpper(), StringTable.DecodeString(9550), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				}
 			}
 		}
 
-		private void ImportEntries(object sender, EventArgs e)
+		private void ImportPlayer(object sender, EventArgs e)
 		{
 			OpenFileDialog openFileDialog = new OpenFileDialog();
 			openFileDialog.Title = StringTable.DecodeString(9579);
@@ -344,14 +344,14 @@ namespace PES_2017_Player_Editor
 					fileStream.Write(buffer, 0, buffer.Length);
 					fileStream.Close();
 					binaryReader2.Close();
-					if (ComboBoxPosition02.SelectedIndex == 0)
+					if (ComboBoxLanguage.SelectedIndex == 0)
 					{
-						MetroMessageBox.Show(this, MetroTextBoxEdit05.Text + StringTable.DecodeString(9711).ToUpper(), StringTable.DecodeString(9754), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+						MetroMessageBox.Show(this, MetroTextBoxPlayerName.Text + StringTable.DecodeString(9711).ToUpper(), StringTable.DecodeString(9754), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 						return;
 					}
-					if (ComboBoxPosition02.SelectedIndex == 1)
+					if (ComboBoxLanguage.SelectedIndex == 1)
 					{
-						MetroMessageBox.Show(this, MetroTextBoxEdit05.Text + StringTable.DecodeString(9509).ToUpper(), StringTable.DecodeString(9550), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+						MetroMessageBox.Show(this, MetroTextBoxPlayerName.Text + StringTable.DecodeString(9509).ToUpper(), StringTable.DecodeString(9550), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 					}
 				}
 			}
@@ -359,15 +359,15 @@ namespace PES_2017_Player_Editor
 
 		private void AdvanceProgressCounter(object sender, EventArgs e)
 		{
-			NumericRating35.Value++;
+			NumericProgress.Value++;
 			checked
 			{
-				if (NumericRating35.Value == (decimal)Convert.ToInt32("19"))
+				if (NumericProgress.Value == (decimal)Convert.ToInt32("19"))
 				{
-					TimerRefresh02.Enabled = false;
-					TimerRefresh02.Stop();
+					TimerProgress.Enabled = false;
+					TimerProgress.Stop();
 				}
-				ProgressBarCustom01.Value = Convert.ToInt32(NumericRating35.Value);
+				ProgressBarStartup.Value = Convert.ToInt32(NumericProgress.Value);
 			}
 		}
 

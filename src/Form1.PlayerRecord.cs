@@ -11,11 +11,11 @@ namespace PES_2017_Player_Editor
     {
         private void SavePlayerEdits(object sender, EventArgs e)
         {
-            if (this.ComboBoxPosition02.SelectedIndex == 0)
+            if (this.ComboBoxLanguage.SelectedIndex == 0)
             {
                 this.StatusLabelMain.Text = StringTable.DecodeString(8175);
             }
-            if (this.ComboBoxPosition02.SelectedIndex == 1)
+            if (this.ComboBoxLanguage.SelectedIndex == 1)
             {
                 this.StatusLabelMain.Text = StringTable.DecodeString(8204);
             }
@@ -56,82 +56,82 @@ namespace PES_2017_Player_Editor
             this.NumericRating132.Value = this.MetroCheckBoxOption33.Checked ? 1 : 0;
             this.NumericRating117.Value = this.MetroCheckBoxOption28.Checked ? 1 : 0;
 
-            if (this.MetroComboBoxOption03.SelectedIndex == 0)
+            if (this.MetroComboBoxStrongFoot.SelectedIndex == 0)
             {
                 this.NumericRating128.Value = 0;
             }
-            else if (this.MetroComboBoxOption03.SelectedIndex == 1)
+            else if (this.MetroComboBoxStrongFoot.SelectedIndex == 1)
             {
                 this.NumericRating128.Value = 1;
             }
-            if (this.MetroComboBoxOption05.SelectedIndex == 0)
+            if (this.MetroComboBoxEditedPlayer.SelectedIndex == 0)
             {
                 this.NumericRating130.Value = 0;
             }
-            else if (this.MetroComboBoxOption05.SelectedIndex == 1)
+            else if (this.MetroComboBoxEditedPlayer.SelectedIndex == 1)
             {
                 this.NumericRating130.Value = 1;
             }
-            if (this.ComboBoxPosition01.SelectedIndex >= 0 && this.ComboBoxPosition01.SelectedIndex <= 12)
+            if (this.ComboBoxRegisteredPosition.SelectedIndex >= 0 && this.ComboBoxRegisteredPosition.SelectedIndex <= 12)
             {
-                this.NumericRating71.Value = this.ComboBoxPosition01.SelectedIndex;
+                this.NumericRating71.Value = this.ComboBoxRegisteredPosition.SelectedIndex;
             }
-            if (this.MetroComboBoxOption01.SelectedIndex >= 0 && this.MetroComboBoxOption01.SelectedIndex <= 17)
+            if (this.MetroComboBoxPlayingStyle.SelectedIndex >= 0 && this.MetroComboBoxPlayingStyle.SelectedIndex <= 17)
             {
-                this.NumericRating72.Value = this.MetroComboBoxOption01.SelectedIndex;
+                this.NumericRating72.Value = this.MetroComboBoxPlayingStyle.SelectedIndex;
             }
 
-            if (this.ComboBoxOption04.SelectedIndex >= 0 && this.ComboBoxOption04.SelectedIndex <= 2)
+            if (this.ComboBoxLB.SelectedIndex >= 0 && this.ComboBoxLB.SelectedIndex <= 2)
             {
-                this.NumericRating80.Value = 2 - this.ComboBoxOption04.SelectedIndex;
+                this.NumericRating80.Value = 2 - this.ComboBoxLB.SelectedIndex;
             }
-            if (this.ComboBoxOption02.SelectedIndex >= 0 && this.ComboBoxOption02.SelectedIndex <= 2)
+            if (this.ComboBoxGK.SelectedIndex >= 0 && this.ComboBoxGK.SelectedIndex <= 2)
             {
-                this.NumericRating55.Value = 2 - this.ComboBoxOption02.SelectedIndex;
+                this.NumericRating55.Value = 2 - this.ComboBoxGK.SelectedIndex;
             }
-            if (this.ComboBoxOption05.SelectedIndex >= 0 && this.ComboBoxOption05.SelectedIndex <= 2)
+            if (this.ComboBoxDMF.SelectedIndex >= 0 && this.ComboBoxDMF.SelectedIndex <= 2)
             {
-                this.NumericRating77.Value = 2 - this.ComboBoxOption05.SelectedIndex;
+                this.NumericRating77.Value = 2 - this.ComboBoxDMF.SelectedIndex;
             }
-            if (this.ComboBoxOption13.SelectedIndex >= 0 && this.ComboBoxOption13.SelectedIndex <= 2)
+            if (this.ComboBoxSS.SelectedIndex >= 0 && this.ComboBoxSS.SelectedIndex <= 2)
             {
-                this.NumericRating88.Value = 2 - this.ComboBoxOption13.SelectedIndex;
+                this.NumericRating88.Value = 2 - this.ComboBoxSS.SelectedIndex;
             }
-            if (this.ComboBoxOption07.SelectedIndex >= 0 && this.ComboBoxOption07.SelectedIndex <= 2)
+            if (this.ComboBoxRWF.SelectedIndex >= 0 && this.ComboBoxRWF.SelectedIndex <= 2)
             {
-                this.NumericRating84.Value = 2 - this.ComboBoxOption07.SelectedIndex;
+                this.NumericRating84.Value = 2 - this.ComboBoxRWF.SelectedIndex;
             }
-            if (this.ComboBoxOption11.SelectedIndex >= 0 && this.ComboBoxOption11.SelectedIndex <= 2)
+            if (this.ComboBoxLMF.SelectedIndex >= 0 && this.ComboBoxLMF.SelectedIndex <= 2)
             {
-                this.NumericRating90.Value = 2 - this.ComboBoxOption11.SelectedIndex;
+                this.NumericRating90.Value = 2 - this.ComboBoxLMF.SelectedIndex;
             }
-            if (this.ComboBoxOption01.SelectedIndex >= 0 && this.ComboBoxOption01.SelectedIndex <= 2)
+            if (this.ComboBoxRB.SelectedIndex >= 0 && this.ComboBoxRB.SelectedIndex <= 2)
             {
-                this.NumericRating93.Value = 2 - this.ComboBoxOption01.SelectedIndex;
+                this.NumericRating93.Value = 2 - this.ComboBoxRB.SelectedIndex;
             }
-            if (this.ComboBoxOption06.SelectedIndex >= 0 && this.ComboBoxOption06.SelectedIndex <= 2)
+            if (this.ComboBoxLWF.SelectedIndex >= 0 && this.ComboBoxLWF.SelectedIndex <= 2)
             {
-                this.NumericRating89.Value = 2 - this.ComboBoxOption06.SelectedIndex;
+                this.NumericRating89.Value = 2 - this.ComboBoxLWF.SelectedIndex;
             }
-            if (this.ComboBoxOption10.SelectedIndex >= 0 && this.ComboBoxOption10.SelectedIndex <= 2)
+            if (this.ComboBoxCF.SelectedIndex >= 0 && this.ComboBoxCF.SelectedIndex <= 2)
             {
-                this.NumericRating85.Value = 2 - this.ComboBoxOption10.SelectedIndex;
+                this.NumericRating85.Value = 2 - this.ComboBoxCF.SelectedIndex;
             }
-            if (this.ComboBoxOption03.SelectedIndex >= 0 && this.ComboBoxOption03.SelectedIndex <= 2)
+            if (this.ComboBoxCB.SelectedIndex >= 0 && this.ComboBoxCB.SelectedIndex <= 2)
             {
-                this.NumericRating87.Value = 2 - this.ComboBoxOption03.SelectedIndex;
+                this.NumericRating87.Value = 2 - this.ComboBoxCB.SelectedIndex;
             }
-            if (this.ComboBoxOption12.SelectedIndex >= 0 && this.ComboBoxOption12.SelectedIndex <= 2)
+            if (this.ComboBoxAMF.SelectedIndex >= 0 && this.ComboBoxAMF.SelectedIndex <= 2)
             {
-                this.NumericRating83.Value = 2 - this.ComboBoxOption12.SelectedIndex;
+                this.NumericRating83.Value = 2 - this.ComboBoxAMF.SelectedIndex;
             }
-            if (this.ComboBoxOption09.SelectedIndex >= 0 && this.ComboBoxOption09.SelectedIndex <= 2)
+            if (this.ComboBoxRMF.SelectedIndex >= 0 && this.ComboBoxRMF.SelectedIndex <= 2)
             {
-                this.NumericRating81.Value = 2 - this.ComboBoxOption09.SelectedIndex;
+                this.NumericRating81.Value = 2 - this.ComboBoxRMF.SelectedIndex;
             }
-            if (this.ComboBoxOption08.SelectedIndex >= 0 && this.ComboBoxOption08.SelectedIndex <= 2)
+            if (this.ComboBoxCMF.SelectedIndex >= 0 && this.ComboBoxCMF.SelectedIndex <= 2)
             {
-                this.NumericRating82.Value = 2 - this.ComboBoxOption08.SelectedIndex;
+                this.NumericRating82.Value = 2 - this.ComboBoxCMF.SelectedIndex;
             }
 
             string word1 = string.Concat(
@@ -275,8 +275,8 @@ namespace PES_2017_Player_Editor
             flagsByte = string.Format(StringTable.DecodeString(8247), Convert.ToUInt32(flagsByte, 2)).PadLeft(2, '0');
             this.TextBoxEdit59.Text = flagsByte;
 
-            BinaryWriter writer1 = new BinaryWriter(File.Open(StartupPaths.DataFolderPath, FileMode.Open, FileAccess.Write));
-            long position1 = (long)System.Convert.ToDouble(((int.Parse(Convert.ToString(this.ListBoxPlayers.SelectedIndex * 192))) + StartupPaths.OffsetSlot01));
+            BinaryWriter writer1 = new BinaryWriter(File.Open(PlayerRecord.WorkingFilePath, FileMode.Open, FileAccess.Write));
+            long position1 = (long)System.Convert.ToDouble(((int.Parse(Convert.ToString(this.ListBoxPlayers.SelectedIndex * 192))) + PlayerRecord.OffsetSlot01));
             writer1.BaseStream.Position = position1;
             uint value1 = uint.Parse(word1, NumberStyles.AllowHexSpecifier);
             byte[] bytes1 = BitConverter.GetBytes(value1);
@@ -284,8 +284,8 @@ namespace PES_2017_Player_Editor
             writer1.Flush();
             writer1.Close();
 
-            BinaryWriter writer2 = new BinaryWriter(File.Open(StartupPaths.DataFolderPath, FileMode.Open, FileAccess.Write));
-            long position2 = (long)System.Convert.ToDouble(((int.Parse(Convert.ToString(this.ListBoxPlayers.SelectedIndex * 192))) + StartupPaths.OffsetSlot02));
+            BinaryWriter writer2 = new BinaryWriter(File.Open(PlayerRecord.WorkingFilePath, FileMode.Open, FileAccess.Write));
+            long position2 = (long)System.Convert.ToDouble(((int.Parse(Convert.ToString(this.ListBoxPlayers.SelectedIndex * 192))) + PlayerRecord.OffsetSlot02));
             writer2.BaseStream.Position = position2;
             uint value2 = uint.Parse(word2, NumberStyles.AllowHexSpecifier);
             byte[] bytes2 = BitConverter.GetBytes(value2);
@@ -293,8 +293,8 @@ namespace PES_2017_Player_Editor
             writer2.Flush();
             writer2.Close();
 
-            BinaryWriter writer3 = new BinaryWriter(File.Open(StartupPaths.DataFolderPath, FileMode.Open, FileAccess.Write));
-            long position3 = (long)System.Convert.ToDouble(((int.Parse(Convert.ToString(this.ListBoxPlayers.SelectedIndex * 192))) + StartupPaths.OffsetSlot03));
+            BinaryWriter writer3 = new BinaryWriter(File.Open(PlayerRecord.WorkingFilePath, FileMode.Open, FileAccess.Write));
+            long position3 = (long)System.Convert.ToDouble(((int.Parse(Convert.ToString(this.ListBoxPlayers.SelectedIndex * 192))) + PlayerRecord.OffsetSlot03));
             writer3.BaseStream.Position = position3;
             uint value3 = uint.Parse(word3, NumberStyles.AllowHexSpecifier);
             byte[] bytes3 = BitConverter.GetBytes(value3);
@@ -302,8 +302,8 @@ namespace PES_2017_Player_Editor
             writer3.Flush();
             writer3.Close();
 
-            BinaryWriter writer4 = new BinaryWriter(File.Open(StartupPaths.DataFolderPath, FileMode.Open, FileAccess.Write));
-            long position4 = (long)System.Convert.ToDouble(((int.Parse(Convert.ToString(this.ListBoxPlayers.SelectedIndex * 192))) + StartupPaths.OffsetSlot04));
+            BinaryWriter writer4 = new BinaryWriter(File.Open(PlayerRecord.WorkingFilePath, FileMode.Open, FileAccess.Write));
+            long position4 = (long)System.Convert.ToDouble(((int.Parse(Convert.ToString(this.ListBoxPlayers.SelectedIndex * 192))) + PlayerRecord.OffsetSlot04));
             writer4.BaseStream.Position = position4;
             uint value4 = uint.Parse(word4, NumberStyles.AllowHexSpecifier);
             byte[] bytes4 = BitConverter.GetBytes(value4);
@@ -311,8 +311,8 @@ namespace PES_2017_Player_Editor
             writer4.Flush();
             writer4.Close();
 
-            BinaryWriter writer5 = new BinaryWriter(File.Open(StartupPaths.DataFolderPath, FileMode.Open, FileAccess.Write));
-            long position5 = (long)System.Convert.ToDouble(((int.Parse(Convert.ToString(this.ListBoxPlayers.SelectedIndex * 192))) + StartupPaths.OffsetSlot05));
+            BinaryWriter writer5 = new BinaryWriter(File.Open(PlayerRecord.WorkingFilePath, FileMode.Open, FileAccess.Write));
+            long position5 = (long)System.Convert.ToDouble(((int.Parse(Convert.ToString(this.ListBoxPlayers.SelectedIndex * 192))) + PlayerRecord.OffsetSlot05));
             writer5.BaseStream.Position = position5;
             uint value5 = uint.Parse(word5, NumberStyles.AllowHexSpecifier);
             byte[] bytes5 = BitConverter.GetBytes(value5);
@@ -320,8 +320,8 @@ namespace PES_2017_Player_Editor
             writer5.Flush();
             writer5.Close();
 
-            BinaryWriter writer6 = new BinaryWriter(File.Open(StartupPaths.DataFolderPath, FileMode.Open, FileAccess.Write));
-            long position6 = (long)System.Convert.ToDouble(((int.Parse(Convert.ToString(this.ListBoxPlayers.SelectedIndex * 192))) + StartupPaths.OffsetSlot06));
+            BinaryWriter writer6 = new BinaryWriter(File.Open(PlayerRecord.WorkingFilePath, FileMode.Open, FileAccess.Write));
+            long position6 = (long)System.Convert.ToDouble(((int.Parse(Convert.ToString(this.ListBoxPlayers.SelectedIndex * 192))) + PlayerRecord.OffsetSlot06));
             writer6.BaseStream.Position = position6;
             uint value6 = uint.Parse(word6, NumberStyles.AllowHexSpecifier);
             byte[] bytes6 = BitConverter.GetBytes(value6);
@@ -329,8 +329,8 @@ namespace PES_2017_Player_Editor
             writer6.Flush();
             writer6.Close();
 
-            BinaryWriter writer7 = new BinaryWriter(File.Open(StartupPaths.DataFolderPath, FileMode.Open, FileAccess.Write));
-            long position7 = (long)System.Convert.ToDouble(((int.Parse(Convert.ToString(this.ListBoxPlayers.SelectedIndex * 192))) + StartupPaths.OffsetSlot07));
+            BinaryWriter writer7 = new BinaryWriter(File.Open(PlayerRecord.WorkingFilePath, FileMode.Open, FileAccess.Write));
+            long position7 = (long)System.Convert.ToDouble(((int.Parse(Convert.ToString(this.ListBoxPlayers.SelectedIndex * 192))) + PlayerRecord.OffsetSlot07));
             writer7.BaseStream.Position = position7;
             uint value7 = uint.Parse(word7, NumberStyles.AllowHexSpecifier);
             byte[] bytes7 = BitConverter.GetBytes(value7);
@@ -338,8 +338,8 @@ namespace PES_2017_Player_Editor
             writer7.Flush();
             writer7.Close();
 
-            BinaryWriter writer8 = new BinaryWriter(File.Open(StartupPaths.DataFolderPath, FileMode.Open, FileAccess.Write));
-            long position8 = (long)System.Convert.ToDouble(((int.Parse(Convert.ToString(this.ListBoxPlayers.SelectedIndex * 192))) + StartupPaths.OffsetSlot08));
+            BinaryWriter writer8 = new BinaryWriter(File.Open(PlayerRecord.WorkingFilePath, FileMode.Open, FileAccess.Write));
+            long position8 = (long)System.Convert.ToDouble(((int.Parse(Convert.ToString(this.ListBoxPlayers.SelectedIndex * 192))) + PlayerRecord.OffsetSlot08));
             writer8.BaseStream.Position = position8;
             uint value8 = uint.Parse(word8, NumberStyles.AllowHexSpecifier);
             byte[] bytes8 = BitConverter.GetBytes(value8);
@@ -347,8 +347,8 @@ namespace PES_2017_Player_Editor
             writer8.Flush();
             writer8.Close();
 
-            BinaryWriter writer9 = new BinaryWriter(File.Open(StartupPaths.DataFolderPath, FileMode.Open, FileAccess.Write));
-            long position9 = (long)System.Convert.ToDouble(((int.Parse(Convert.ToString(this.ListBoxPlayers.SelectedIndex * 192))) + StartupPaths.OffsetSlot09));
+            BinaryWriter writer9 = new BinaryWriter(File.Open(PlayerRecord.WorkingFilePath, FileMode.Open, FileAccess.Write));
+            long position9 = (long)System.Convert.ToDouble(((int.Parse(Convert.ToString(this.ListBoxPlayers.SelectedIndex * 192))) + PlayerRecord.OffsetSlot09));
             writer9.BaseStream.Position = position9;
             uint value9 = uint.Parse(word9, NumberStyles.AllowHexSpecifier);
             byte[] bytes9 = BitConverter.GetBytes(value9);
@@ -356,8 +356,8 @@ namespace PES_2017_Player_Editor
             writer9.Flush();
             writer9.Close();
 
-            BinaryWriter writer10 = new BinaryWriter(File.Open(StartupPaths.DataFolderPath, FileMode.Open, FileAccess.Write));
-            long position10 = (long)System.Convert.ToDouble(((int.Parse(Convert.ToString(this.ListBoxPlayers.SelectedIndex * 192))) + StartupPaths.OffsetSlot10));
+            BinaryWriter writer10 = new BinaryWriter(File.Open(PlayerRecord.WorkingFilePath, FileMode.Open, FileAccess.Write));
+            long position10 = (long)System.Convert.ToDouble(((int.Parse(Convert.ToString(this.ListBoxPlayers.SelectedIndex * 192))) + PlayerRecord.OffsetSlot10));
             writer10.BaseStream.Position = position10;
             uint value10 = uint.Parse(flagsByte, NumberStyles.AllowHexSpecifier);
             byte[] bytes10 = BitConverter.GetBytes(value10);
@@ -375,7 +375,7 @@ namespace PES_2017_Player_Editor
             BinaryWriter nameWriter1 = new BinaryWriter(File.Open(System.Windows.Forms.Application.StartupPath + StringTable.DecodeString(8260), FileMode.Open, FileAccess.Write));
             long namePosition1 = (long)System.Convert.ToDouble(Convert.ToString((int.Parse(Convert.ToString(System.Convert.ToInt32(this.ListBoxPlayers.SelectedIndex.ToString()) * 192)) + int.Parse(StringTable.DecodeString(8301)))));
             nameWriter1.BaseStream.Position = namePosition1;
-            byte[] nameBytes1 = Encoding.UTF8.GetBytes(this.MetroTextBoxEdit05.Text);
+            byte[] nameBytes1 = Encoding.UTF8.GetBytes(this.MetroTextBoxPlayerName.Text);
             nameWriter1.Write(nameBytes1);
             nameWriter1.Flush();
             nameWriter1.Close();
@@ -405,7 +405,7 @@ namespace PES_2017_Player_Editor
             BinaryWriter nameWriter2 = new BinaryWriter(File.Open(System.Windows.Forms.Application.StartupPath + StringTable.DecodeString(8260), FileMode.Open, FileAccess.Write));
             long namePosition2 = (long)System.Convert.ToDouble(Convert.ToString((int.Parse(Convert.ToString(System.Convert.ToInt32(this.ListBoxPlayers.SelectedIndex.ToString()) * 192)) + int.Parse(StringTable.DecodeString(2064)))));
             nameWriter2.BaseStream.Position = namePosition2;
-            byte[] nameBytes2 = Encoding.UTF8.GetBytes(this.MetroTextBoxEdit06.Text);
+            byte[] nameBytes2 = Encoding.UTF8.GetBytes(this.MetroTextBoxShirtName.Text);
             nameWriter2.Write(nameBytes2);
             nameWriter2.Flush();
             nameWriter2.Close();
@@ -426,15 +426,15 @@ namespace PES_2017_Player_Editor
             endWriter2.Flush();
             endWriter2.Close();
 
-            if (this.ComboBoxPosition02.SelectedIndex == 0)
+            if (this.ComboBoxLanguage.SelectedIndex == 0)
             {
-                this.StatusLabelMain.Text = this.MetroTextBoxEdit05.Text + StringTable.DecodeString(8313);
+                this.StatusLabelMain.Text = this.MetroTextBoxPlayerName.Text + StringTable.DecodeString(8313);
             }
-            if (this.ComboBoxPosition02.SelectedIndex == 1)
+            if (this.ComboBoxLanguage.SelectedIndex == 1)
             {
-                this.StatusLabelMain.Text = this.MetroTextBoxEdit05.Text + StringTable.DecodeString(8348);
+                this.StatusLabelMain.Text = this.MetroTextBoxPlayerName.Text + StringTable.DecodeString(8348);
             }
-            this.ListBoxPlayers.Items[this.ListBoxPlayers.SelectedIndex] = this.MetroTextBoxEdit05.Text;
+            this.ListBoxPlayers.Items[this.ListBoxPlayers.SelectedIndex] = this.MetroTextBoxPlayerName.Text;
         }
 
         // Loads the selected player's record into the editor: the exact inverse of SavePlayerEdits.
@@ -445,130 +445,130 @@ namespace PES_2017_Player_Editor
                 return;
             }
             byte[] record = new byte[192];
-            using (FileStream stream = File.OpenRead(StartupPaths.DataFolderPath))
+            using (FileStream stream = File.OpenRead(PlayerRecord.WorkingFilePath))
             {
                 stream.Position = this.ListBoxPlayers.SelectedIndex * 192L;
                 stream.Read(record, 0, record.Length);
             }
-            this.MetroTextBoxEdit04.Text = BitConverter.ToUInt32(record, 0).ToString();
-            LoadField(this.NumericRating05, record, StartupPaths.OffsetSlot01, 25, 7, 30);
-            LoadField(this.NumericRating06, record, StartupPaths.OffsetSlot01, 18, 7, 132);
-            LoadField(this.NumericRating37, record, StartupPaths.OffsetSlot01, 9, 9, 0);
-            LoadField(this.NumericRating38, record, StartupPaths.OffsetSlot01, 0, 9, 0);
-            LoadField(this.NumericRating44, record, StartupPaths.OffsetSlot02, 31, 1, 0);
-            LoadField(this.NumericRating31, record, StartupPaths.OffsetSlot02, 25, 6, 40);
-            LoadField(this.NumericRating14, record, StartupPaths.OffsetSlot02, 19, 6, 40);
-            LoadField(this.NumericRating19, record, StartupPaths.OffsetSlot02, 13, 6, 40);
-            LoadField(this.NumericRating22, record, StartupPaths.OffsetSlot02, 7, 6, 40);
-            LoadField(this.NumericRating34, record, StartupPaths.OffsetSlot02, 0, 7, 0);
-            LoadField(this.NumericRating45, record, StartupPaths.OffsetSlot03, 30, 2, 0);
-            LoadField(this.NumericRating12, record, StartupPaths.OffsetSlot03, 24, 6, 40);
-            LoadField(this.NumericRating15, record, StartupPaths.OffsetSlot03, 18, 6, 40);
-            LoadField(this.NumericRating25, record, StartupPaths.OffsetSlot03, 12, 6, 40);
-            LoadField(this.NumericRating32, record, StartupPaths.OffsetSlot03, 6, 6, 40);
-            LoadField(this.NumericRating17, record, StartupPaths.OffsetSlot03, 0, 6, 40);
-            LoadField(this.NumericRating55, record, StartupPaths.OffsetSlot04, 30, 2, 0);
-            LoadField(this.NumericRating16, record, StartupPaths.OffsetSlot04, 24, 6, 40);
-            LoadField(this.NumericRating13, record, StartupPaths.OffsetSlot04, 18, 6, 40);
-            LoadField(this.NumericRating21, record, StartupPaths.OffsetSlot04, 12, 6, 40);
-            LoadField(this.NumericRating30, record, StartupPaths.OffsetSlot04, 6, 6, 40);
-            LoadField(this.NumericRating28, record, StartupPaths.OffsetSlot04, 0, 6, 40);
-            LoadField(this.NumericRating02, record, StartupPaths.OffsetSlot05, 30, 2, 1);
-            LoadField(this.NumericRating29, record, StartupPaths.OffsetSlot05, 24, 6, 40);
-            LoadField(this.NumericRating18, record, StartupPaths.OffsetSlot05, 18, 6, 40);
-            LoadField(this.NumericRating27, record, StartupPaths.OffsetSlot05, 12, 6, 40);
-            LoadField(this.NumericRating24, record, StartupPaths.OffsetSlot05, 6, 6, 40);
-            LoadField(this.NumericRating23, record, StartupPaths.OffsetSlot05, 0, 6, 40);
-            LoadField(this.NumericRating67, record, StartupPaths.OffsetSlot06, 30, 2, 0);
-            LoadField(this.NumericRating07, record, StartupPaths.OffsetSlot06, 24, 6, 15);
-            LoadField(this.NumericRating20, record, StartupPaths.OffsetSlot06, 18, 6, 40);
-            LoadField(this.NumericRating36, record, StartupPaths.OffsetSlot06, 12, 6, 40);
-            LoadField(this.NumericRating26, record, StartupPaths.OffsetSlot06, 6, 6, 40);
-            LoadField(this.NumericRating33, record, StartupPaths.OffsetSlot06, 0, 6, 40);
-            LoadField(this.NumericRating11, record, StartupPaths.OffsetSlot07, 30, 2, 1);
-            LoadField(this.NumericRating77, record, StartupPaths.OffsetSlot07, 28, 2, 0);
-            LoadField(this.NumericRating68, record, StartupPaths.OffsetSlot07, 25, 3, 0);
-            LoadField(this.NumericRating139, record, StartupPaths.OffsetSlot07, 22, 3, 1);
-            LoadField(this.NumericRating140, record, StartupPaths.OffsetSlot07, 19, 3, 1);
-            LoadField(this.NumericRating03, record, StartupPaths.OffsetSlot07, 16, 3, 1);
-            LoadField(this.NumericRating09, record, StartupPaths.OffsetSlot07, 13, 3, 1);
-            LoadField(this.NumericRating71, record, StartupPaths.OffsetSlot07, 9, 4, 0);
-            LoadField(this.NumericRating04, record, StartupPaths.OffsetSlot07, 5, 4, 1);
-            LoadField(this.NumericRating72, record, StartupPaths.OffsetSlot07, 0, 5, 0);
-            LoadField(this.NumericRating91, record, StartupPaths.OffsetSlot08, 31, 1, 0);
-            LoadField(this.NumericRating92, record, StartupPaths.OffsetSlot08, 30, 1, 0);
-            LoadField(this.NumericRating138, record, StartupPaths.OffsetSlot08, 28, 2, 1);
-            LoadField(this.NumericRating88, record, StartupPaths.OffsetSlot08, 26, 2, 0);
-            LoadField(this.NumericRating80, record, StartupPaths.OffsetSlot08, 24, 2, 0);
-            LoadField(this.NumericRating84, record, StartupPaths.OffsetSlot08, 22, 2, 0);
-            LoadField(this.NumericRating90, record, StartupPaths.OffsetSlot08, 20, 2, 0);
-            LoadField(this.NumericRating93, record, StartupPaths.OffsetSlot08, 18, 2, 0);
-            LoadField(this.NumericRating89, record, StartupPaths.OffsetSlot08, 16, 2, 0);
-            LoadField(this.NumericRating85, record, StartupPaths.OffsetSlot08, 14, 2, 0);
-            LoadField(this.NumericRating87, record, StartupPaths.OffsetSlot08, 12, 2, 0);
-            LoadField(this.NumericRating01, record, StartupPaths.OffsetSlot08, 10, 2, 1);
-            LoadField(this.NumericRating83, record, StartupPaths.OffsetSlot08, 8, 2, 0);
-            LoadField(this.NumericRating10, record, StartupPaths.OffsetSlot08, 6, 2, 1);
-            LoadField(this.NumericRating81, record, StartupPaths.OffsetSlot08, 4, 2, 0);
-            LoadField(this.NumericRating08, record, StartupPaths.OffsetSlot08, 2, 2, 1);
-            LoadField(this.NumericRating82, record, StartupPaths.OffsetSlot08, 0, 2, 0);
-            LoadField(this.NumericRating131, record, StartupPaths.OffsetSlot09, 31, 1, 0);
-            LoadField(this.NumericRating119, record, StartupPaths.OffsetSlot09, 30, 1, 0);
-            LoadField(this.NumericRating105, record, StartupPaths.OffsetSlot09, 29, 1, 0);
-            LoadField(this.NumericRating106, record, StartupPaths.OffsetSlot09, 28, 1, 0);
-            LoadField(this.NumericRating122, record, StartupPaths.OffsetSlot09, 27, 1, 0);
-            LoadField(this.NumericRating102, record, StartupPaths.OffsetSlot09, 26, 1, 0);
-            LoadField(this.NumericRating99, record, StartupPaths.OffsetSlot09, 25, 1, 0);
-            LoadField(this.NumericRating109, record, StartupPaths.OffsetSlot09, 24, 1, 0);
-            LoadField(this.NumericRating115, record, StartupPaths.OffsetSlot09, 23, 1, 0);
-            LoadField(this.NumericRating128, record, StartupPaths.OffsetSlot09, 22, 1, 0);
-            LoadField(this.NumericRating116, record, StartupPaths.OffsetSlot09, 21, 1, 0);
-            LoadField(this.NumericRating113, record, StartupPaths.OffsetSlot09, 20, 1, 0);
-            LoadField(this.NumericRating129, record, StartupPaths.OffsetSlot09, 19, 1, 0);
-            LoadField(this.NumericRating127, record, StartupPaths.OffsetSlot09, 18, 1, 0);
-            LoadField(this.NumericRating130, record, StartupPaths.OffsetSlot09, 17, 1, 0);
-            LoadField(this.NumericRating124, record, StartupPaths.OffsetSlot09, 16, 1, 0);
-            LoadField(this.NumericRating112, record, StartupPaths.OffsetSlot09, 15, 1, 0);
-            LoadField(this.NumericRating114, record, StartupPaths.OffsetSlot09, 14, 1, 0);
-            LoadField(this.NumericRating126, record, StartupPaths.OffsetSlot09, 13, 1, 0);
-            LoadField(this.NumericRating103, record, StartupPaths.OffsetSlot09, 12, 1, 0);
-            LoadField(this.NumericRating125, record, StartupPaths.OffsetSlot09, 11, 1, 0);
-            LoadField(this.NumericRating120, record, StartupPaths.OffsetSlot09, 10, 1, 0);
-            LoadField(this.NumericRating118, record, StartupPaths.OffsetSlot09, 9, 1, 0);
-            LoadField(this.NumericRating110, record, StartupPaths.OffsetSlot09, 8, 1, 0);
-            LoadField(this.NumericRating100, record, StartupPaths.OffsetSlot09, 7, 1, 0);
-            LoadField(this.NumericRating104, record, StartupPaths.OffsetSlot09, 6, 1, 0);
-            LoadField(this.NumericRating107, record, StartupPaths.OffsetSlot09, 5, 1, 0);
-            LoadField(this.NumericRating123, record, StartupPaths.OffsetSlot09, 4, 1, 0);
-            LoadField(this.NumericRating108, record, StartupPaths.OffsetSlot09, 3, 1, 0);
-            LoadField(this.NumericRating98, record, StartupPaths.OffsetSlot09, 2, 1, 0);
-            LoadField(this.NumericRating121, record, StartupPaths.OffsetSlot09, 1, 1, 0);
-            LoadField(this.NumericRating111, record, StartupPaths.OffsetSlot09, 0, 1, 0);
-            LoadField(this.NumericRating137, record, StartupPaths.OffsetSlot10, 7, 1, 0);
-            LoadField(this.NumericRating136, record, StartupPaths.OffsetSlot10, 6, 1, 0);
-            LoadField(this.NumericRating135, record, StartupPaths.OffsetSlot10, 5, 1, 0);
-            LoadField(this.NumericRating134, record, StartupPaths.OffsetSlot10, 4, 1, 0);
-            LoadField(this.NumericRating101, record, StartupPaths.OffsetSlot10, 3, 1, 0);
-            LoadField(this.NumericRating133, record, StartupPaths.OffsetSlot10, 2, 1, 0);
-            LoadField(this.NumericRating132, record, StartupPaths.OffsetSlot10, 1, 1, 0);
-            LoadField(this.NumericRating117, record, StartupPaths.OffsetSlot10, 0, 1, 0);
-            SelectIndex(this.ComboBoxPosition01, this.NumericRating71.Value);
-            SelectIndex(this.MetroComboBoxOption01, this.NumericRating72.Value);
-            SelectIndex(this.MetroComboBoxOption03, this.NumericRating128.Value);
-            SelectIndex(this.MetroComboBoxOption05, this.NumericRating130.Value);
-            this.ComboBoxOption02.SelectedIndex = 2 - (int)this.NumericRating55.Value;
-            this.ComboBoxOption05.SelectedIndex = 2 - (int)this.NumericRating77.Value;
-            this.ComboBoxOption13.SelectedIndex = 2 - (int)this.NumericRating88.Value;
-            this.ComboBoxOption04.SelectedIndex = 2 - (int)this.NumericRating80.Value;
-            this.ComboBoxOption07.SelectedIndex = 2 - (int)this.NumericRating84.Value;
-            this.ComboBoxOption11.SelectedIndex = 2 - (int)this.NumericRating90.Value;
-            this.ComboBoxOption01.SelectedIndex = 2 - (int)this.NumericRating93.Value;
-            this.ComboBoxOption06.SelectedIndex = 2 - (int)this.NumericRating89.Value;
-            this.ComboBoxOption10.SelectedIndex = 2 - (int)this.NumericRating85.Value;
-            this.ComboBoxOption03.SelectedIndex = 2 - (int)this.NumericRating87.Value;
-            this.ComboBoxOption12.SelectedIndex = 2 - (int)this.NumericRating83.Value;
-            this.ComboBoxOption09.SelectedIndex = 2 - (int)this.NumericRating81.Value;
-            this.ComboBoxOption08.SelectedIndex = 2 - (int)this.NumericRating82.Value;
+            this.MetroTextBoxPlayerId.Text = BitConverter.ToUInt32(record, 0).ToString();
+            LoadField(this.NumericRating05, record, PlayerRecord.OffsetSlot01, 25, 7, 30);
+            LoadField(this.NumericRating06, record, PlayerRecord.OffsetSlot01, 18, 7, 132);
+            LoadField(this.NumericRating37, record, PlayerRecord.OffsetSlot01, 9, 9, 0);
+            LoadField(this.NumericRating38, record, PlayerRecord.OffsetSlot01, 0, 9, 0);
+            LoadField(this.NumericRating44, record, PlayerRecord.OffsetSlot02, 31, 1, 0);
+            LoadField(this.NumericRating31, record, PlayerRecord.OffsetSlot02, 25, 6, 40);
+            LoadField(this.NumericRating14, record, PlayerRecord.OffsetSlot02, 19, 6, 40);
+            LoadField(this.NumericRating19, record, PlayerRecord.OffsetSlot02, 13, 6, 40);
+            LoadField(this.NumericRating22, record, PlayerRecord.OffsetSlot02, 7, 6, 40);
+            LoadField(this.NumericRating34, record, PlayerRecord.OffsetSlot02, 0, 7, 0);
+            LoadField(this.NumericRating45, record, PlayerRecord.OffsetSlot03, 30, 2, 0);
+            LoadField(this.NumericRating12, record, PlayerRecord.OffsetSlot03, 24, 6, 40);
+            LoadField(this.NumericRating15, record, PlayerRecord.OffsetSlot03, 18, 6, 40);
+            LoadField(this.NumericRating25, record, PlayerRecord.OffsetSlot03, 12, 6, 40);
+            LoadField(this.NumericRating32, record, PlayerRecord.OffsetSlot03, 6, 6, 40);
+            LoadField(this.NumericRating17, record, PlayerRecord.OffsetSlot03, 0, 6, 40);
+            LoadField(this.NumericRating55, record, PlayerRecord.OffsetSlot04, 30, 2, 0);
+            LoadField(this.NumericRating16, record, PlayerRecord.OffsetSlot04, 24, 6, 40);
+            LoadField(this.NumericRating13, record, PlayerRecord.OffsetSlot04, 18, 6, 40);
+            LoadField(this.NumericRating21, record, PlayerRecord.OffsetSlot04, 12, 6, 40);
+            LoadField(this.NumericRating30, record, PlayerRecord.OffsetSlot04, 6, 6, 40);
+            LoadField(this.NumericRating28, record, PlayerRecord.OffsetSlot04, 0, 6, 40);
+            LoadField(this.NumericRating02, record, PlayerRecord.OffsetSlot05, 30, 2, 1);
+            LoadField(this.NumericRating29, record, PlayerRecord.OffsetSlot05, 24, 6, 40);
+            LoadField(this.NumericRating18, record, PlayerRecord.OffsetSlot05, 18, 6, 40);
+            LoadField(this.NumericRating27, record, PlayerRecord.OffsetSlot05, 12, 6, 40);
+            LoadField(this.NumericRating24, record, PlayerRecord.OffsetSlot05, 6, 6, 40);
+            LoadField(this.NumericRating23, record, PlayerRecord.OffsetSlot05, 0, 6, 40);
+            LoadField(this.NumericRating67, record, PlayerRecord.OffsetSlot06, 30, 2, 0);
+            LoadField(this.NumericRating07, record, PlayerRecord.OffsetSlot06, 24, 6, 15);
+            LoadField(this.NumericRating20, record, PlayerRecord.OffsetSlot06, 18, 6, 40);
+            LoadField(this.NumericRating36, record, PlayerRecord.OffsetSlot06, 12, 6, 40);
+            LoadField(this.NumericRating26, record, PlayerRecord.OffsetSlot06, 6, 6, 40);
+            LoadField(this.NumericRating33, record, PlayerRecord.OffsetSlot06, 0, 6, 40);
+            LoadField(this.NumericRating11, record, PlayerRecord.OffsetSlot07, 30, 2, 1);
+            LoadField(this.NumericRating77, record, PlayerRecord.OffsetSlot07, 28, 2, 0);
+            LoadField(this.NumericRating68, record, PlayerRecord.OffsetSlot07, 25, 3, 0);
+            LoadField(this.NumericRating139, record, PlayerRecord.OffsetSlot07, 22, 3, 1);
+            LoadField(this.NumericRating140, record, PlayerRecord.OffsetSlot07, 19, 3, 1);
+            LoadField(this.NumericRating03, record, PlayerRecord.OffsetSlot07, 16, 3, 1);
+            LoadField(this.NumericRating09, record, PlayerRecord.OffsetSlot07, 13, 3, 1);
+            LoadField(this.NumericRating71, record, PlayerRecord.OffsetSlot07, 9, 4, 0);
+            LoadField(this.NumericRating04, record, PlayerRecord.OffsetSlot07, 5, 4, 1);
+            LoadField(this.NumericRating72, record, PlayerRecord.OffsetSlot07, 0, 5, 0);
+            LoadField(this.NumericRating91, record, PlayerRecord.OffsetSlot08, 31, 1, 0);
+            LoadField(this.NumericRating92, record, PlayerRecord.OffsetSlot08, 30, 1, 0);
+            LoadField(this.NumericRating138, record, PlayerRecord.OffsetSlot08, 28, 2, 1);
+            LoadField(this.NumericRating88, record, PlayerRecord.OffsetSlot08, 26, 2, 0);
+            LoadField(this.NumericRating80, record, PlayerRecord.OffsetSlot08, 24, 2, 0);
+            LoadField(this.NumericRating84, record, PlayerRecord.OffsetSlot08, 22, 2, 0);
+            LoadField(this.NumericRating90, record, PlayerRecord.OffsetSlot08, 20, 2, 0);
+            LoadField(this.NumericRating93, record, PlayerRecord.OffsetSlot08, 18, 2, 0);
+            LoadField(this.NumericRating89, record, PlayerRecord.OffsetSlot08, 16, 2, 0);
+            LoadField(this.NumericRating85, record, PlayerRecord.OffsetSlot08, 14, 2, 0);
+            LoadField(this.NumericRating87, record, PlayerRecord.OffsetSlot08, 12, 2, 0);
+            LoadField(this.NumericRating01, record, PlayerRecord.OffsetSlot08, 10, 2, 1);
+            LoadField(this.NumericRating83, record, PlayerRecord.OffsetSlot08, 8, 2, 0);
+            LoadField(this.NumericRating10, record, PlayerRecord.OffsetSlot08, 6, 2, 1);
+            LoadField(this.NumericRating81, record, PlayerRecord.OffsetSlot08, 4, 2, 0);
+            LoadField(this.NumericRating08, record, PlayerRecord.OffsetSlot08, 2, 2, 1);
+            LoadField(this.NumericRating82, record, PlayerRecord.OffsetSlot08, 0, 2, 0);
+            LoadField(this.NumericRating131, record, PlayerRecord.OffsetSlot09, 31, 1, 0);
+            LoadField(this.NumericRating119, record, PlayerRecord.OffsetSlot09, 30, 1, 0);
+            LoadField(this.NumericRating105, record, PlayerRecord.OffsetSlot09, 29, 1, 0);
+            LoadField(this.NumericRating106, record, PlayerRecord.OffsetSlot09, 28, 1, 0);
+            LoadField(this.NumericRating122, record, PlayerRecord.OffsetSlot09, 27, 1, 0);
+            LoadField(this.NumericRating102, record, PlayerRecord.OffsetSlot09, 26, 1, 0);
+            LoadField(this.NumericRating99, record, PlayerRecord.OffsetSlot09, 25, 1, 0);
+            LoadField(this.NumericRating109, record, PlayerRecord.OffsetSlot09, 24, 1, 0);
+            LoadField(this.NumericRating115, record, PlayerRecord.OffsetSlot09, 23, 1, 0);
+            LoadField(this.NumericRating128, record, PlayerRecord.OffsetSlot09, 22, 1, 0);
+            LoadField(this.NumericRating116, record, PlayerRecord.OffsetSlot09, 21, 1, 0);
+            LoadField(this.NumericRating113, record, PlayerRecord.OffsetSlot09, 20, 1, 0);
+            LoadField(this.NumericRating129, record, PlayerRecord.OffsetSlot09, 19, 1, 0);
+            LoadField(this.NumericRating127, record, PlayerRecord.OffsetSlot09, 18, 1, 0);
+            LoadField(this.NumericRating130, record, PlayerRecord.OffsetSlot09, 17, 1, 0);
+            LoadField(this.NumericRating124, record, PlayerRecord.OffsetSlot09, 16, 1, 0);
+            LoadField(this.NumericRating112, record, PlayerRecord.OffsetSlot09, 15, 1, 0);
+            LoadField(this.NumericRating114, record, PlayerRecord.OffsetSlot09, 14, 1, 0);
+            LoadField(this.NumericRating126, record, PlayerRecord.OffsetSlot09, 13, 1, 0);
+            LoadField(this.NumericRating103, record, PlayerRecord.OffsetSlot09, 12, 1, 0);
+            LoadField(this.NumericRating125, record, PlayerRecord.OffsetSlot09, 11, 1, 0);
+            LoadField(this.NumericRating120, record, PlayerRecord.OffsetSlot09, 10, 1, 0);
+            LoadField(this.NumericRating118, record, PlayerRecord.OffsetSlot09, 9, 1, 0);
+            LoadField(this.NumericRating110, record, PlayerRecord.OffsetSlot09, 8, 1, 0);
+            LoadField(this.NumericRating100, record, PlayerRecord.OffsetSlot09, 7, 1, 0);
+            LoadField(this.NumericRating104, record, PlayerRecord.OffsetSlot09, 6, 1, 0);
+            LoadField(this.NumericRating107, record, PlayerRecord.OffsetSlot09, 5, 1, 0);
+            LoadField(this.NumericRating123, record, PlayerRecord.OffsetSlot09, 4, 1, 0);
+            LoadField(this.NumericRating108, record, PlayerRecord.OffsetSlot09, 3, 1, 0);
+            LoadField(this.NumericRating98, record, PlayerRecord.OffsetSlot09, 2, 1, 0);
+            LoadField(this.NumericRating121, record, PlayerRecord.OffsetSlot09, 1, 1, 0);
+            LoadField(this.NumericRating111, record, PlayerRecord.OffsetSlot09, 0, 1, 0);
+            LoadField(this.NumericRating137, record, PlayerRecord.OffsetSlot10, 7, 1, 0);
+            LoadField(this.NumericRating136, record, PlayerRecord.OffsetSlot10, 6, 1, 0);
+            LoadField(this.NumericRating135, record, PlayerRecord.OffsetSlot10, 5, 1, 0);
+            LoadField(this.NumericRating134, record, PlayerRecord.OffsetSlot10, 4, 1, 0);
+            LoadField(this.NumericRating101, record, PlayerRecord.OffsetSlot10, 3, 1, 0);
+            LoadField(this.NumericRating133, record, PlayerRecord.OffsetSlot10, 2, 1, 0);
+            LoadField(this.NumericRating132, record, PlayerRecord.OffsetSlot10, 1, 1, 0);
+            LoadField(this.NumericRating117, record, PlayerRecord.OffsetSlot10, 0, 1, 0);
+            SelectIndex(this.ComboBoxRegisteredPosition, this.NumericRating71.Value);
+            SelectIndex(this.MetroComboBoxPlayingStyle, this.NumericRating72.Value);
+            SelectIndex(this.MetroComboBoxStrongFoot, this.NumericRating128.Value);
+            SelectIndex(this.MetroComboBoxEditedPlayer, this.NumericRating130.Value);
+            this.ComboBoxGK.SelectedIndex = 2 - (int)this.NumericRating55.Value;
+            this.ComboBoxDMF.SelectedIndex = 2 - (int)this.NumericRating77.Value;
+            this.ComboBoxSS.SelectedIndex = 2 - (int)this.NumericRating88.Value;
+            this.ComboBoxLB.SelectedIndex = 2 - (int)this.NumericRating80.Value;
+            this.ComboBoxRWF.SelectedIndex = 2 - (int)this.NumericRating84.Value;
+            this.ComboBoxLMF.SelectedIndex = 2 - (int)this.NumericRating90.Value;
+            this.ComboBoxRB.SelectedIndex = 2 - (int)this.NumericRating93.Value;
+            this.ComboBoxLWF.SelectedIndex = 2 - (int)this.NumericRating89.Value;
+            this.ComboBoxCF.SelectedIndex = 2 - (int)this.NumericRating85.Value;
+            this.ComboBoxCB.SelectedIndex = 2 - (int)this.NumericRating87.Value;
+            this.ComboBoxAMF.SelectedIndex = 2 - (int)this.NumericRating83.Value;
+            this.ComboBoxRMF.SelectedIndex = 2 - (int)this.NumericRating81.Value;
+            this.ComboBoxCMF.SelectedIndex = 2 - (int)this.NumericRating82.Value;
             this.MetroCheckBoxOption03.Checked = this.NumericRating44.Value == 1;
             this.MetroCheckBoxOption21.Checked = this.NumericRating91.Value == 1;
             this.MetroCheckBoxOption32.Checked = this.NumericRating92.Value == 1;
@@ -604,15 +604,15 @@ namespace PES_2017_Player_Editor
             this.MetroCheckBoxOption04.Checked = this.NumericRating133.Value == 1;
             this.MetroCheckBoxOption33.Checked = this.NumericRating132.Value == 1;
             this.MetroCheckBoxOption28.Checked = this.NumericRating117.Value == 1;
-            this.MetroTextBoxEdit05.Text = ReadName(record, int.Parse(StringTable.DecodeString(8301)));
-            this.MetroTextBoxEdit06.Text = ReadName(record, int.Parse(StringTable.DecodeString(2064)));
-            this.MetroTextButtonOption02.Enabled = true;
+            this.MetroTextBoxPlayerName.Text = ReadName(record, int.Parse(StringTable.DecodeString(8301)));
+            this.MetroTextBoxShirtName.Text = ReadName(record, int.Parse(StringTable.DecodeString(2064)));
+            this.MetroTextButtonApply.Enabled = true;
         }
 
         // Sets a field from its bits in the little-endian word at the slot's offset; the flags of the last slot are its first byte.
         private static void LoadField(NumericUpDown field, byte[] record, int offset, int lowestBit, int bits, int minus)
         {
-            uint word = offset == StartupPaths.OffsetSlot10 ? record[offset] : BitConverter.ToUInt32(record, offset);
+            uint word = offset == PlayerRecord.OffsetSlot10 ? record[offset] : BitConverter.ToUInt32(record, offset);
             field.Value = ((word >> lowestBit) & ((1u << bits) - 1)) + minus;
         }
 

@@ -13,53 +13,53 @@ namespace PES_2017_Player_Editor
     {
         private void OnFootChanged(object sender, EventArgs e)
         {
-            if (MetroComboBoxOption03.SelectedIndex == 0)
+            if (MetroComboBoxStrongFoot.SelectedIndex == 0)
             {
                 PictureBoxLogo01.Image = EmbeddedResources.RightF;
             }
-            else if (MetroComboBoxOption03.SelectedIndex == 1)
+            else if (MetroComboBoxStrongFoot.SelectedIndex == 1)
             {
                 PictureBoxLogo01.Image = EmbeddedResources.LeftF;
             }
         }
 
-        private void UpdateFirstLinkTip(object sender, EventArgs e)
+        private void ShowFindFileTip(object sender, EventArgs e)
         {
-            if (ComboBoxPosition02.SelectedIndex == 0)
+            if (ComboBoxLanguage.SelectedIndex == 0)
             {
-                ToolTipMain.SetToolTip(MetroLinkOption01, "Find 0112_WE9LE_PL_0_E.bin");
+                ToolTipMain.SetToolTip(MetroLinkFindFile, "Find 0112_WE9LE_PL_0_E.bin");
             }
-            else if (ComboBoxPosition02.SelectedIndex == 1)
+            else if (ComboBoxLanguage.SelectedIndex == 1)
             {
-                ToolTipMain.SetToolTip(MetroLinkOption01, "Find winning_eleven_pes_edit.exe");
+                ToolTipMain.SetToolTip(MetroLinkFindFile, "Find winning_eleven_pes_edit.exe");
             }
         }
 
-        private void UpdateSecondLinkTip(object sender, EventArgs e)
+        private void ShowExtractTip(object sender, EventArgs e)
         {
-            if (ComboBoxPosition02.SelectedIndex == 0)
+            if (ComboBoxLanguage.SelectedIndex == 0)
             {
-                ToolTipMain.SetToolTip(MetroLinkOption02, "Extract featurespatch.sav files to C:\\evo\\featurespatch");
+                ToolTipMain.SetToolTip(MetroLinkExtract, "Extract featurespatch.sav files to C:\\evo\\featurespatch");
             }
-            else if (ComboBoxPosition02.SelectedIndex == 1)
+            else if (ComboBoxLanguage.SelectedIndex == 1)
             {
-                ToolTipMain.SetToolTip(MetroLinkOption02, "Extract featspatch.sav files to C:\\evo\\featspatch");
+                ToolTipMain.SetToolTip(MetroLinkExtract, "Extract featspatch.sav files to C:\\evo\\featspatch");
             }
         }
 
         public void btnSearch_Click(object sender, EventArgs e)
         {
-            if (string.Compare(MetroTextBoxEdit01.Text, String.Empty) == 0) return;
+            if (string.Compare(MetroTextBoxSearch.Text, String.Empty) == 0) return;
 
             if (ListBoxPlayers.SelectedIndex == -1 && ListBoxPlayers.Items.Count > 0) ListBoxPlayers.SelectedIndex = 0;
 
-            int index = ListBoxPlayers.FindString(MetroTextBoxEdit01.Text, ListBoxPlayers.SelectedIndex);
+            int index = ListBoxPlayers.FindString(MetroTextBoxSearch.Text, ListBoxPlayers.SelectedIndex);
 
             if (index != -1) ListBoxPlayers.SetSelected(index, true);
-            else if (ComboBoxPosition02.SelectedIndex == 0)
+            else if (ComboBoxLanguage.SelectedIndex == 0)
                 MetroFramework.MetroMessageBox.Show(this, @"Player Not Found!".ToUpper(), @"File not Found!",
                     MessageBoxButtons.OK, MessageBoxIcon.Information);
-            else if (ComboBoxPosition02.SelectedIndex == 1)
+            else if (ComboBoxLanguage.SelectedIndex == 1)
             {
                 DialogResult b = MetroFramework.MetroMessageBox.Show(this, @"Player Not Found!".ToUpper(), @"File not Found!",
                     MessageBoxButtons.OK, MessageBoxIcon.Information);

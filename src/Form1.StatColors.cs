@@ -290,11 +290,11 @@ namespace PES_2017_Player_Editor
 
         #region Button, tab and link functions
 
-        private void ShowHoverBackColor(object sender, MouseEventArgs e) { ButtonSave.BackColor = Color.FromArgb(57, 184, 203); }
-        private void ClearHoverBackColor(object sender, EventArgs e) { ButtonSave.BackColor = Color.FromArgb(206, 229, 247); }
+        private void ShowHoverBackColor(object sender, MouseEventArgs e) { ButtonIconList.BackColor = Color.FromArgb(57, 184, 203); }
+        private void ClearHoverBackColor(object sender, EventArgs e) { ButtonIconList.BackColor = Color.FromArgb(206, 229, 247); }
         private void ReturnToDefaultTab(object sender, EventArgs e) { if (MetroTabControlMain.SelectedTab == MetroTabPageGeneral) { MetroTabControlMain.SelectedTab = MetroTabPageAttributes; } else { } }
-        private void OpenTextAsLink(object sender, EventArgs e) { if (MetroTextBoxEdit04.Text == "") { } else { System.Diagnostics.Process.Start(StringTable.DecodeString(7545) + MetroTextBoxEdit04.Text); } }
-        private void OpenSecondTextAsLink(object sender, EventArgs e) { if (MetroTextBoxEdit02.Text == "") { } else { System.Diagnostics.Process.Start(StringTable.DecodeString(7545) + MetroTextBoxEdit02.Text); } }
+        private void OpenPlayerIdOnPesdb(object sender, EventArgs e) { if (MetroTextBoxPlayerId.Text == "") { } else { System.Diagnostics.Process.Start(StringTable.DecodeString(7545) + MetroTextBoxPlayerId.Text); } }
+        private void OpenPesdbIdOnPesdb(object sender, EventArgs e) { if (MetroTextBoxPesdbId.Text == "") { } else { System.Diagnostics.Process.Start(StringTable.DecodeString(7545) + MetroTextBoxPesdbId.Text); } }
         #endregion
     }
 }

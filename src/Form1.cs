@@ -17,12 +17,12 @@ namespace PES_2017_Player_Editor
         [DllImport("gdi32.dll")]
         private static extern IntPtr AddFontMemResourceEx(IntPtr pbFont, uint cbFont, IntPtr pdv, [In] ref uint pcFonts);
 
-        public Font ROBOTO_MEDIUM_12;
-        public Font ROBOTO_BOLD_12;
+        public Font ROBOTO_REGULAR_10;
+        public Font ROBOTO_EXTRABOLD_10;
 
         private ListBox ListBoxPlayers;
 
-        private Label LabelHeader;
+        private Label LabelFilePath;
 
         private TextBox TextBoxEdit01;
 
@@ -180,49 +180,49 @@ namespace PES_2017_Player_Editor
 
         private NumericUpDown NumericRating33;
 
-        private ComboBox ComboBoxPosition01;
+        private ComboBox ComboBoxRegisteredPosition;
 
         private TabPage TabPageSkills;
 
-        private ComboBox ComboBoxPosition02;
+        private ComboBox ComboBoxLanguage;
 
         private CheckBox CheckBoxOption01;
 
-        private GroupBox GroupBoxSection01;
+        private GroupBox GroupBoxComPlayingStyles;
 
-        private GroupBox GroupBoxSection02;
+        private GroupBox GroupBoxPlayerSkills;
 
         private Timer TimerRefresh01;
 
-        private GroupBox GroupBoxSection03;
+        private GroupBox GroupBoxAbility;
 
-        private GroupBox GroupBoxSection04;
+        private GroupBox GroupBoxPlayablePosition;
 
-        private ComboBox ComboBoxOption01;
+        private ComboBox ComboBoxRB;
 
-        private ComboBox ComboBoxOption02;
+        private ComboBox ComboBoxGK;
 
-        private ComboBox ComboBoxOption03;
+        private ComboBox ComboBoxCB;
 
-        private ComboBox ComboBoxOption04;
+        private ComboBox ComboBoxLB;
 
-        private ComboBox ComboBoxOption05;
+        private ComboBox ComboBoxDMF;
 
-        private ComboBox ComboBoxOption06;
+        private ComboBox ComboBoxLWF;
 
-        private ComboBox ComboBoxOption07;
+        private ComboBox ComboBoxRWF;
 
-        private ComboBox ComboBoxOption08;
+        private ComboBox ComboBoxCMF;
 
-        private ComboBox ComboBoxOption09;
+        private ComboBox ComboBoxRMF;
 
-        private ComboBox ComboBoxOption10;
+        private ComboBox ComboBoxCF;
 
-        private ComboBox ComboBoxOption11;
+        private ComboBox ComboBoxLMF;
 
-        private ComboBox ComboBoxOption12;
+        private ComboBox ComboBoxAMF;
 
-        private ComboBox ComboBoxOption13;
+        private ComboBox ComboBoxSS;
 
         private Label LabelField01;
 
@@ -262,37 +262,37 @@ namespace PES_2017_Player_Editor
 
         private TextBox TextBoxEdit43;
 
-        private Button ButtonSave;
+        private Button ButtonIconList;
 
         private SaveFileDialog SaveFileDialogExport;
 
         private Panel PanelContent;
 
-        private PictureBox PictureBoxFlag01;
+        private PictureBox PictureBoxGK;
 
-        private PictureBox PictureBoxFlag02;
+        private PictureBox PictureBoxCF;
 
-        private PictureBox PictureBoxFlag03;
+        private PictureBox PictureBoxCB;
 
-        private PictureBox PictureBoxFlag04;
+        private PictureBox PictureBoxLWF;
 
-        private PictureBox PictureBoxFlag05;
+        private PictureBox PictureBoxRB;
 
-        private PictureBox PictureBoxFlag06;
+        private PictureBox PictureBoxLMF;
 
-        private PictureBox PictureBoxFlag07;
+        private PictureBox PictureBoxRMF;
 
-        private PictureBox PictureBoxFlag08;
+        private PictureBox PictureBoxLB;
 
-        private PictureBox PictureBoxFlag09;
+        private PictureBox PictureBoxRWF;
 
-        private PictureBox PictureBoxFlag10;
+        private PictureBox PictureBoxAMF;
 
-        private PictureBox PictureBoxFlag11;
+        private PictureBox PictureBoxDMF;
 
-        private PictureBox PictureBoxFlag12;
+        private PictureBox PictureBoxSS;
 
-        private PictureBox PictureBoxFlag13;
+        private PictureBox PictureBoxCMF;
 
         private StatusStrip StatusStripMain;
 
@@ -300,9 +300,9 @@ namespace PES_2017_Player_Editor
 
         private MenuStrip MenuStripMain;
 
-        private ToolStripStatusLabel StatusLabelInfo;
-
         private ToolStripStatusLabel StatusLabelVersion;
+
+        private ToolStripStatusLabel StatusLabelTitle;
 
         private PictureBox PictureBoxLogo01;
 
@@ -334,9 +334,9 @@ namespace PES_2017_Player_Editor
 
         private MetroCheckBox MetroCheckBoxOption08;
 
-        private MetroLabel MetroLabelField01;
+        private MetroLabel MetroLabelSkillCount;
 
-        private MetroLabel MetroLabelField02;
+        private MetroLabel MetroLabelComStyleCount;
 
         private MetroCheckBox MetroCheckBoxOption09;
 
@@ -472,67 +472,67 @@ namespace PES_2017_Player_Editor
 
         private MetroLabel MetroLabelField42;
 
-        private MetroComboBox MetroComboBoxOption01;
+        private MetroComboBox MetroComboBoxPlayingStyle;
 
-        private MetroTextBox MetroTextBoxEdit01;
+        private MetroTextBox MetroTextBoxSearch;
 
-        private MetroTextBox MetroTextBoxEdit02;
+        private MetroTextBox MetroTextBoxPesdbId;
 
         private MetroTextBox MetroTextBoxEdit03;
 
-        private MetroTextBox MetroTextBoxEdit04;
+        private MetroTextBox MetroTextBoxPlayerId;
 
-        private MetroLink MetroLinkOption01;
+        private MetroLink MetroLinkFindFile;
 
-        private MetroLink MetroLinkOption02;
+        private MetroLink MetroLinkExtract;
 
-        private MetroComboBox playerComboBox;
+        private MetroComboBox MetroComboBoxNationality;
 
-        private MetroComboBox MetroComboBoxOption03;
+        private MetroComboBox MetroComboBoxStrongFoot;
 
-        private MetroTextBox.MetroTextButton MetroTextButtonOption01;
+        private MetroTextBox.MetroTextButton MetroTextButtonPastePsd;
 
-        private MetroTextBox.MetroTextButton MetroTextButtonOption02;
+        private MetroTextBox.MetroTextButton MetroTextButtonApply;
 
-        private MetroTextBox MetroTextBoxEdit05;
+        private MetroTextBox MetroTextBoxPlayerName;
 
-        private MetroTextBox MetroTextBoxEdit06;
+        private MetroTextBox MetroTextBoxShirtName;
 
-        private MetroContextMenu MetroContextMenuMain;
+        private MetroContextMenu MetroContextMenuFile;
 
-        private ToolStripMenuItem MenuItemOption01;
+        private ToolStripMenuItem MenuItemOpenFile;
 
-        private ToolStripMenuItem MenuItemOption02;
+        private ToolStripMenuItem MenuItemSaveFile;
 
-        private ToolStripMenuItem MenuItemOption03;
+        private ToolStripMenuItem MenuItemExit;
 
-        private MetroLink MetroLinkOption03;
+        private MetroLink MetroLinkFile;
 
-        private MetroLink MetroLinkOption04;
+        private MetroLink MetroLinkAbout;
 
-        private MetroLink MetroLinkOption05;
+        private MetroLink MetroLinkOptions;
 
-        private MetroLink MetroLinkOption06;
+        private MetroLink MetroLinkTools;
 
-        private MetroContextMenu MetroContextMenuOption01;
+        private MetroContextMenu MetroContextMenuTools;
 
-        private ToolStripMenuItem MenuItemOption04;
+        private ToolStripMenuItem MenuItemImport;
 
-        private ToolStripMenuItem MenuItemOption05;
+        private ToolStripMenuItem MenuItemToTxt;
 
-        private MetroContextMenu MetroContextMenuOption02;
+        private MetroContextMenu MetroContextMenuOptions;
 
-        private ToolStripMenuItem MenuItemOption06;
+        private ToolStripMenuItem MenuItemSettings;
 
-        private MetroContextMenu MetroContextMenuOption03;
+        private MetroContextMenu MetroContextMenuAbout;
 
-        private ToolStripMenuItem MenuItemOption07;
+        private ToolStripMenuItem MenuItemReadme;
 
-        private ToolStripMenuItem MenuItemOption08;
+        private ToolStripMenuItem MenuItemSeparator;
 
-        private ToolStripMenuItem MenuItemOption09;
+        private ToolStripMenuItem MenuItemAbout;
 
-        private ToolStripMenuItem MenuItemOption10;
+        private ToolStripMenuItem MenuItemExtractFeatures;
 
         private MetroTextBox.MetroTextButton MetroTextButtonOption03;
 
@@ -540,13 +540,13 @@ namespace PES_2017_Player_Editor
 
         private ListBox ListBoxSquad;
 
-        internal MetroTextBox TextBoxEdit44;
+        internal MetroTextBox TextBoxPsd;
 
-        private MetroLabel MetroLabelField43;
+        private MetroLabel MetroLabelPlayerCount;
 
-        private MetroTextBox.MetroTextButton MetroTextButtonOption05;
+        private MetroTextBox.MetroTextButton MetroTextButtonExportPlayer;
 
-        private MetroTextBox.MetroTextButton MetroTextButtonOption06;
+        private MetroTextBox.MetroTextButton MetroTextButtonImportPlayer;
 
         private TextBox TextBoxEdit45;
 
@@ -554,11 +554,11 @@ namespace PES_2017_Player_Editor
 
         private MetroLabel MetroLabelField44;
 
-        private Timer TimerRefresh02;
+        private Timer TimerProgress;
 
-        private NumericUpDown NumericRating35;
+        private NumericUpDown NumericProgress;
 
-        private iTalk_ProgressBar ProgressBarCustom01;
+        private iTalk_ProgressBar ProgressBarStartup;
 
         private NumericUpDown NumericRating36;
 
@@ -764,7 +764,7 @@ namespace PES_2017_Player_Editor
 
         private NumericUpDown NumericRating131;
 
-        private GroupBox GroupBoxSection05;
+        private GroupBox GroupBoxMotion;
 
         private MetroLabel MetroLabelField45;
 
@@ -780,7 +780,7 @@ namespace PES_2017_Player_Editor
 
         private MetroLabel MetroLabelField51;
 
-        private MetroComboBox MetroComboBoxOption04;
+        private MetroComboBox MetroComboBoxSecondNationality;
 
         private PictureBox PictureBoxPhoto04;
 
@@ -796,7 +796,7 @@ namespace PES_2017_Player_Editor
 
         private NumericUpDown NumericRating134;
 
-        private MetroComboBox MetroComboBoxOption05;
+        private MetroComboBox MetroComboBoxEditedPlayer;
 
         private MetroLabel MetroLabelField53;
 
@@ -840,9 +840,9 @@ namespace PES_2017_Player_Editor
 
         private TextBox TextBoxEdit60;
 
-        private PictureBox PictureBoxPhoto05;
+        private PictureBox PictureBoxFacebook;
 
-        private PictureBox PictureBoxPhoto06;
+        private PictureBox PictureBoxYoutube;
 
         private readonly List<PrivateFontCollection> fontCollections = new List<PrivateFontCollection>();
 

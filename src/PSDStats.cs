@@ -24,10 +24,10 @@ namespace PES_2017_Player_Editor
             Controls.Add(statsList);
         }
 
-        public void Kizlar()
+        public void ShowStats()
         {
             Form1 editor = Application.OpenForms.OfType<Form1>().First();
-            foreach (string line in editor.TextBoxEdit44.Text.Split('\n'))
+            foreach (string line in editor.TextBoxPsd.Text.Split('\n'))
             {
                 int colon = line.IndexOf(':');
                 if (colon > 0)

@@ -141,7 +141,7 @@ internal static class Editor
     public static void Open(Form1 form, string path)
     {
         Answer(FileName(path));
-        Get<ToolStripMenuItem>(form, "MenuItemOption01").PerformClick();
+        Get<ToolStripMenuItem>(form, "MenuItemOpenFile").PerformClick();
     }
 
     // The colour that the status strip is painted with, between its texts.
@@ -157,6 +157,6 @@ internal static class Editor
 
     public static byte[] WorkingRecord(int index)
     {
-        return File.ReadAllBytes(App.Support.StartupPaths.DataFolderPath).Skip(index * 192).Take(192).ToArray();
+        return File.ReadAllBytes(App.Support.PlayerRecord.WorkingFilePath).Skip(index * 192).Take(192).ToArray();
     }
 }

@@ -17,10 +17,10 @@ public class FileJobsTests
             Editor.Open(form, Editor.PlayerFile(Editor.Players));
 
             Assert.Equal(new[] { "LIONEL MESSI", "NEYMAR", "LUIS SUAREZ" }, Editor.Get<ListBox>(form, "ListBoxPlayers").Items.Cast<string>());
-            Assert.Equal("Players count: 3", Editor.Get<MetroLabel>(form, "MetroLabelField43").Text);
-            Assert.True(Editor.Get<ToolStripMenuItem>(form, "MenuItemOption02").Enabled);
-            Assert.True(Editor.Get<Button>(form, "MetroTextButtonOption05").Enabled);
-            Assert.True(Editor.Get<Button>(form, "MetroTextButtonOption06").Enabled);
+            Assert.Equal("Players count: 3", Editor.Get<MetroLabel>(form, "MetroLabelPlayerCount").Text);
+            Assert.True(Editor.Get<ToolStripMenuItem>(form, "MenuItemSaveFile").Enabled);
+            Assert.True(Editor.Get<Button>(form, "MetroTextButtonExportPlayer").Enabled);
+            Assert.True(Editor.Get<Button>(form, "MetroTextButtonImportPlayer").Enabled);
         }
     }
 
@@ -30,14 +30,14 @@ public class FileJobsTests
         using (Form1 form = Editor.Start())
         {
             Editor.Open(form, Editor.PlayerFile(Editor.Players));
-            Assert.False(Editor.Get<Button>(form, "MetroTextButtonOption02").Enabled);
+            Assert.False(Editor.Get<Button>(form, "MetroTextButtonApply").Enabled);
 
             Editor.Get<ListBox>(form, "ListBoxPlayers").SelectedIndex = 1;
 
-            Assert.Equal("NEYMAR", Editor.Get<MetroTextBox>(form, "MetroTextBoxEdit05").Text);
-            Assert.Equal("NEYMAR JR", Editor.Get<MetroTextBox>(form, "MetroTextBoxEdit06").Text);
-            Assert.Equal("40352", Editor.Get<MetroTextBox>(form, "MetroTextBoxEdit04").Text);
-            Editor.Get<Button>(form, "MetroTextButtonOption02").PerformClick();
+            Assert.Equal("NEYMAR", Editor.Get<MetroTextBox>(form, "MetroTextBoxPlayerName").Text);
+            Assert.Equal("NEYMAR JR", Editor.Get<MetroTextBox>(form, "MetroTextBoxShirtName").Text);
+            Assert.Equal("40352", Editor.Get<MetroTextBox>(form, "MetroTextBoxPlayerId").Text);
+            Editor.Get<Button>(form, "MetroTextButtonApply").PerformClick();
             Assert.Equal(Editor.Players[1], Editor.WorkingRecord(1));
             Assert.Equal("NEYMAR has been saved.", Editor.Get<ToolStripStatusLabel>(form, "StatusLabelMain").Text);
             Assert.Equal(Color.White.ToArgb(), Editor.StatusStripColour(form));
@@ -55,21 +55,21 @@ public class FileJobsTests
         {
             Editor.Open(form, Editor.PlayerFile(Editor.Players));
             Editor.Get<ListBox>(form, "ListBoxPlayers").SelectedIndex = 1;
-            Editor.Get<MetroTextBox>(form, "MetroTextBoxEdit05").Text = "NEYMAR DA SILVA";
+            Editor.Get<MetroTextBox>(form, "MetroTextBoxPlayerName").Text = "NEYMAR DA SILVA";
             Editor.Get<NumericUpDown>(form, "NumericRating18").Value = 91;
             Editor.Get<NumericUpDown>(form, "NumericRating26").Value = 95;
-            Editor.Get<ComboBox>(form, "ComboBoxOption04").SelectedIndex = 1;
-            Editor.Get<ComboBox>(form, "ComboBoxOption09").SelectedIndex = 0;
+            Editor.Get<ComboBox>(form, "ComboBoxLB").SelectedIndex = 1;
+            Editor.Get<ComboBox>(form, "ComboBoxRMF").SelectedIndex = 0;
             rabona = !Editor.Get<CheckBox>(form, "MetroCheckBoxOption16").Checked;
             Editor.Get<CheckBox>(form, "MetroCheckBoxOption16").Checked = rabona;
-            foot = 1 - Editor.Get<ComboBox>(form, "MetroComboBoxOption03").SelectedIndex;
-            Editor.Get<ComboBox>(form, "MetroComboBoxOption03").SelectedIndex = foot;
-            Editor.Get<Button>(form, "MetroTextButtonOption02").PerformClick();
+            foot = 1 - Editor.Get<ComboBox>(form, "MetroComboBoxStrongFoot").SelectedIndex;
+            Editor.Get<ComboBox>(form, "MetroComboBoxStrongFoot").SelectedIndex = foot;
+            Editor.Get<Button>(form, "MetroTextButtonApply").PerformClick();
             Assert.Equal("NEYMAR DA SILVA", Editor.Get<ListBox>(form, "ListBoxPlayers").Items[1]);
 
             List<string> messages = new List<string>();
             Editor.Answer(Editor.FileName(saved), Editor.Ok(messages));
-            Editor.Get<ToolStripMenuItem>(form, "MenuItemOption02").PerformClick();
+            Editor.Get<ToolStripMenuItem>(form, "MenuItemSaveFile").PerformClick();
             Assert.Equal(new[] { "Saved" }, messages);
         }
         byte[] records = Editor.Unzlib(saved);
@@ -79,13 +79,13 @@ public class FileJobsTests
         {
             Editor.Open(form, saved);
             Editor.Get<ListBox>(form, "ListBoxPlayers").SelectedIndex = 1;
-            Assert.Equal("NEYMAR DA SILVA", Editor.Get<MetroTextBox>(form, "MetroTextBoxEdit05").Text);
+            Assert.Equal("NEYMAR DA SILVA", Editor.Get<MetroTextBox>(form, "MetroTextBoxPlayerName").Text);
             Assert.Equal(91, Editor.Get<NumericUpDown>(form, "NumericRating18").Value);
             Assert.Equal(95, Editor.Get<NumericUpDown>(form, "NumericRating26").Value);
-            Assert.Equal(1, Editor.Get<ComboBox>(form, "ComboBoxOption04").SelectedIndex);
-            Assert.Equal(0, Editor.Get<ComboBox>(form, "ComboBoxOption09").SelectedIndex);
+            Assert.Equal(1, Editor.Get<ComboBox>(form, "ComboBoxLB").SelectedIndex);
+            Assert.Equal(0, Editor.Get<ComboBox>(form, "ComboBoxRMF").SelectedIndex);
             Assert.Equal(rabona, Editor.Get<CheckBox>(form, "MetroCheckBoxOption16").Checked);
-            Assert.Equal(foot, Editor.Get<ComboBox>(form, "MetroComboBoxOption03").SelectedIndex);
+            Assert.Equal(foot, Editor.Get<ComboBox>(form, "MetroComboBoxStrongFoot").SelectedIndex);
         }
     }
 
@@ -94,7 +94,7 @@ public class FileJobsTests
     {
         using (Form1 form = Editor.Start())
         {
-            MetroTextBox search = Editor.Get<MetroTextBox>(form, "MetroTextBoxEdit01");
+            MetroTextBox search = Editor.Get<MetroTextBox>(form, "MetroTextBoxSearch");
             ListBox list = Editor.Get<ListBox>(form, "ListBoxPlayers");
             List<string> messages = new List<string>();
             Editor.Answer(Editor.Ok(messages));
@@ -128,7 +128,7 @@ public class FileJobsTests
         {
             Editor.Open(form, Editor.PlayerFile(Editor.Players));
             Editor.Answer(Editor.FileName(text), Editor.Ok(new List<string>()));
-            Editor.Get<ToolStripMenuItem>(form, "MenuItemOption05").PerformClick();
+            Editor.Get<ToolStripMenuItem>(form, "MenuItemToTxt").PerformClick();
         }
         Assert.Equal(new[] { "LIONEL MESSI", "NEYMAR", "LUIS SUAREZ" }, File.ReadAllLines(text));
     }
@@ -143,7 +143,7 @@ public class FileJobsTests
             Editor.Open(form, Editor.PlayerFile(Editor.Players));
             Editor.Get<ListBox>(form, "ListBoxPlayers").SelectedIndex = 1;
             Editor.Answer(Editor.Ok(new List<string>()));
-            Editor.Get<Button>(form, "MetroTextButtonOption05").PerformClick();
+            Editor.Get<Button>(form, "MetroTextButtonExportPlayer").PerformClick();
         }
         Assert.Equal(Editor.Players[1], File.ReadAllBytes(exported));
     }
@@ -159,7 +159,7 @@ public class FileJobsTests
             Editor.Open(form, Editor.PlayerFile(Editor.Players));
             Editor.Get<ListBox>(form, "ListBoxPlayers").SelectedIndex = 0;
             Editor.Answer(Editor.FileName(import), Editor.Ok(new List<string>()));
-            Editor.Get<Button>(form, "MetroTextButtonOption06").PerformClick();
+            Editor.Get<Button>(form, "MetroTextButtonImportPlayer").PerformClick();
         }
         Assert.Equal(Editor.Players[0].Take(12).Concat(other.Skip(12)), Editor.WorkingRecord(0));
     }

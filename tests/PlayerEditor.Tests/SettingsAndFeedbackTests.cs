@@ -27,7 +27,7 @@ public class SettingsAndFeedbackTests
         {
             using (Form1 form = Editor.Start())
             {
-                Editor.Get<ToolStripMenuItem>(form, "MenuItemOption06").PerformClick();
+                Editor.Get<ToolStripMenuItem>(form, "MenuItemSettings").PerformClick();
                 SettingsForm settings = Application.OpenForms.OfType<SettingsForm>().Single();
                 Editor.Pump(() => Form.ActiveForm == settings);
                 Editor.Get<MetroComboBox>(settings, "languageComboBox").SelectedIndex = 1;
@@ -44,9 +44,9 @@ public class SettingsAndFeedbackTests
                 Assert.Equal(Color.FromArgb(17, 17, 17), form.BackColor);
                 Assert.Equal(form.BackColor.ToArgb(), Editor.StatusStripColour(form));
                 Assert.Equal(Color.White, Editor.Get<StatusStrip>(form, "StatusStripMain").ForeColor);
-                Assert.Equal("Türkçe", Editor.Get<ComboBox>(form, "ComboBoxPosition02").SelectedItem);
-                Assert.Equal("Türkiye", Editor.Get<MetroComboBox>(form, "playerComboBox").Items[1]);
-                Assert.Equal("Dosya Aç", Editor.Get<ToolStripMenuItem>(form, "MenuItemOption01").Text);
+                Assert.Equal("Türkçe", Editor.Get<ComboBox>(form, "ComboBoxLanguage").SelectedItem);
+                Assert.Equal("Türkiye", Editor.Get<MetroComboBox>(form, "MetroComboBoxNationality").Items[1]);
+                Assert.Equal("Dosya Aç", Editor.Get<ToolStripMenuItem>(form, "MenuItemOpenFile").Text);
             }
         }
         finally
@@ -63,15 +63,15 @@ public class SettingsAndFeedbackTests
     {
         using (Form1 form = Editor.Start())
         {
-            ComboBox language = Editor.Get<ComboBox>(form, "ComboBoxPosition02");
+            ComboBox language = Editor.Get<ComboBox>(form, "ComboBoxLanguage");
             language.SelectedIndex = 1;
             Assert.Equal("Hücum Yeteneği", Editor.Get<MetroLabel>(form, "MetroLabelField24").Text);
-            Assert.Equal("Oyuncu Becerileri", Editor.Get<GroupBox>(form, "GroupBoxSection02").Text);
-            Assert.Equal("KL", Editor.Get<ComboBox>(form, "ComboBoxPosition01").Items[0]);
+            Assert.Equal("Oyuncu Becerileri", Editor.Get<GroupBox>(form, "GroupBoxPlayerSkills").Text);
+            Assert.Equal("KL", Editor.Get<ComboBox>(form, "ComboBoxRegisteredPosition").Items[0]);
             Assert.Equal("Makas Çalımı", Editor.Get<MetroCheckBox>(form, "MetroCheckBoxOption31").Text);
             language.SelectedIndex = 0;
             Assert.Equal("Attacking Prowess", Editor.Get<MetroLabel>(form, "MetroLabelField24").Text);
-            Assert.Equal("GK", Editor.Get<ComboBox>(form, "ComboBoxPosition01").Items[0]);
+            Assert.Equal("GK", Editor.Get<ComboBox>(form, "ComboBoxRegisteredPosition").Items[0]);
         }
     }
 
@@ -80,7 +80,7 @@ public class SettingsAndFeedbackTests
     {
         using (Form1 form = Editor.Start())
         {
-            Editor.Get<ToolStripMenuItem>(form, "MenuItemOption09").PerformClick();
+            Editor.Get<ToolStripMenuItem>(form, "MenuItemAbout").PerformClick();
             AboutForm about = Application.OpenForms.OfType<AboutForm>().Single();
             Assert.Contains("PES 2017 Player Editor v1.1.0.0", Editor.Descendants(about).Select(control => control.Text));
             about.Close();
@@ -93,7 +93,7 @@ public class SettingsAndFeedbackTests
         using (Form1 form = Editor.Start())
         {
             Editor.Get<MetroTabControl>(form, "MetroTabControlMain").SelectedTab = Editor.Get<MetroTabPage>(form, "MetroTabPageGeneral");
-            Button paste = Editor.Get<Button>(form, "MetroTextButtonOption01");
+            Button paste = Editor.Get<Button>(form, "MetroTextButtonPastePsd");
             Clipboard.SetText("Name: LIONEL MESSI\nAge: 29\n\nAttack: 94");
             paste.PerformClick();
             PSDStats stats = Application.OpenForms.OfType<PSDStats>().Single();
@@ -160,7 +160,7 @@ public class SettingsAndFeedbackTests
                 Editor.Get<CheckBox>(form, "MetroCheckBoxOption0" + box).Checked = true;
             }
             Assert.False(Editor.Get<CheckBox>(form, "MetroCheckBoxOption06").Enabled);
-            Assert.Equal("5/5", Editor.Get<MetroLabel>(form, "MetroLabelField02").Text);
+            Assert.Equal("5/5", Editor.Get<MetroLabel>(form, "MetroLabelComStyleCount").Text);
             Editor.Get<CheckBox>(form, "MetroCheckBoxOption01").Checked = false;
             Assert.True(Editor.Get<CheckBox>(form, "MetroCheckBoxOption06").Enabled);
 
@@ -170,7 +170,7 @@ public class SettingsAndFeedbackTests
             }
             Assert.False(Editor.Get<CheckBox>(form, "MetroCheckBoxOption18").Enabled);
             Assert.True(Editor.Get<CheckBox>(form, "MetroCheckBoxOption17").Enabled);
-            Assert.Equal("10/10", Editor.Get<MetroLabel>(form, "MetroLabelField01").Text);
+            Assert.Equal("10/10", Editor.Get<MetroLabel>(form, "MetroLabelSkillCount").Text);
         }
     }
 
@@ -184,7 +184,7 @@ public class SettingsAndFeedbackTests
                 Tuple.Create('İ', 'I', false), Tuple.Create('Ý', 'Y', false) })
             {
                 KeyPressEventArgs press = new KeyPressEventArgs(key.Item1);
-                RaiseEvent(Editor.Get<MetroTextBox>(form, "MetroTextBoxEdit06"), "OnKeyPress", press);
+                RaiseEvent(Editor.Get<MetroTextBox>(form, "MetroTextBoxShirtName"), "OnKeyPress", press);
                 Assert.Equal(key.Item2, press.KeyChar);
                 Assert.Equal(key.Item3, press.Handled);
             }
@@ -196,17 +196,17 @@ public class SettingsAndFeedbackTests
     {
         using (Form1 form = Editor.Start())
         {
-            ComboBox position = Editor.Get<ComboBox>(form, "ComboBoxPosition01");
-            ComboBox leftBack = Editor.Get<ComboBox>(form, "ComboBoxOption04");
+            ComboBox position = Editor.Get<ComboBox>(form, "ComboBoxRegisteredPosition");
+            ComboBox leftBack = Editor.Get<ComboBox>(form, "ComboBoxLB");
             position.SelectedIndex = 2;
             Assert.Equal(Color.FromArgb(36, 105, 217), position.BackColor);
             Assert.Equal(0, leftBack.SelectedIndex);
-            Assert.NotNull(Editor.Get<PictureBox>(form, "PictureBoxFlag08").Image);
+            Assert.NotNull(Editor.Get<PictureBox>(form, "PictureBoxLB").Image);
             leftBack.SelectedIndex = 2;
-            Assert.Null(Editor.Get<PictureBox>(form, "PictureBoxFlag08").Image);
+            Assert.Null(Editor.Get<PictureBox>(form, "PictureBoxLB").Image);
             position.SelectedIndex = 9;
             Assert.Equal(Color.FromArgb(190, 38, 46), position.BackColor);
-            Assert.Equal(0, Editor.Get<ComboBox>(form, "ComboBoxOption06").SelectedIndex);
+            Assert.Equal(0, Editor.Get<ComboBox>(form, "ComboBoxLWF").SelectedIndex);
         }
     }
 
@@ -216,9 +216,9 @@ public class SettingsAndFeedbackTests
         using (Form1 form = Editor.Start())
         {
             PictureBox foot = Editor.Get<PictureBox>(form, "PictureBoxLogo01");
-            Editor.Get<ComboBox>(form, "MetroComboBoxOption03").SelectedIndex = 1;
+            Editor.Get<ComboBox>(form, "MetroComboBoxStrongFoot").SelectedIndex = 1;
             Image left = foot.Image;
-            Editor.Get<ComboBox>(form, "MetroComboBoxOption03").SelectedIndex = 0;
+            Editor.Get<ComboBox>(form, "MetroComboBoxStrongFoot").SelectedIndex = 0;
             Assert.NotNull(left);
             Assert.NotSame(left, foot.Image);
         }
@@ -229,9 +229,9 @@ public class SettingsAndFeedbackTests
     {
         using (Form1 form = Editor.Start())
         {
-            Timer timer = Editor.Get<Timer>(form, "TimerRefresh02");
+            Timer timer = Editor.Get<Timer>(form, "TimerProgress");
             Editor.Pump(() => !timer.Enabled);
-            Assert.Equal(19, Editor.Get<ProgressBar>(form, "ProgressBarCustom01").Value);
+            Assert.Equal(19, Editor.Get<ProgressBar>(form, "ProgressBarStartup").Value);
         }
     }
 
@@ -241,16 +241,16 @@ public class SettingsAndFeedbackTests
         using (Form1 form = Editor.Start())
         {
             ToolTip tip = Editor.Get<ToolTip>(form, "ToolTipMain");
-            MetroLink find = Editor.Get<MetroLink>(form, "MetroLinkOption01"), extract = Editor.Get<MetroLink>(form, "MetroLinkOption02");
+            MetroLink find = Editor.Get<MetroLink>(form, "MetroLinkFindFile"), extract = Editor.Get<MetroLink>(form, "MetroLinkExtract");
             RaiseEvent(find, "OnMouseEnter", EventArgs.Empty);
             RaiseEvent(extract, "OnMouseEnter", EventArgs.Empty);
             Assert.Equal("Find 0112_WE9LE_PL_0_E.bin", tip.GetToolTip(find));
             Assert.Equal("Extract featurespatch.sav files to C:\\evo\\featurespatch", tip.GetToolTip(extract));
-            Editor.Get<ComboBox>(form, "ComboBoxPosition02").SelectedIndex = 1;
+            Editor.Get<ComboBox>(form, "ComboBoxLanguage").SelectedIndex = 1;
             RaiseEvent(extract, "OnMouseEnter", EventArgs.Empty);
             Assert.Equal("Extract featspatch.sav files to C:\\evo\\featspatch", tip.GetToolTip(extract));
 
-            Button icons = Editor.Get<Button>(form, "ButtonSave");
+            Button icons = Editor.Get<Button>(form, "ButtonIconList");
             RaiseEvent(icons, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 1, 1, 0));
             Assert.Equal(Color.FromArgb(57, 184, 203), icons.BackColor);
             RaiseEvent(icons, "OnMouseLeave", EventArgs.Empty);

@@ -11,17 +11,17 @@ public class StartTests
     {
         using (Form1 form = Editor.Start())
         {
-            Assert.Equal("England", Editor.Get<MetroComboBox>(form, "playerComboBox").Items[0]);
-            Assert.Equal(10, Editor.Get<MetroComboBox>(form, "MetroComboBoxOption04").Items.Count);
-            Assert.Equal("English", Editor.Get<ComboBox>(form, "ComboBoxPosition02").SelectedItem);
+            Assert.Equal("England", Editor.Get<MetroComboBox>(form, "MetroComboBoxNationality").Items[0]);
+            Assert.Equal(10, Editor.Get<MetroComboBox>(form, "MetroComboBoxSecondNationality").Items.Count);
+            Assert.Equal("English", Editor.Get<ComboBox>(form, "ComboBoxLanguage").SelectedItem);
             Assert.Equal("Attacking Prowess", Editor.Get<MetroLabel>(form, "MetroLabelField24").Text);
-            Assert.Equal("Open File", Editor.Get<ToolStripMenuItem>(form, "MenuItemOption01").Text);
-            Assert.Equal(new[] { "A", "B", "C" }, Editor.Get<ComboBox>(form, "ComboBoxOption04").Items.Cast<string>());
+            Assert.Equal("Open File", Editor.Get<ToolStripMenuItem>(form, "MenuItemOpenFile").Text);
+            Assert.Equal(new[] { "A", "B", "C" }, Editor.Get<ComboBox>(form, "ComboBoxLB").Items.Cast<string>());
             Assert.Equal("Roboto", Editor.Get<ListBox>(form, "ListBoxPlayers").Font.FontFamily.Name);
-            Assert.Equal("1.1.0.0", Editor.Get<ToolStripStatusLabel>(form, "StatusLabelInfo").Text);
+            Assert.Equal("1.1.0.0", Editor.Get<ToolStripStatusLabel>(form, "StatusLabelVersion").Text);
             Assert.Same(Editor.Get<MetroTabPage>(form, "MetroTabPageAttributes"), Editor.Get<MetroTabControl>(form, "MetroTabControlMain").SelectedTab);
             Assert.False(Editor.Get<ListBox>(form, "ListBoxPlayers").Enabled);
-            Assert.False(Editor.Get<Button>(form, "MetroTextButtonOption02").Enabled);
+            Assert.False(Editor.Get<Button>(form, "MetroTextButtonApply").Enabled);
         }
     }
 }
