@@ -33,13 +33,13 @@ namespace PES_2017_Player_Editor
             this.MenuItemExit = new ToolStripMenuItem();
             this.MetroContextMenuTools = new MetroContextMenu(this.components);
             this.MenuItemImport = new ToolStripMenuItem();
-            this.MenuItemToTxt = new ToolStripMenuItem();
+            this.MenuItemSaveList = new ToolStripMenuItem();
             this.MetroContextMenuOptions = new MetroContextMenu(this.components);
             this.MenuItemSettings = new ToolStripMenuItem();
             this.MetroContextMenuAbout = new MetroContextMenu(this.components);
             this.MenuItemReadme = new ToolStripMenuItem();
             this.MenuItemAbout = new ToolStripMenuItem();
-            this.MenuItemExtractFeatures = new ToolStripMenuItem();
+            this.MenuItemExtract = new ToolStripMenuItem();
             this.MetroLinkFile = new MetroLink();
             this.MetroLinkTools = new MetroLink();
             this.MetroLinkOptions = new MetroLink();
@@ -265,16 +265,16 @@ namespace PES_2017_Player_Editor
             this.MetroLabelField45 = new MetroLabel();
             this.NumericRating01 = new NumericUpDown();
             this.LabelField16 = new Label();
-            this.TextBoxEdit46 = new TextBox();
-            this.TextBoxEdit52 = new TextBox();
-            this.TextBoxEdit58 = new TextBox();
-            this.TextBoxEdit57 = new TextBox();
-            this.TextBoxEdit56 = new TextBox();
-            this.TextBoxEdit55 = new TextBox();
-            this.TextBoxEdit54 = new TextBox();
-            this.TextBoxEdit53 = new TextBox();
-            this.TextBoxEdit60 = new TextBox();
-            this.TextBoxEdit59 = new TextBox();
+            this.TextBoxWord01 = new TextBox();
+            this.TextBoxWord02 = new TextBox();
+            this.TextBoxWord03 = new TextBox();
+            this.TextBoxWord04 = new TextBox();
+            this.TextBoxWord05 = new TextBox();
+            this.TextBoxWord06 = new TextBox();
+            this.TextBoxWord07 = new TextBox();
+            this.TextBoxWord08 = new TextBox();
+            this.TextBoxWord09 = new TextBox();
+            this.TextBoxFlags = new TextBox();
             this.NumericRating44 = new NumericUpDown();
             this.NumericRating131 = new NumericUpDown();
             this.NumericRating129 = new NumericUpDown();
@@ -356,9 +356,9 @@ namespace PES_2017_Player_Editor
             this.MetroContextMenuTools.Name = "MetroContextMenuTools";
             this.MetroContextMenuTools.Items.AddRange(new ToolStripItem[] {
             this.MenuItemImport,
-            this.MenuItemToTxt});
+            this.MenuItemSaveList});
             this.MenuItemImport.Click += new EventHandler(this.ImportPlayer);
-            this.MenuItemToTxt.Click += new EventHandler(this.SaveListToTextFile);
+            this.MenuItemSaveList.Click += new EventHandler(this.SaveListToTextFile);
             this.MetroContextMenuOptions.Name = "MetroContextMenuOptions";
             this.MetroContextMenuOptions.Items.AddRange(new ToolStripItem[] {
             this.MenuItemSettings});
@@ -367,10 +367,10 @@ namespace PES_2017_Player_Editor
             this.MetroContextMenuAbout.Items.AddRange(new ToolStripItem[] {
             this.MenuItemReadme,
             this.MenuItemAbout,
-            this.MenuItemExtractFeatures});
+            this.MenuItemExtract});
             this.MenuItemReadme.Click += new EventHandler(this.OpenReadMe);
             this.MenuItemAbout.Click += new EventHandler(this.ShowAbout);
-            this.MenuItemExtractFeatures.Click += new EventHandler(this.StartExtractor);
+            this.MenuItemExtract.Click += new EventHandler(this.StartExtractor);
             this.MetroLinkFile.Location = new Point(20, 62);
             this.MetroLinkFile.Size = new Size(60, 25);
             this.MetroLinkFile.Click += new EventHandler(this.ShowFileMenu);
@@ -510,16 +510,16 @@ namespace PES_2017_Player_Editor
             this.GroupBoxPlayablePosition,
             this.GroupBoxMotion,
             this.LabelField16,
-            this.TextBoxEdit46,
-            this.TextBoxEdit52,
-            this.TextBoxEdit58,
-            this.TextBoxEdit57,
-            this.TextBoxEdit56,
-            this.TextBoxEdit55,
-            this.TextBoxEdit54,
-            this.TextBoxEdit53,
-            this.TextBoxEdit60,
-            this.TextBoxEdit59});
+            this.TextBoxWord01,
+            this.TextBoxWord02,
+            this.TextBoxWord03,
+            this.TextBoxWord04,
+            this.TextBoxWord05,
+            this.TextBoxWord06,
+            this.TextBoxWord07,
+            this.TextBoxWord08,
+            this.TextBoxWord09,
+            this.TextBoxFlags});
             this.MetroLabelField42.AutoSize = true;
             this.MetroLabelField42.Location = new Point(10, 15);
             this.MetroTextBoxPlayerName.Location = new Point(140, 12);
@@ -1285,36 +1285,36 @@ namespace PES_2017_Player_Editor
             this.LabelField16.AutoSize = true;
             this.LabelField16.Location = new Point(484, 390);
             this.LabelField16.Text = "Record words (hex)";
-            this.TextBoxEdit46.Location = new Point(484, 410);
-            this.TextBoxEdit46.ReadOnly = true;
-            this.TextBoxEdit46.Size = new Size(125, 20);
-            this.TextBoxEdit52.Location = new Point(615, 410);
-            this.TextBoxEdit52.ReadOnly = true;
-            this.TextBoxEdit52.Size = new Size(125, 20);
-            this.TextBoxEdit58.Location = new Point(484, 435);
-            this.TextBoxEdit58.ReadOnly = true;
-            this.TextBoxEdit58.Size = new Size(125, 20);
-            this.TextBoxEdit57.Location = new Point(615, 435);
-            this.TextBoxEdit57.ReadOnly = true;
-            this.TextBoxEdit57.Size = new Size(125, 20);
-            this.TextBoxEdit56.Location = new Point(484, 460);
-            this.TextBoxEdit56.ReadOnly = true;
-            this.TextBoxEdit56.Size = new Size(125, 20);
-            this.TextBoxEdit55.Location = new Point(615, 460);
-            this.TextBoxEdit55.ReadOnly = true;
-            this.TextBoxEdit55.Size = new Size(125, 20);
-            this.TextBoxEdit54.Location = new Point(484, 485);
-            this.TextBoxEdit54.ReadOnly = true;
-            this.TextBoxEdit54.Size = new Size(125, 20);
-            this.TextBoxEdit53.Location = new Point(615, 485);
-            this.TextBoxEdit53.ReadOnly = true;
-            this.TextBoxEdit53.Size = new Size(125, 20);
-            this.TextBoxEdit60.Location = new Point(484, 510);
-            this.TextBoxEdit60.ReadOnly = true;
-            this.TextBoxEdit60.Size = new Size(125, 20);
-            this.TextBoxEdit59.Location = new Point(615, 510);
-            this.TextBoxEdit59.ReadOnly = true;
-            this.TextBoxEdit59.Size = new Size(125, 20);
+            this.TextBoxWord01.Location = new Point(484, 410);
+            this.TextBoxWord01.ReadOnly = true;
+            this.TextBoxWord01.Size = new Size(125, 20);
+            this.TextBoxWord02.Location = new Point(615, 410);
+            this.TextBoxWord02.ReadOnly = true;
+            this.TextBoxWord02.Size = new Size(125, 20);
+            this.TextBoxWord03.Location = new Point(484, 435);
+            this.TextBoxWord03.ReadOnly = true;
+            this.TextBoxWord03.Size = new Size(125, 20);
+            this.TextBoxWord04.Location = new Point(615, 435);
+            this.TextBoxWord04.ReadOnly = true;
+            this.TextBoxWord04.Size = new Size(125, 20);
+            this.TextBoxWord05.Location = new Point(484, 460);
+            this.TextBoxWord05.ReadOnly = true;
+            this.TextBoxWord05.Size = new Size(125, 20);
+            this.TextBoxWord06.Location = new Point(615, 460);
+            this.TextBoxWord06.ReadOnly = true;
+            this.TextBoxWord06.Size = new Size(125, 20);
+            this.TextBoxWord07.Location = new Point(484, 485);
+            this.TextBoxWord07.ReadOnly = true;
+            this.TextBoxWord07.Size = new Size(125, 20);
+            this.TextBoxWord08.Location = new Point(615, 485);
+            this.TextBoxWord08.ReadOnly = true;
+            this.TextBoxWord08.Size = new Size(125, 20);
+            this.TextBoxWord09.Location = new Point(484, 510);
+            this.TextBoxWord09.ReadOnly = true;
+            this.TextBoxWord09.Size = new Size(125, 20);
+            this.TextBoxFlags.Location = new Point(615, 510);
+            this.TextBoxFlags.ReadOnly = true;
+            this.TextBoxFlags.Size = new Size(125, 20);
             this.NumericRating44.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
             this.NumericRating131.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
             this.NumericRating129.Maximum = new decimal(new int[] { 1, 0, 0, 0 });

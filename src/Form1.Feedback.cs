@@ -15,7 +15,7 @@ namespace PES_2017_Player_Editor
 
         void UpdateCheckedCountLabels(object sender, EventArgs e)
         {
-            int i = 0;
+            int checkedSkills = 0;
 
             for (int h = 0; h < GroupBoxPlayerSkills.Controls.Count; h++)
             {
@@ -23,9 +23,9 @@ namespace PES_2017_Player_Editor
                 if (GroupBoxPlayerSkills.Controls[h] is CheckBox)
                 {
                     if (((CheckBox)GroupBoxPlayerSkills.Controls[h]).Checked == true)
-                        i++;
+                        checkedSkills++;
                 }
-                MetroLabelSkillCount.Text = i.ToString() + "/10";
+                MetroLabelSkillCount.Text = checkedSkills.ToString() + "/10";
 
             }
             foreach (Control cb in GroupBoxPlayerSkills.Controls)
@@ -33,26 +33,26 @@ namespace PES_2017_Player_Editor
                 if (cb is CheckBox)
                 {
                     CheckBox check = (CheckBox)cb;
-                    if (Convert.ToInt32(i.ToString()) == 10 && check.Checked == false)
+                    if (checkedSkills == 10 && check.Checked == false)
                     {
                         check.Enabled = false;
                     }
-                    else if (Convert.ToInt32(i.ToString()) < 10 && check.Checked == false)
+                    else if (checkedSkills < 10 && check.Checked == false)
                     {
                         check.Enabled = true;
                     }
                 }
             }
-            int j = 0;
+            int checkedComStyles = 0;
             for (int h = 0; h < GroupBoxComPlayingStyles.Controls.Count; h++)
             {
 
                 if (GroupBoxComPlayingStyles.Controls[h] is CheckBox)
                 {
                     if (((CheckBox)GroupBoxComPlayingStyles.Controls[h]).Checked == true)
-                        j++;
+                        checkedComStyles++;
                 }
-                MetroLabelComStyleCount.Text = j.ToString() + "/5";
+                MetroLabelComStyleCount.Text = checkedComStyles.ToString() + "/5";
 
             }
             foreach (Control cb in GroupBoxComPlayingStyles.Controls)
@@ -60,11 +60,11 @@ namespace PES_2017_Player_Editor
                 if (cb is CheckBox)
                 {
                     CheckBox check = (CheckBox)cb;
-                    if (Convert.ToInt32(j.ToString()) == 5 && check.Checked == false)
+                    if (checkedComStyles == 5 && check.Checked == false)
                     {
                         check.Enabled = false;
                     }
-                    else if (Convert.ToInt32(j.ToString()) < 5 && check.Checked == false)
+                    else if (checkedComStyles < 5 && check.Checked == false)
                     {
                         check.Enabled = true;
                     }

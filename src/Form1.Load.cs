@@ -13,45 +13,44 @@ namespace PES_2017_Player_Editor
 {
     public partial class Form1 : MetroForm
     {
-        private System.Drawing.Color ToTranslucent(System.Drawing.Color color)
+        private Color ToTranslucent(Color color)
         {
-            return System.Drawing.Color.FromArgb(50, color.R, color.G, color.B);
+            return Color.FromArgb(50, color.R, color.G, color.B);
         }
 
         private void OnFormLoad(object sender, EventArgs e)
         {
             FileStream fileStream = File.OpenRead(Application.StartupPath + StringTable.DecodeString(2132));
-            byte[] array = new byte[fileStream.Length + 1L];
             BinaryReader binaryReader = new BinaryReader(fileStream);
-            long num;
-            int num2;
-            int num3;
+            long position;
+            int countryCount;
+            int country;
             try
             {
-                if (FormSetting.Default.Language.ToString() == StringTable.DecodeString(1))
+                if (FormSetting.Default.Language == StringTable.DecodeString(1))
                 {
-                    num = -1340L;
-                    num2 = (Convert.ToInt32(new FileInfo(Application.StartupPath + StringTable.DecodeString(2132)).Length) / 1348);
-                    for (num3 = 1; num3 <= num2; num3++)
+                    position = -1340L;
+                    countryCount = Convert.ToInt32(new FileInfo(Application.StartupPath + StringTable.DecodeString(2132)).Length) / 1348;
+                    for (country = 1; country <= countryCount; country++)
                     {
-                        num += 1348L;
-                        fileStream.Seek(num, SeekOrigin.Begin);
-                        string value = Encoding.UTF8.GetString(binaryReader.ReadBytes(30));
-                        MetroComboBoxNationality.Items.Add(value);
-                        MetroComboBoxSecondNationality.Items.Add(value);
+                        position += 1348L;
+                        fileStream.Seek(position, SeekOrigin.Begin);
+                        string countryName = Encoding.UTF8.GetString(binaryReader.ReadBytes(30));
+                        MetroComboBoxNationality.Items.Add(countryName);
+                        MetroComboBoxSecondNationality.Items.Add(countryName);
                     }
                 }
-                else if (FormSetting.Default.Language.ToString() == StringTable.DecodeString(4))
+                else if (FormSetting.Default.Language == StringTable.DecodeString(4))
                 {
-                    num = -850L;
-                    num2 = (Convert.ToInt32(new FileInfo(Application.StartupPath + StringTable.DecodeString(2132)).Length) / 1348);
-                    for (num3 = 1; num3 <= num2; num3++)
+                    position = -850L;
+                    countryCount = Convert.ToInt32(new FileInfo(Application.StartupPath + StringTable.DecodeString(2132)).Length) / 1348;
+                    for (country = 1; country <= countryCount; country++)
                     {
-                        num += 1348L;
-                        long position = fileStream.Seek(num, SeekOrigin.Begin);
-                        string value = Encoding.UTF8.GetString(binaryReader.ReadBytes(30));
-                        MetroComboBoxNationality.Items.Add(value);
-                        MetroComboBoxSecondNationality.Items.Add(value);
+                        position += 1348L;
+                        fileStream.Seek(position, SeekOrigin.Begin);
+                        string countryName = Encoding.UTF8.GetString(binaryReader.ReadBytes(30));
+                        MetroComboBoxNationality.Items.Add(countryName);
+                        MetroComboBoxSecondNationality.Items.Add(countryName);
                     }
                 }
                 fileStream.Close();
@@ -67,96 +66,96 @@ namespace PES_2017_Player_Editor
             MetroTextButtonApply.Enabled = false;
             PictureBoxFacebook.BackgroundImage = EmbeddedResources.facebook_black_48;
             PictureBoxYoutube.BackgroundImage = EmbeddedResources.youtube_black_48;
-            if (FormSetting.Default.Theme.ToString() == StringTable.DecodeString(1))
+            if (FormSetting.Default.Theme == StringTable.DecodeString(1))
             {
                 MetroStyleManagerMain.Theme = MetroThemeStyle.Light;
             }
-            else if (FormSetting.Default.Theme.ToString() == StringTable.DecodeString(4))
+            else if (FormSetting.Default.Theme == StringTable.DecodeString(4))
             {
                 MetroStyleManagerMain.Theme = MetroThemeStyle.Dark;
             }
-            if (FormSetting.Default.Style.ToString() == StringTable.DecodeString(4))
+            if (FormSetting.Default.Style == StringTable.DecodeString(4))
             {
                 MetroStyleManagerMain.Style = MetroColorStyle.Black;
             }
-            else if (FormSetting.Default.Style.ToString() == StringTable.DecodeString(7))
+            else if (FormSetting.Default.Style == StringTable.DecodeString(7))
             {
                 MetroStyleManagerMain.Style = MetroColorStyle.White;
             }
-            else if (FormSetting.Default.Style.ToString() == StringTable.DecodeString(10))
+            else if (FormSetting.Default.Style == StringTable.DecodeString(10))
             {
                 MetroStyleManagerMain.Style = MetroColorStyle.Silver;
             }
-            else if (FormSetting.Default.Style.ToString() == StringTable.DecodeString(13))
+            else if (FormSetting.Default.Style == StringTable.DecodeString(13))
             {
                 MetroStyleManagerMain.Style = MetroColorStyle.Blue;
             }
-            else if (FormSetting.Default.Style.ToString() == StringTable.DecodeString(16))
+            else if (FormSetting.Default.Style == StringTable.DecodeString(16))
             {
                 MetroStyleManagerMain.Style = MetroColorStyle.Green;
             }
-            else if (FormSetting.Default.Style.ToString() == StringTable.DecodeString(19))
+            else if (FormSetting.Default.Style == StringTable.DecodeString(19))
             {
                 MetroStyleManagerMain.Style = MetroColorStyle.Lime;
             }
-            else if (FormSetting.Default.Style.ToString() == StringTable.DecodeString(22))
+            else if (FormSetting.Default.Style == StringTable.DecodeString(22))
             {
                 MetroStyleManagerMain.Style = MetroColorStyle.Teal;
             }
-            else if (FormSetting.Default.Style.ToString() == StringTable.DecodeString(25))
+            else if (FormSetting.Default.Style == StringTable.DecodeString(25))
             {
                 MetroStyleManagerMain.Style = MetroColorStyle.Orange;
             }
-            else if (FormSetting.Default.Style.ToString() == StringTable.DecodeString(28))
+            else if (FormSetting.Default.Style == StringTable.DecodeString(28))
             {
                 MetroStyleManagerMain.Style = MetroColorStyle.Brown;
             }
-            else if (FormSetting.Default.Style.ToString() == StringTable.DecodeString(31))
+            else if (FormSetting.Default.Style == StringTable.DecodeString(31))
             {
                 MetroStyleManagerMain.Style = MetroColorStyle.Pink;
             }
-            else if (FormSetting.Default.Style.ToString() == StringTable.DecodeString(36))
+            else if (FormSetting.Default.Style == StringTable.DecodeString(36))
             {
                 MetroStyleManagerMain.Style = MetroColorStyle.Magenta;
             }
-            else if (FormSetting.Default.Style.ToString() == StringTable.DecodeString(41))
+            else if (FormSetting.Default.Style == StringTable.DecodeString(41))
             {
                 MetroStyleManagerMain.Style = MetroColorStyle.Purple;
             }
-            else if (FormSetting.Default.Style.ToString() == StringTable.DecodeString(46))
+            else if (FormSetting.Default.Style == StringTable.DecodeString(46))
             {
                 MetroStyleManagerMain.Style = MetroColorStyle.Red;
             }
-            else if (FormSetting.Default.Style.ToString() == StringTable.DecodeString(51))
+            else if (FormSetting.Default.Style == StringTable.DecodeString(51))
             {
                 MetroStyleManagerMain.Style = MetroColorStyle.Yellow;
             }
             base.StyleManager = MetroStyleManagerMain;
             if (base.StyleManager.Theme == MetroThemeStyle.Dark)
             {
-                StatusStripMain.ForeColor = System.Drawing.Color.White;
-                MenuStripMain.ForeColor = System.Drawing.Color.White;
-                GroupBoxComPlayingStyles.ForeColor = System.Drawing.Color.White;
-                GroupBoxPlayerSkills.ForeColor = System.Drawing.Color.White;
-                GroupBoxAbility.ForeColor = System.Drawing.Color.White;
-                GroupBoxMotion.ForeColor = System.Drawing.Color.White;
-                GroupBoxPlayablePosition.ForeColor = System.Drawing.Color.White;
-                ListBoxPlayers.BackColor = System.Drawing.Color.FromArgb(17, 17, 17);
-                ListBoxPlayers.ForeColor = System.Drawing.Color.FromArgb(170, 170, 147);
-                LabelField17.ForeColor = System.Drawing.Color.FromArgb(170, 170, 147);
-                ComboBoxLWF.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
-                ComboBoxCF.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
-                ComboBoxSS.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
-                ComboBoxRWF.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
-                ComboBoxLMF.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
-                ComboBoxCMF.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
-                ComboBoxAMF.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
-                ComboBoxRMF.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
-                ComboBoxDMF.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
-                ComboBoxLB.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
-                ComboBoxCB.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
-                ComboBoxRB.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
-                ComboBoxGK.BackColor = System.Drawing.Color.FromArgb(170, 170, 147);
+                StatusStripMain.ForeColor = Color.White;
+                MenuStripMain.ForeColor = Color.White;
+                GroupBoxComPlayingStyles.ForeColor = Color.White;
+                GroupBoxPlayerSkills.ForeColor = Color.White;
+                GroupBoxAbility.ForeColor = Color.White;
+                GroupBoxMotion.ForeColor = Color.White;
+                GroupBoxPlayablePosition.ForeColor = Color.White;
+                ListBoxPlayers.BackColor = Color.FromArgb(17, 17, 17);
+                ListBoxPlayers.ForeColor = Color.FromArgb(170, 170, 147);
+                LabelField17.ForeColor = Color.FromArgb(170, 170, 147);
+                ComboBoxLWF.BackColor = Color.FromArgb(170, 170, 147);
+                ComboBoxCF.BackColor = Color.FromArgb(170, 170, 147);
+                ComboBoxSS.BackColor = Color.FromArgb(170, 170, 147);
+                ComboBoxRWF.BackColor = Color.FromArgb(170, 170, 147);
+                ComboBoxLMF.BackColor = Color.FromArgb(170, 170, 147);
+                ComboBoxCMF.BackColor = Color.FromArgb(170, 170, 147);
+                ComboBoxAMF.BackColor = Color.FromArgb(170, 170, 147);
+                ComboBoxRMF.BackColor = Color.FromArgb(170, 170, 147);
+                ComboBoxDMF.BackColor = Color.FromArgb(170, 170, 147);
+                ComboBoxLB.BackColor = Color.FromArgb(170, 170, 147);
+                ComboBoxCB.BackColor = Color.FromArgb(170, 170, 147);
+                ComboBoxRB.BackColor = Color.FromArgb(170, 170, 147);
+                ComboBoxGK.BackColor = Color.FromArgb(170, 170, 147);
                 PictureBoxFacebook.BackgroundImage = EmbeddedResources.facebook_gray_48;
                 PictureBoxYoutube.BackgroundImage = EmbeddedResources.youtube_gray_48;
             }
@@ -169,13 +168,13 @@ namespace PES_2017_Player_Editor
             MenuItemSaveFile.Enabled = false;
             MetroTabControlMain.SelectedTab = MetroTabPageAttributes;
             ListBoxPlayers.Enabled = false;
-            int value2 = ComboBoxLanguage.Items.Add(StringTable.DecodeString(2153));
-            int value3 = ComboBoxLanguage.Items.Add(StringTable.DecodeString(2168));
-            if (FormSetting.Default.Language.ToString() == StringTable.DecodeString(1))
+            ComboBoxLanguage.Items.Add(StringTable.DecodeString(2153));
+            ComboBoxLanguage.Items.Add(StringTable.DecodeString(2168));
+            if (FormSetting.Default.Language == StringTable.DecodeString(1))
             {
                 ComboBoxLanguage.SelectedIndex = 0;
             }
-            else if (FormSetting.Default.Language.ToString() == StringTable.DecodeString(4))
+            else if (FormSetting.Default.Language == StringTable.DecodeString(4))
             {
                 ComboBoxLanguage.SelectedIndex = 1;
             }
@@ -183,41 +182,41 @@ namespace PES_2017_Player_Editor
             ComboBoxGK.Items.Add(StringTable.DecodeString(2184));
             ComboBoxGK.Items.Add(StringTable.DecodeString(2187));
             ComboBoxLB.Items.Add(StringTable.DecodeString(2181));
-            int value4 = ComboBoxLB.Items.Add(StringTable.DecodeString(2184));
-            int value5 = ComboBoxLB.Items.Add(StringTable.DecodeString(2187));
-            int value6 = ComboBoxCB.Items.Add(StringTable.DecodeString(2181));
-            int value7 = ComboBoxCB.Items.Add(StringTable.DecodeString(2184));
-            int value8 = ComboBoxCB.Items.Add(StringTable.DecodeString(2187));
-            int value9 = ComboBoxRB.Items.Add(StringTable.DecodeString(2181));
-            int value10 = ComboBoxRB.Items.Add(StringTable.DecodeString(2184));
-            int value11 = ComboBoxRB.Items.Add(StringTable.DecodeString(2187));
-            int value12 = ComboBoxLMF.Items.Add(StringTable.DecodeString(2181));
+            ComboBoxLB.Items.Add(StringTable.DecodeString(2184));
+            ComboBoxLB.Items.Add(StringTable.DecodeString(2187));
+            ComboBoxCB.Items.Add(StringTable.DecodeString(2181));
+            ComboBoxCB.Items.Add(StringTable.DecodeString(2184));
+            ComboBoxCB.Items.Add(StringTable.DecodeString(2187));
+            ComboBoxRB.Items.Add(StringTable.DecodeString(2181));
+            ComboBoxRB.Items.Add(StringTable.DecodeString(2184));
+            ComboBoxRB.Items.Add(StringTable.DecodeString(2187));
+            ComboBoxLMF.Items.Add(StringTable.DecodeString(2181));
             ComboBoxLMF.Items.Add(StringTable.DecodeString(2184));
-            int value13 = ComboBoxLMF.Items.Add(StringTable.DecodeString(2187));
-            int value14 = ComboBoxDMF.Items.Add(StringTable.DecodeString(2181));
-            int value15 = ComboBoxDMF.Items.Add(StringTable.DecodeString(2184));
-            int value16 = ComboBoxDMF.Items.Add(StringTable.DecodeString(2187));
-            int value17 = ComboBoxCMF.Items.Add(StringTable.DecodeString(2181));
-            int value18 = ComboBoxCMF.Items.Add(StringTable.DecodeString(2184));
-            int value19 = ComboBoxCMF.Items.Add(StringTable.DecodeString(2187));
-            int value20 = ComboBoxAMF.Items.Add(StringTable.DecodeString(2181));
-            int value21 = ComboBoxAMF.Items.Add(StringTable.DecodeString(2184));
-            int value22 = ComboBoxAMF.Items.Add(StringTable.DecodeString(2187));
-            int value23 = ComboBoxRMF.Items.Add(StringTable.DecodeString(2181));
-            int value24 = ComboBoxRMF.Items.Add(StringTable.DecodeString(2184));
-            int value25 = ComboBoxRMF.Items.Add(StringTable.DecodeString(2187));
-            int value26 = ComboBoxLWF.Items.Add(StringTable.DecodeString(2181));
-            int value27 = ComboBoxLWF.Items.Add(StringTable.DecodeString(2184));
-            int value28 = ComboBoxLWF.Items.Add(StringTable.DecodeString(2187));
-            int value29 = ComboBoxSS.Items.Add(StringTable.DecodeString(2181));
-            int value30 = ComboBoxSS.Items.Add(StringTable.DecodeString(2184));
-            int value31 = ComboBoxSS.Items.Add(StringTable.DecodeString(2187));
+            ComboBoxLMF.Items.Add(StringTable.DecodeString(2187));
+            ComboBoxDMF.Items.Add(StringTable.DecodeString(2181));
+            ComboBoxDMF.Items.Add(StringTable.DecodeString(2184));
+            ComboBoxDMF.Items.Add(StringTable.DecodeString(2187));
+            ComboBoxCMF.Items.Add(StringTable.DecodeString(2181));
+            ComboBoxCMF.Items.Add(StringTable.DecodeString(2184));
+            ComboBoxCMF.Items.Add(StringTable.DecodeString(2187));
+            ComboBoxAMF.Items.Add(StringTable.DecodeString(2181));
+            ComboBoxAMF.Items.Add(StringTable.DecodeString(2184));
+            ComboBoxAMF.Items.Add(StringTable.DecodeString(2187));
+            ComboBoxRMF.Items.Add(StringTable.DecodeString(2181));
+            ComboBoxRMF.Items.Add(StringTable.DecodeString(2184));
+            ComboBoxRMF.Items.Add(StringTable.DecodeString(2187));
+            ComboBoxLWF.Items.Add(StringTable.DecodeString(2181));
+            ComboBoxLWF.Items.Add(StringTable.DecodeString(2184));
+            ComboBoxLWF.Items.Add(StringTable.DecodeString(2187));
+            ComboBoxSS.Items.Add(StringTable.DecodeString(2181));
+            ComboBoxSS.Items.Add(StringTable.DecodeString(2184));
+            ComboBoxSS.Items.Add(StringTable.DecodeString(2187));
             ComboBoxCF.Items.Add(StringTable.DecodeString(2181));
-            int value32 = ComboBoxCF.Items.Add(StringTable.DecodeString(2184));
-            int value33 = ComboBoxCF.Items.Add(StringTable.DecodeString(2187));
-            int value34 = ComboBoxRWF.Items.Add(StringTable.DecodeString(2181));
-            int value35 = ComboBoxRWF.Items.Add(StringTable.DecodeString(2184));
-            int value36 = ComboBoxRWF.Items.Add(StringTable.DecodeString(2187));
+            ComboBoxCF.Items.Add(StringTable.DecodeString(2184));
+            ComboBoxCF.Items.Add(StringTable.DecodeString(2187));
+            ComboBoxRWF.Items.Add(StringTable.DecodeString(2181));
+            ComboBoxRWF.Items.Add(StringTable.DecodeString(2184));
+            ComboBoxRWF.Items.Add(StringTable.DecodeString(2187));
             if (ComboBoxLanguage.SelectedIndex == 0)
             {
                 MetroTextBoxSearch.WaterMark = StringTable.DecodeString(2190);
@@ -231,8 +230,8 @@ namespace PES_2017_Player_Editor
                 MenuItemSettings.Text = StringTable.DecodeString(2350);
                 MetroLinkTools.Text = StringTable.DecodeString(2367);
                 MenuItemImport.Text = StringTable.DecodeString(2378);
-                MenuItemToTxt.Text = StringTable.DecodeString(2391);
-                MenuItemExtractFeatures.Text = StringTable.DecodeString(2404);
+                MenuItemSaveList.Text = StringTable.DecodeString(2391);
+                MenuItemExtract.Text = StringTable.DecodeString(2404);
                 MetroLinkAbout.Text = StringTable.DecodeString(1154);
                 MenuItemReadme.Text = StringTable.DecodeString(2467);
                 MenuItemAbout.Text = StringTable.DecodeString(1154);
@@ -250,8 +249,8 @@ namespace PES_2017_Player_Editor
                 MenuItemSettings.Text = StringTable.DecodeString(2654);
                 MetroLinkTools.Text = StringTable.DecodeString(2669);
                 MenuItemImport.Text = StringTable.DecodeString(2684);
-                MenuItemToTxt.Text = StringTable.DecodeString(2703);
-                MenuItemExtractFeatures.Text = StringTable.DecodeString(2724);
+                MenuItemSaveList.Text = StringTable.DecodeString(2703);
+                MenuItemExtract.Text = StringTable.DecodeString(2724);
                 MetroLinkAbout.Text = StringTable.DecodeString(2791);
                 MenuItemReadme.Text = StringTable.DecodeString(2808);
                 MenuItemAbout.Text = StringTable.DecodeString(2791);

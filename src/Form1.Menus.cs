@@ -103,9 +103,9 @@ namespace PES_2017_Player_Editor
 					}
 					LabelFilePath.Text = openFileDialog.FileName;
 					File.Copy(LabelFilePath.Text, Application.StartupPath + StringTable.DecodeString(8581), true);
-					byte[] array = this.DecompressData(File.ReadAllBytes(Application.StartupPath + StringTable.DecodeString(8581)));
+					byte[] decompressed = this.DecompressData(File.ReadAllBytes(Application.StartupPath + StringTable.DecodeString(8581)));
 					string path = Application.StartupPath + StringTable.DecodeString(8618);
-					File.WriteAllBytes(path, array);
+					File.WriteAllBytes(path, decompressed);
 					if (ComboBoxLanguage.SelectedIndex == 0)
 					{
 						StatusLabelMain.Text = StringTable.DecodeString(8663);
@@ -115,37 +115,37 @@ namespace PES_2017_Player_Editor
 						StatusLabelMain.Text = StringTable.DecodeString(8698);
 					}
 					File.Copy(Application.StartupPath + StringTable.DecodeString(8618), Application.StartupPath + StringTable.DecodeString(8260), true);
-					string text = Application.StartupPath + StringTable.DecodeString(8260);
-					string text2 = (Convert.ToInt32(new FileInfo(text).Length) / 192).ToString();
+					string workingFile = Application.StartupPath + StringTable.DecodeString(8260);
+					string playerCount = (Convert.ToInt32(new FileInfo(workingFile).Length) / 192).ToString();
 					if (ComboBoxLanguage.SelectedIndex == 0)
 					{
-						MetroLabelPlayerCount.Text = StringTable.DecodeString(8731) + text2;
+						MetroLabelPlayerCount.Text = StringTable.DecodeString(8731) + playerCount;
 					}
 					else if (ComboBoxLanguage.SelectedIndex == 1)
 					{
-						MetroLabelPlayerCount.Text = StringTable.DecodeString(8762) + text2;
+						MetroLabelPlayerCount.Text = StringTable.DecodeString(8762) + playerCount;
 					}
-					FileStream fileStream = File.OpenRead(text);
+					FileStream fileStream = File.OpenRead(workingFile);
 					BinaryReader binaryReader = new BinaryReader(fileStream);
 					try
 					{
 						ListBoxPlayers.Items.Clear();
-						long num = -48L;
-						int num2 = Convert.ToInt32(text2);
-						int num3 = 1;
-						while (num3 <= num2)
+						long position = -48L;
+						int count = Convert.ToInt32(playerCount);
+						int player = 1;
+						while (player <= count)
 						{
-							num += 192L;
-							fileStream.Seek(num, SeekOrigin.Begin);
+							position += 192L;
+							fileStream.Seek(position, SeekOrigin.Begin);
 							ListBoxPlayers.Items.Add(Encoding.UTF8.GetString(binaryReader.ReadBytes(46)).TrimEnd('\0'));
-							num3++;
+							player++;
 						}
 					}
 					finally
 					{
 						if (binaryReader != null)
 						{
-							((IDisposable)binaryReader).Dispose();
+							binaryReader.Dispose();
 						}
 					}
 					fileStream.Close();
@@ -168,14 +168,14 @@ namespace PES_2017_Player_Editor
 
 		private void SavePlayerFile(object sender, EventArgs e)
 		{
-			byte[] array = this.CompressData(File.ReadAllBytes(Application.StartupPath + StringTable.DecodeString(8260)));
+			byte[] compressed = this.CompressData(File.ReadAllBytes(Application.StartupPath + StringTable.DecodeString(8260)));
 			SaveFileDialogExport.Title = StringTable.DecodeString(2296);
 			SaveFileDialogExport.Filter = StringTable.DecodeString(8451);
 			if (SaveFileDialogExport.ShowDialog() == DialogResult.OK)
 			{
 				try
 				{
-					File.WriteAllBytes(SaveFileDialogExport.FileName, array);
+					File.WriteAllBytes(SaveFileDialogExport.FileName, compressed);
 					if (ComboBoxLanguage.SelectedIndex == 0)
 					{
 						MessageBox.Show(StringTable.DecodeString(8847), StringTable.DecodeString(8870), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -268,25 +268,25 @@ namespace PES_2017_Player_Editor
 		{
 			if (ListBoxPlayers.SelectedIndex != -1)
 			{
-				string text = Application.StartupPath + StringTable.DecodeString(8260);
-				BinaryReader binaryReader = new BinaryReader(File.Open(text, FileMode.Open, FileAccess.Read));
+				string workingFile = Application.StartupPath + StringTable.DecodeString(8260);
+				BinaryReader binaryReader = new BinaryReader(File.Open(workingFile, FileMode.Open, FileAccess.Read));
 				binaryReader.BaseStream.Position = checked(ListBoxPlayers.SelectedIndex * 192L);
-				byte[] array = binaryReader.ReadBytes(192);
+				byte[] record = binaryReader.ReadBytes(192);
 				binaryReader.Close();
-				string text2 = MetroTextBoxPlayerId.Text + StringTable.DecodeString(9355) + MetroTextBoxShirtName.Text + StringTable.DecodeString(9358);
+				string exportName = MetroTextBoxPlayerId.Text + StringTable.DecodeString(9355) + MetroTextBoxShirtName.Text + StringTable.DecodeString(9358);
 				try
 				{
-					if (File.Exists(Application.StartupPath + StringTable.DecodeString(9377) + text2))
+					if (File.Exists(Application.StartupPath + StringTable.DecodeString(9377) + exportName))
 					{
-						File.Delete(Application.StartupPath + StringTable.DecodeString(9377) + text2);
+						File.Delete(Application.StartupPath + StringTable.DecodeString(9377) + exportName);
 					}
 				}
 				catch (Exception)
 				{
 					MetroMessageBox.Show(this, StringTable.DecodeString(9394).ToUpper(), StringTable.DecodeString(9439), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				}
-				FileStream fileStream = new FileStream(Application.StartupPath + StringTable.DecodeString(9377) + text2, FileMode.OpenOrCreate);
-				fileStream.Write(array, 0, array.Length);
+				FileStream fileStream = new FileStream(Application.StartupPath + StringTable.DecodeString(9377) + exportName, FileMode.OpenOrCreate);
+				fileStream.Write(record, 0, record.Length);
 				fileStream.Close();
 				if (ComboBoxLanguage.SelectedIndex == 0)
 				{
@@ -317,33 +317,32 @@ namespace PES_2017_Player_Editor
 			checked
 			{
 				string fileName = openFileDialog.FileName;
-				int num2 = int.Parse(Convert.ToString(0) + int.Parse(StringTable.DecodeString(1)));
+				int start = int.Parse(Convert.ToString(0) + int.Parse(StringTable.DecodeString(1)));
 				BinaryReader binaryReader = new BinaryReader(File.Open(fileName, FileMode.Open, FileAccess.Read));
-				binaryReader.BaseStream.Position = unchecked((long)num2);
-				byte[] array2 = binaryReader.ReadBytes(192);
+				binaryReader.BaseStream.Position = start;
+				byte[] record = binaryReader.ReadBytes(192);
 				StringBuilder stringBuilder = new StringBuilder();
-				byte[] array3 = array2;
-				int num3 = 0;
-				while (num3 < array3.Length)
+				int index = 0;
+				while (index < record.Length)
 				{
-					byte b = array3[num3];
+					byte b = record[index];
 					stringBuilder.Append(b.ToString(StringTable.DecodeString(1276)));
-					num3++;
+					index++;
 				}
-				string text3 = stringBuilder.ToString();
+				string hex = stringBuilder.ToString();
 				binaryReader.Close();
-				string text4 = text3.Substring(24, 172);
-				string text5 = text3.Substring(196, 188);
+				string hexFirstPart = hex.Substring(24, 172);
+				string hexSecondPart = hex.Substring(196, 188);
 				if (ListBoxPlayers.SelectedIndex != -1)
 				{
-					BinaryReader binaryReader2 = new BinaryReader(File.Open(fileName, FileMode.Open, FileAccess.Read));
-					binaryReader2.BaseStream.Position = 12L;
-					byte[] buffer = binaryReader2.ReadBytes(180);
+					BinaryReader bodyReader = new BinaryReader(File.Open(fileName, FileMode.Open, FileAccess.Read));
+					bodyReader.BaseStream.Position = 12L;
+					byte[] body = bodyReader.ReadBytes(180);
 					FileStream fileStream = new FileStream(Application.StartupPath + StringTable.DecodeString(8260), FileMode.Open);
-					fileStream.Position = unchecked((long)(ListBoxPlayers.SelectedIndex * 192 + 12));
-					fileStream.Write(buffer, 0, buffer.Length);
+					fileStream.Position = ListBoxPlayers.SelectedIndex * 192 + 12;
+					fileStream.Write(body, 0, body.Length);
 					fileStream.Close();
-					binaryReader2.Close();
+					bodyReader.Close();
 					if (ComboBoxLanguage.SelectedIndex == 0)
 					{
 						MetroMessageBox.Show(this, MetroTextBoxPlayerName.Text + StringTable.DecodeString(9711).ToUpper(), StringTable.DecodeString(9754), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -362,7 +361,7 @@ namespace PES_2017_Player_Editor
 			NumericProgress.Value++;
 			checked
 			{
-				if (NumericProgress.Value == (decimal)Convert.ToInt32("19"))
+				if (NumericProgress.Value == 19)
 				{
 					TimerProgress.Enabled = false;
 					TimerProgress.Stop();
@@ -388,7 +387,7 @@ namespace PES_2017_Player_Editor
 
 		private void ConvertEmptyStringToBinary(object sender, EventArgs e)
 		{
-			string value = Form1.ToBinary(Form1.ConvertToByteArray("", Encoding.ASCII));
+			Form1.ToBinary(Form1.ConvertToByteArray("", Encoding.ASCII));
 		}
 
 		private void OnPlaceholderClick(object sender, EventArgs e)

@@ -140,7 +140,7 @@ namespace PES_2017_Player_Editor
                 Convert.ToString(Convert.ToInt32(this.NumericRating37.Value), 2).PadLeft(9, '0'),
                 Convert.ToString(Convert.ToInt32(this.NumericRating38.Value), 2).PadLeft(9, '0')).PadLeft(32, '0');
             word1 = string.Format(StringTable.DecodeString(8247), Convert.ToUInt32(word1, 2)).PadLeft(8, '0');
-            this.TextBoxEdit46.Text = word1.Substring(6, 2) + word1.Substring(4, 2) + word1.Substring(2, 2) + word1.Substring(0, 2);
+            this.TextBoxWord01.Text = word1.Substring(6, 2) + word1.Substring(4, 2) + word1.Substring(2, 2) + word1.Substring(0, 2);
 
             string word2 = string.Concat(
                 Convert.ToString(Convert.ToInt32(this.NumericRating44.Value), 2).PadLeft(1, '0'),
@@ -150,7 +150,7 @@ namespace PES_2017_Player_Editor
                 Convert.ToString(Convert.ToInt32(this.NumericRating22.Value - 40), 2).PadLeft(6, '0'),
                 Convert.ToString(Convert.ToInt32(this.NumericRating34.Value), 2).PadLeft(7, '0')).PadLeft(32, '0');
             word2 = string.Format(StringTable.DecodeString(8247), Convert.ToUInt32(word2, 2)).PadLeft(8, '0');
-            this.TextBoxEdit52.Text = word2.Substring(6, 2) + word2.Substring(4, 2) + word2.Substring(2, 2) + word2.Substring(0, 2);
+            this.TextBoxWord02.Text = word2.Substring(6, 2) + word2.Substring(4, 2) + word2.Substring(2, 2) + word2.Substring(0, 2);
 
             string word3 = string.Concat(
                 Convert.ToString(Convert.ToInt32(this.NumericRating45.Value), 2).PadLeft(2, '0'),
@@ -160,7 +160,7 @@ namespace PES_2017_Player_Editor
                 Convert.ToString(Convert.ToInt32(this.NumericRating32.Value - 40), 2).PadLeft(6, '0'),
                 Convert.ToString(Convert.ToInt32(this.NumericRating17.Value - 40), 2).PadLeft(6, '0')).PadLeft(32, '0');
             word3 = string.Format(StringTable.DecodeString(8247), Convert.ToUInt32(word3, 2)).PadLeft(8, '0');
-            this.TextBoxEdit58.Text = word3.Substring(6, 2) + word3.Substring(4, 2) + word3.Substring(2, 2) + word3.Substring(0, 2);
+            this.TextBoxWord03.Text = word3.Substring(6, 2) + word3.Substring(4, 2) + word3.Substring(2, 2) + word3.Substring(0, 2);
 
             string word4 = string.Concat(
                 Convert.ToString(Convert.ToInt32(this.NumericRating55.Value), 2).PadLeft(2, '0'),
@@ -170,7 +170,7 @@ namespace PES_2017_Player_Editor
                 Convert.ToString(Convert.ToInt32(this.NumericRating30.Value - 40), 2).PadLeft(6, '0'),
                 Convert.ToString(Convert.ToInt32(this.NumericRating28.Value - 40), 2).PadLeft(6, '0')).PadLeft(32, '0');
             word4 = string.Format(StringTable.DecodeString(8247), Convert.ToUInt32(word4, 2)).PadLeft(8, '0');
-            this.TextBoxEdit57.Text = word4.Substring(6, 2) + word4.Substring(4, 2) + word4.Substring(2, 2) + word4.Substring(0, 2);
+            this.TextBoxWord04.Text = word4.Substring(6, 2) + word4.Substring(4, 2) + word4.Substring(2, 2) + word4.Substring(0, 2);
 
             string word5 = string.Concat(
                 Convert.ToString(Convert.ToInt32(this.NumericRating02.Value - 1), 2).PadLeft(2, '0'),
@@ -180,7 +180,7 @@ namespace PES_2017_Player_Editor
                 Convert.ToString(Convert.ToInt32(this.NumericRating24.Value - 40), 2).PadLeft(6, '0'),
                 Convert.ToString(Convert.ToInt32(this.NumericRating23.Value - 40), 2).PadLeft(6, '0')).PadLeft(32, '0');
             word5 = string.Format(StringTable.DecodeString(8247), Convert.ToUInt32(word5, 2)).PadLeft(8, '0');
-            this.TextBoxEdit56.Text = word5.Substring(6, 2) + word5.Substring(4, 2) + word5.Substring(2, 2) + word5.Substring(0, 2);
+            this.TextBoxWord05.Text = word5.Substring(6, 2) + word5.Substring(4, 2) + word5.Substring(2, 2) + word5.Substring(0, 2);
 
             string word6 = string.Concat(
                 Convert.ToString(Convert.ToInt32(this.NumericRating67.Value), 2).PadLeft(2, '0'),
@@ -190,7 +190,7 @@ namespace PES_2017_Player_Editor
                 Convert.ToString(Convert.ToInt32(this.NumericRating26.Value - 40), 2).PadLeft(6, '0'),
                 Convert.ToString(Convert.ToInt32(this.NumericRating33.Value - 40), 2).PadLeft(6, '0')).PadLeft(32, '0');
             word6 = string.Format(StringTable.DecodeString(8247), Convert.ToUInt32(word6, 2)).PadLeft(8, '0');
-            this.TextBoxEdit55.Text = word6.Substring(6, 2) + word6.Substring(4, 2) + word6.Substring(2, 2) + word6.Substring(0, 2);
+            this.TextBoxWord06.Text = word6.Substring(6, 2) + word6.Substring(4, 2) + word6.Substring(2, 2) + word6.Substring(0, 2);
 
             string word7 = string.Concat(
                 Convert.ToString(Convert.ToInt32(this.NumericRating11.Value - 1), 2).PadLeft(2, '0'),
@@ -204,7 +204,7 @@ namespace PES_2017_Player_Editor
                 Convert.ToString(Convert.ToInt32(this.NumericRating04.Value - 1), 2).PadLeft(4, '0'),
                 Convert.ToString(Convert.ToInt32(this.NumericRating72.Value), 2).PadLeft(5, '0')).PadLeft(32, '0');
             word7 = string.Format(StringTable.DecodeString(8247), Convert.ToUInt32(word7, 2)).PadLeft(8, '0');
-            this.TextBoxEdit54.Text = word7.Substring(6, 2) + word7.Substring(4, 2) + word7.Substring(2, 2) + word7.Substring(0, 2);
+            this.TextBoxWord07.Text = word7.Substring(6, 2) + word7.Substring(4, 2) + word7.Substring(2, 2) + word7.Substring(0, 2);
 
             string word8 = string.Concat(
                 Convert.ToString(Convert.ToInt32(this.NumericRating91.Value), 2).PadLeft(1, '0'),
@@ -225,7 +225,7 @@ namespace PES_2017_Player_Editor
                 Convert.ToString(Convert.ToInt32(this.NumericRating08.Value - 1), 2).PadLeft(2, '0'),
                 Convert.ToString(Convert.ToInt32(this.NumericRating82.Value), 2).PadLeft(2, '0')).PadLeft(32, '0');
             word8 = string.Format(StringTable.DecodeString(8247), Convert.ToUInt32(word8, 2)).PadLeft(8, '0');
-            this.TextBoxEdit53.Text = word8.Substring(6, 2) + word8.Substring(4, 2) + word8.Substring(2, 2) + word8.Substring(0, 2);
+            this.TextBoxWord08.Text = word8.Substring(6, 2) + word8.Substring(4, 2) + word8.Substring(2, 2) + word8.Substring(0, 2);
 
             string word9 = string.Concat(
                 Convert.ToString(Convert.ToInt32(this.NumericRating131.Value), 2).PadLeft(1, '0'),
@@ -261,7 +261,7 @@ namespace PES_2017_Player_Editor
                 Convert.ToString(Convert.ToInt32(this.NumericRating121.Value), 2).PadLeft(1, '0'),
                 Convert.ToString(Convert.ToInt32(this.NumericRating111.Value), 2).PadLeft(1, '0')).PadLeft(32, '0');
             word9 = string.Format(StringTable.DecodeString(8247), Convert.ToUInt32(word9, 2)).PadLeft(8, '0');
-            this.TextBoxEdit60.Text = word9.Substring(6, 2) + word9.Substring(4, 2) + word9.Substring(2, 2) + word9.Substring(0, 2);
+            this.TextBoxWord09.Text = word9.Substring(6, 2) + word9.Substring(4, 2) + word9.Substring(2, 2) + word9.Substring(0, 2);
 
             string flagsByte = string.Concat(
                 Convert.ToString(Convert.ToInt32(this.NumericRating137.Value), 2).PadLeft(1, '0'),
@@ -273,10 +273,10 @@ namespace PES_2017_Player_Editor
                 Convert.ToString(Convert.ToInt32(this.NumericRating132.Value), 2).PadLeft(1, '0'),
                 Convert.ToString(Convert.ToInt32(this.NumericRating117.Value), 2).PadLeft(1, '0')).PadLeft(8, '0');
             flagsByte = string.Format(StringTable.DecodeString(8247), Convert.ToUInt32(flagsByte, 2)).PadLeft(2, '0');
-            this.TextBoxEdit59.Text = flagsByte;
+            this.TextBoxFlags.Text = flagsByte;
 
             BinaryWriter writer1 = new BinaryWriter(File.Open(PlayerRecord.WorkingFilePath, FileMode.Open, FileAccess.Write));
-            long position1 = (long)System.Convert.ToDouble(((int.Parse(Convert.ToString(this.ListBoxPlayers.SelectedIndex * 192))) + PlayerRecord.OffsetSlot01));
+            long position1 = this.ListBoxPlayers.SelectedIndex * 192 + PlayerRecord.OffsetSlot01;
             writer1.BaseStream.Position = position1;
             uint value1 = uint.Parse(word1, NumberStyles.AllowHexSpecifier);
             byte[] bytes1 = BitConverter.GetBytes(value1);
@@ -285,7 +285,7 @@ namespace PES_2017_Player_Editor
             writer1.Close();
 
             BinaryWriter writer2 = new BinaryWriter(File.Open(PlayerRecord.WorkingFilePath, FileMode.Open, FileAccess.Write));
-            long position2 = (long)System.Convert.ToDouble(((int.Parse(Convert.ToString(this.ListBoxPlayers.SelectedIndex * 192))) + PlayerRecord.OffsetSlot02));
+            long position2 = this.ListBoxPlayers.SelectedIndex * 192 + PlayerRecord.OffsetSlot02;
             writer2.BaseStream.Position = position2;
             uint value2 = uint.Parse(word2, NumberStyles.AllowHexSpecifier);
             byte[] bytes2 = BitConverter.GetBytes(value2);
@@ -294,7 +294,7 @@ namespace PES_2017_Player_Editor
             writer2.Close();
 
             BinaryWriter writer3 = new BinaryWriter(File.Open(PlayerRecord.WorkingFilePath, FileMode.Open, FileAccess.Write));
-            long position3 = (long)System.Convert.ToDouble(((int.Parse(Convert.ToString(this.ListBoxPlayers.SelectedIndex * 192))) + PlayerRecord.OffsetSlot03));
+            long position3 = this.ListBoxPlayers.SelectedIndex * 192 + PlayerRecord.OffsetSlot03;
             writer3.BaseStream.Position = position3;
             uint value3 = uint.Parse(word3, NumberStyles.AllowHexSpecifier);
             byte[] bytes3 = BitConverter.GetBytes(value3);
@@ -303,7 +303,7 @@ namespace PES_2017_Player_Editor
             writer3.Close();
 
             BinaryWriter writer4 = new BinaryWriter(File.Open(PlayerRecord.WorkingFilePath, FileMode.Open, FileAccess.Write));
-            long position4 = (long)System.Convert.ToDouble(((int.Parse(Convert.ToString(this.ListBoxPlayers.SelectedIndex * 192))) + PlayerRecord.OffsetSlot04));
+            long position4 = this.ListBoxPlayers.SelectedIndex * 192 + PlayerRecord.OffsetSlot04;
             writer4.BaseStream.Position = position4;
             uint value4 = uint.Parse(word4, NumberStyles.AllowHexSpecifier);
             byte[] bytes4 = BitConverter.GetBytes(value4);
@@ -312,7 +312,7 @@ namespace PES_2017_Player_Editor
             writer4.Close();
 
             BinaryWriter writer5 = new BinaryWriter(File.Open(PlayerRecord.WorkingFilePath, FileMode.Open, FileAccess.Write));
-            long position5 = (long)System.Convert.ToDouble(((int.Parse(Convert.ToString(this.ListBoxPlayers.SelectedIndex * 192))) + PlayerRecord.OffsetSlot05));
+            long position5 = this.ListBoxPlayers.SelectedIndex * 192 + PlayerRecord.OffsetSlot05;
             writer5.BaseStream.Position = position5;
             uint value5 = uint.Parse(word5, NumberStyles.AllowHexSpecifier);
             byte[] bytes5 = BitConverter.GetBytes(value5);
@@ -321,7 +321,7 @@ namespace PES_2017_Player_Editor
             writer5.Close();
 
             BinaryWriter writer6 = new BinaryWriter(File.Open(PlayerRecord.WorkingFilePath, FileMode.Open, FileAccess.Write));
-            long position6 = (long)System.Convert.ToDouble(((int.Parse(Convert.ToString(this.ListBoxPlayers.SelectedIndex * 192))) + PlayerRecord.OffsetSlot06));
+            long position6 = this.ListBoxPlayers.SelectedIndex * 192 + PlayerRecord.OffsetSlot06;
             writer6.BaseStream.Position = position6;
             uint value6 = uint.Parse(word6, NumberStyles.AllowHexSpecifier);
             byte[] bytes6 = BitConverter.GetBytes(value6);
@@ -330,7 +330,7 @@ namespace PES_2017_Player_Editor
             writer6.Close();
 
             BinaryWriter writer7 = new BinaryWriter(File.Open(PlayerRecord.WorkingFilePath, FileMode.Open, FileAccess.Write));
-            long position7 = (long)System.Convert.ToDouble(((int.Parse(Convert.ToString(this.ListBoxPlayers.SelectedIndex * 192))) + PlayerRecord.OffsetSlot07));
+            long position7 = this.ListBoxPlayers.SelectedIndex * 192 + PlayerRecord.OffsetSlot07;
             writer7.BaseStream.Position = position7;
             uint value7 = uint.Parse(word7, NumberStyles.AllowHexSpecifier);
             byte[] bytes7 = BitConverter.GetBytes(value7);
@@ -339,7 +339,7 @@ namespace PES_2017_Player_Editor
             writer7.Close();
 
             BinaryWriter writer8 = new BinaryWriter(File.Open(PlayerRecord.WorkingFilePath, FileMode.Open, FileAccess.Write));
-            long position8 = (long)System.Convert.ToDouble(((int.Parse(Convert.ToString(this.ListBoxPlayers.SelectedIndex * 192))) + PlayerRecord.OffsetSlot08));
+            long position8 = this.ListBoxPlayers.SelectedIndex * 192 + PlayerRecord.OffsetSlot08;
             writer8.BaseStream.Position = position8;
             uint value8 = uint.Parse(word8, NumberStyles.AllowHexSpecifier);
             byte[] bytes8 = BitConverter.GetBytes(value8);
@@ -348,7 +348,7 @@ namespace PES_2017_Player_Editor
             writer8.Close();
 
             BinaryWriter writer9 = new BinaryWriter(File.Open(PlayerRecord.WorkingFilePath, FileMode.Open, FileAccess.Write));
-            long position9 = (long)System.Convert.ToDouble(((int.Parse(Convert.ToString(this.ListBoxPlayers.SelectedIndex * 192))) + PlayerRecord.OffsetSlot09));
+            long position9 = this.ListBoxPlayers.SelectedIndex * 192 + PlayerRecord.OffsetSlot09;
             writer9.BaseStream.Position = position9;
             uint value9 = uint.Parse(word9, NumberStyles.AllowHexSpecifier);
             byte[] bytes9 = BitConverter.GetBytes(value9);
@@ -357,7 +357,7 @@ namespace PES_2017_Player_Editor
             writer9.Close();
 
             BinaryWriter writer10 = new BinaryWriter(File.Open(PlayerRecord.WorkingFilePath, FileMode.Open, FileAccess.Write));
-            long position10 = (long)System.Convert.ToDouble(((int.Parse(Convert.ToString(this.ListBoxPlayers.SelectedIndex * 192))) + PlayerRecord.OffsetSlot10));
+            long position10 = this.ListBoxPlayers.SelectedIndex * 192 + PlayerRecord.OffsetSlot10;
             writer10.BaseStream.Position = position10;
             uint value10 = uint.Parse(flagsByte, NumberStyles.AllowHexSpecifier);
             byte[] bytes10 = BitConverter.GetBytes(value10);
@@ -366,14 +366,14 @@ namespace PES_2017_Player_Editor
             writer10.Close();
 
             byte[] blank = new byte[30];
-            FileStream clearStream1 = new FileStream(System.Windows.Forms.Application.StartupPath + StringTable.DecodeString(8260), FileMode.Open, FileAccess.ReadWrite);
-            clearStream1.Position = (long)System.Convert.ToDouble(Convert.ToString((int.Parse(Convert.ToString(System.Convert.ToInt32(this.ListBoxPlayers.SelectedIndex.ToString()) * 192)) + int.Parse(StringTable.DecodeString(8301)))));
+            FileStream clearStream1 = new FileStream(Application.StartupPath + StringTable.DecodeString(8260), FileMode.Open, FileAccess.ReadWrite);
+            clearStream1.Position = this.ListBoxPlayers.SelectedIndex * 192 + int.Parse(StringTable.DecodeString(8301));
             clearStream1.Write(blank, 0, blank.Length);
             clearStream1.Close();
             clearStream1.Dispose();
 
-            BinaryWriter nameWriter1 = new BinaryWriter(File.Open(System.Windows.Forms.Application.StartupPath + StringTable.DecodeString(8260), FileMode.Open, FileAccess.Write));
-            long namePosition1 = (long)System.Convert.ToDouble(Convert.ToString((int.Parse(Convert.ToString(System.Convert.ToInt32(this.ListBoxPlayers.SelectedIndex.ToString()) * 192)) + int.Parse(StringTable.DecodeString(8301)))));
+            BinaryWriter nameWriter1 = new BinaryWriter(File.Open(Application.StartupPath + StringTable.DecodeString(8260), FileMode.Open, FileAccess.Write));
+            long namePosition1 = this.ListBoxPlayers.SelectedIndex * 192 + int.Parse(StringTable.DecodeString(8301));
             nameWriter1.BaseStream.Position = namePosition1;
             byte[] nameBytes1 = Encoding.UTF8.GetBytes(this.MetroTextBoxPlayerName.Text);
             nameWriter1.Write(nameBytes1);
@@ -382,9 +382,9 @@ namespace PES_2017_Player_Editor
             int nameLength1 = nameBytes1.Length;
             string terminator = StringTable.DecodeString(8308);
 
-            BinaryWriter endWriter1 = new BinaryWriter(File.Open(System.Windows.Forms.Application.StartupPath + StringTable.DecodeString(8260), FileMode.Open, FileAccess.Write));
-            int playerIndex1 = System.Convert.ToInt32(this.ListBoxPlayers.SelectedIndex.ToString());
-            long endPosition1 = (long)System.Convert.ToDouble(((int.Parse(Convert.ToString(192 * playerIndex1 + nameLength1))) + int.Parse(StringTable.DecodeString(8301))));
+            BinaryWriter endWriter1 = new BinaryWriter(File.Open(Application.StartupPath + StringTable.DecodeString(8260), FileMode.Open, FileAccess.Write));
+            int playerIndex1 = this.ListBoxPlayers.SelectedIndex;
+            long endPosition1 = 192 * playerIndex1 + nameLength1 + int.Parse(StringTable.DecodeString(8301));
             endWriter1.BaseStream.Position = endPosition1;
             string[] terminatorParts1 = terminator.Split(' ');
             byte[] terminatorBytes1 = new byte[terminatorParts1.Length];
@@ -396,14 +396,14 @@ namespace PES_2017_Player_Editor
             endWriter1.Flush();
             endWriter1.Close();
 
-            FileStream clearStream2 = new FileStream(System.Windows.Forms.Application.StartupPath + StringTable.DecodeString(8260), FileMode.Open, FileAccess.ReadWrite);
-            clearStream2.Position = (long)System.Convert.ToDouble(Convert.ToString((int.Parse(Convert.ToString(System.Convert.ToInt32(this.ListBoxPlayers.SelectedIndex.ToString()) * 192)) + int.Parse(StringTable.DecodeString(2064)))));
+            FileStream clearStream2 = new FileStream(Application.StartupPath + StringTable.DecodeString(8260), FileMode.Open, FileAccess.ReadWrite);
+            clearStream2.Position = this.ListBoxPlayers.SelectedIndex * 192 + int.Parse(StringTable.DecodeString(2064));
             clearStream2.Write(blank, 0, blank.Length);
             clearStream2.Close();
             clearStream2.Dispose();
 
-            BinaryWriter nameWriter2 = new BinaryWriter(File.Open(System.Windows.Forms.Application.StartupPath + StringTable.DecodeString(8260), FileMode.Open, FileAccess.Write));
-            long namePosition2 = (long)System.Convert.ToDouble(Convert.ToString((int.Parse(Convert.ToString(System.Convert.ToInt32(this.ListBoxPlayers.SelectedIndex.ToString()) * 192)) + int.Parse(StringTable.DecodeString(2064)))));
+            BinaryWriter nameWriter2 = new BinaryWriter(File.Open(Application.StartupPath + StringTable.DecodeString(8260), FileMode.Open, FileAccess.Write));
+            long namePosition2 = this.ListBoxPlayers.SelectedIndex * 192 + int.Parse(StringTable.DecodeString(2064));
             nameWriter2.BaseStream.Position = namePosition2;
             byte[] nameBytes2 = Encoding.UTF8.GetBytes(this.MetroTextBoxShirtName.Text);
             nameWriter2.Write(nameBytes2);
@@ -412,9 +412,9 @@ namespace PES_2017_Player_Editor
             int nameLength2 = nameBytes2.Length;
             terminator = StringTable.DecodeString(8308);
 
-            BinaryWriter endWriter2 = new BinaryWriter(File.Open(System.Windows.Forms.Application.StartupPath + StringTable.DecodeString(8260), FileMode.Open, FileAccess.Write));
-            int playerIndex2 = System.Convert.ToInt32(this.ListBoxPlayers.SelectedIndex.ToString());
-            long endPosition2 = (long)System.Convert.ToDouble(((int.Parse(Convert.ToString(192 * playerIndex2 + nameLength2))) + int.Parse(StringTable.DecodeString(2064))));
+            BinaryWriter endWriter2 = new BinaryWriter(File.Open(Application.StartupPath + StringTable.DecodeString(8260), FileMode.Open, FileAccess.Write));
+            int playerIndex2 = this.ListBoxPlayers.SelectedIndex;
+            long endPosition2 = 192 * playerIndex2 + nameLength2 + int.Parse(StringTable.DecodeString(2064));
             endWriter2.BaseStream.Position = endPosition2;
             string[] terminatorParts2 = terminator.Split(' ');
             byte[] terminatorBytes2 = new byte[terminatorParts2.Length];

@@ -61,7 +61,7 @@ namespace PES_2017_Player_Editor
                     MessageBoxButtons.OK, MessageBoxIcon.Information);
             else if (ComboBoxLanguage.SelectedIndex == 1)
             {
-                DialogResult b = MetroFramework.MetroMessageBox.Show(this, @"Player Not Found!".ToUpper(), @"File not Found!",
+                MetroFramework.MetroMessageBox.Show(this, @"Player Not Found!".ToUpper(), @"File not Found!",
                     MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }

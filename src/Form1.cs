@@ -518,7 +518,7 @@ namespace PES_2017_Player_Editor
 
         private ToolStripMenuItem MenuItemImport;
 
-        private ToolStripMenuItem MenuItemToTxt;
+        private ToolStripMenuItem MenuItemSaveList;
 
         private MetroContextMenu MetroContextMenuOptions;
 
@@ -532,7 +532,7 @@ namespace PES_2017_Player_Editor
 
         private ToolStripMenuItem MenuItemAbout;
 
-        private ToolStripMenuItem MenuItemExtractFeatures;
+        private ToolStripMenuItem MenuItemExtract;
 
         private MetroTextBox.MetroTextButton MetroTextButtonOption03;
 
@@ -562,7 +562,7 @@ namespace PES_2017_Player_Editor
 
         private NumericUpDown NumericRating36;
 
-        private TextBox TextBoxEdit46;
+        private TextBox TextBoxWord01;
 
         private Label LabelField14;
 
@@ -822,23 +822,23 @@ namespace PES_2017_Player_Editor
 
         private MetroLabel MetroLabelField55;
 
-        private TextBox TextBoxEdit52;
+        private TextBox TextBoxWord02;
 
-        private TextBox TextBoxEdit53;
+        private TextBox TextBoxWord08;
 
-        private TextBox TextBoxEdit54;
+        private TextBox TextBoxWord07;
 
-        private TextBox TextBoxEdit55;
+        private TextBox TextBoxWord06;
 
-        private TextBox TextBoxEdit56;
+        private TextBox TextBoxWord05;
 
-        private TextBox TextBoxEdit57;
+        private TextBox TextBoxWord04;
 
-        private TextBox TextBoxEdit58;
+        private TextBox TextBoxWord03;
 
-        private TextBox TextBoxEdit59;
+        private TextBox TextBoxFlags;
 
-        private TextBox TextBoxEdit60;
+        private TextBox TextBoxWord09;
 
         private PictureBox PictureBoxFacebook;
 

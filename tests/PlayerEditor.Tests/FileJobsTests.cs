@@ -128,7 +128,7 @@ public class FileJobsTests
         {
             Editor.Open(form, Editor.PlayerFile(Editor.Players));
             Editor.Answer(Editor.FileName(text), Editor.Ok(new List<string>()));
-            Editor.Get<ToolStripMenuItem>(form, "MenuItemToTxt").PerformClick();
+            Editor.Get<ToolStripMenuItem>(form, "MenuItemSaveList").PerformClick();
         }
         Assert.Equal(new[] { "LIONEL MESSI", "NEYMAR", "LUIS SUAREZ" }, File.ReadAllLines(text));
     }
