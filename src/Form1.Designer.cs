@@ -65,46 +65,46 @@ namespace PES_2017_Player_Editor
             this.MetroTabControlMain = new MetroTabControl();
             this.MetroTabPageGeneral = new MetroTabPage();
             this.MetroTabPageAttributes = new MetroTabPage();
-            this.MetroLabelField42 = new MetroLabel();
+            this.MetroLabelPlayerName = new MetroLabel();
             this.MetroTextBoxPlayerName = new MetroTextBox();
-            this.MetroLabelField41 = new MetroLabel();
+            this.MetroLabelShirtName = new MetroLabel();
             this.MetroTextBoxShirtName = new MetroTextBox();
-            this.MetroLabelField30 = new MetroLabel();
+            this.MetroLabelPlayerId = new MetroLabel();
             this.MetroTextBoxPlayerId = new MetroTextBox();
-            this.MetroLabelField44 = new MetroLabel();
+            this.MetroLabelPesdbId = new MetroLabel();
             this.MetroTextBoxPesdbId = new MetroTextBox();
-            this.LabelField15 = new Label();
+            this.LabelLicence = new Label();
             this.MetroTextBoxEdit03 = new MetroTextBox();
-            this.MetroLabelField39 = new MetroLabel();
+            this.MetroLabelPosition = new MetroLabel();
             this.ComboBoxRegisteredPosition = new ComboBox();
-            this.MetroLabelField37 = new MetroLabel();
+            this.MetroLabelPlayingStyles = new MetroLabel();
             this.MetroComboBoxPlayingStyle = new MetroComboBox();
-            this.MetroLabelField35 = new MetroLabel();
+            this.MetroLabelStrongFoot = new MetroLabel();
             this.MetroComboBoxStrongFoot = new MetroComboBox();
-            this.MetroLabelField53 = new MetroLabel();
+            this.MetroLabelEditedPlayer = new MetroLabel();
             this.MetroComboBoxEditedPlayer = new MetroComboBox();
-            this.MetroLabelField52 = new MetroLabel();
+            this.MetroLabelNationality = new MetroLabel();
             this.MetroComboBoxNationality = new MetroComboBox();
-            this.MetroLabelField54 = new MetroLabel();
+            this.MetroLabelSecondNationality = new MetroLabel();
             this.MetroComboBoxSecondNationality = new MetroComboBox();
             this.PictureBoxLogo01 = new PictureBox();
-            this.MetroLabelField34 = new MetroLabel();
+            this.MetroLabelAge = new MetroLabel();
             this.NumericRating07 = new NumericUpDown();
-            this.MetroLabelField40 = new MetroLabel();
+            this.MetroLabelHeightCm = new MetroLabel();
             this.NumericRating06 = new NumericUpDown();
-            this.MetroLabelField38 = new MetroLabel();
+            this.MetroLabelWeightKg = new MetroLabel();
             this.NumericRating05 = new NumericUpDown();
-            this.MetroLabelField25 = new MetroLabel();
+            this.MetroLabelNat = new MetroLabel();
             this.NumericRating37 = new NumericUpDown();
-            this.MetroLabelField26 = new MetroLabel();
+            this.MetroLabel2nd = new MetroLabel();
             this.NumericRating38 = new NumericUpDown();
-            this.MetroLabelField29 = new MetroLabel();
+            this.MetroLabelOvr = new MetroLabel();
             this.NumericRating34 = new NumericUpDown();
-            this.MetroLabelField28 = new MetroLabel();
+            this.MetroLabelMot = new MetroLabel();
             this.NumericRating67 = new NumericUpDown();
-            this.MetroLabelField27 = new MetroLabel();
+            this.MetroLabelCelebration = new MetroLabel();
             this.NumericRating68 = new NumericUpDown();
-            this.LabelField14 = new Label();
+            this.LabelFlags = new Label();
             this.NumericRating125 = new NumericUpDown();
             this.NumericRating126 = new NumericUpDown();
             this.NumericRating127 = new NumericUpDown();
@@ -113,101 +113,101 @@ namespace PES_2017_Player_Editor
             this.NumericRating137 = new NumericUpDown();
             this.ButtonIconList = new Button();
             this.GroupBoxComPlayingStyles = new GroupBox();
-            this.MetroCheckBoxOption01 = new MetroCheckBox();
-            this.MetroCheckBoxOption02 = new MetroCheckBox();
-            this.MetroCheckBoxOption03 = new MetroCheckBox();
-            this.MetroCheckBoxOption04 = new MetroCheckBox();
-            this.MetroCheckBoxOption05 = new MetroCheckBox();
-            this.MetroCheckBoxOption06 = new MetroCheckBox();
-            this.MetroCheckBoxOption07 = new MetroCheckBox();
+            this.MetroCheckBoxTrickster = new MetroCheckBox();
+            this.MetroCheckBoxEarlyCross = new MetroCheckBox();
+            this.MetroCheckBoxLongRanger = new MetroCheckBox();
+            this.MetroCheckBoxLongBallExpert = new MetroCheckBox();
+            this.MetroCheckBoxIncisiveRun = new MetroCheckBox();
+            this.MetroCheckBoxSpeedingBullet = new MetroCheckBox();
+            this.MetroCheckBoxMazingRun = new MetroCheckBox();
             this.MetroLabelComStyleCount = new MetroLabel();
             this.GroupBoxPlayerSkills = new GroupBox();
-            this.MetroCheckBoxOption08 = new MetroCheckBox();
-            this.MetroCheckBoxOption09 = new MetroCheckBox();
-            this.MetroCheckBoxOption10 = new MetroCheckBox();
-            this.MetroCheckBoxOption11 = new MetroCheckBox();
-            this.MetroCheckBoxOption12 = new MetroCheckBox();
-            this.MetroCheckBoxOption13 = new MetroCheckBox();
-            this.MetroCheckBoxOption14 = new MetroCheckBox();
-            this.MetroCheckBoxOption15 = new MetroCheckBox();
-            this.MetroCheckBoxOption16 = new MetroCheckBox();
-            this.MetroCheckBoxOption17 = new MetroCheckBox();
-            this.MetroCheckBoxOption18 = new MetroCheckBox();
-            this.MetroCheckBoxOption19 = new MetroCheckBox();
-            this.MetroCheckBoxOption20 = new MetroCheckBox();
-            this.MetroCheckBoxOption21 = new MetroCheckBox();
-            this.MetroCheckBoxOption22 = new MetroCheckBox();
-            this.MetroCheckBoxOption23 = new MetroCheckBox();
-            this.MetroCheckBoxOption24 = new MetroCheckBox();
-            this.MetroCheckBoxOption25 = new MetroCheckBox();
-            this.MetroCheckBoxOption26 = new MetroCheckBox();
-            this.MetroCheckBoxOption27 = new MetroCheckBox();
-            this.MetroCheckBoxOption28 = new MetroCheckBox();
-            this.MetroCheckBoxOption29 = new MetroCheckBox();
-            this.MetroCheckBoxOption30 = new MetroCheckBox();
-            this.MetroCheckBoxOption31 = new MetroCheckBox();
-            this.MetroCheckBoxOption32 = new MetroCheckBox();
-            this.MetroCheckBoxOption33 = new MetroCheckBox();
-            this.MetroCheckBoxOption34 = new MetroCheckBox();
-            this.MetroCheckBoxOption35 = new MetroCheckBox();
+            this.MetroCheckBoxFightingSpirit = new MetroCheckBox();
+            this.MetroCheckBoxSuperSub = new MetroCheckBox();
+            this.MetroCheckBoxCaptaincy = new MetroCheckBox();
+            this.MetroCheckBoxAcrobaticClear = new MetroCheckBox();
+            this.MetroCheckBoxTrackBack = new MetroCheckBox();
+            this.MetroCheckBoxManMarking = new MetroCheckBox();
+            this.MetroCheckBoxMalicia = new MetroCheckBox();
+            this.MetroCheckBoxOutsideCurler = new MetroCheckBox();
+            this.MetroCheckBoxRabona = new MetroCheckBox();
+            this.MetroCheckBoxLowLoftedPass = new MetroCheckBox();
+            this.MetroCheckBoxLowPuntTrajectory = new MetroCheckBox();
+            this.MetroCheckBoxLongThrow = new MetroCheckBox();
+            this.MetroCheckBoxGKLongThrow = new MetroCheckBox();
+            this.MetroCheckBoxPinpointCrossing = new MetroCheckBox();
+            this.MetroCheckBoxWeightedPass = new MetroCheckBox();
+            this.MetroCheckBoxOneTouchPass = new MetroCheckBox();
+            this.MetroCheckBoxFirstTimeShot = new MetroCheckBox();
+            this.MetroCheckBoxHeelTrick = new MetroCheckBox();
+            this.MetroCheckBoxAcrobaticFinishing = new MetroCheckBox();
+            this.MetroCheckBoxKnuckleShot = new MetroCheckBox();
+            this.MetroCheckBoxLongRangeDrive = new MetroCheckBox();
+            this.MetroCheckBoxMarseilleTurn = new MetroCheckBox();
+            this.MetroCheckBoxFlipFlap = new MetroCheckBox();
+            this.MetroCheckBoxScissorsFeint = new MetroCheckBox();
+            this.MetroCheckBoxSombrero = new MetroCheckBox();
+            this.MetroCheckBoxCutBehindAndTurn = new MetroCheckBox();
+            this.MetroCheckBoxScotchMove = new MetroCheckBox();
+            this.MetroCheckBoxHeading = new MetroCheckBox();
             this.MetroLabelSkillCount = new MetroLabel();
-            this.LabelField17 = new Label();
+            this.LabelPsd = new Label();
             this.TextBoxPsd = new MetroTextBox();
             this.MetroTextButtonPastePsd = new MetroTextBox.MetroTextButton();
             this.GroupBoxAbility = new GroupBox();
-            this.MetroLabelField24 = new MetroLabel();
+            this.MetroLabelAttackingProwess = new MetroLabel();
             this.NumericRating18 = new NumericUpDown();
-            this.MetroLabelField23 = new MetroLabel();
+            this.MetroLabelBallControl = new MetroLabel();
             this.NumericRating19 = new NumericUpDown();
-            this.MetroLabelField22 = new MetroLabel();
+            this.MetroLabelDribbling = new MetroLabel();
             this.NumericRating20 = new NumericUpDown();
-            this.MetroLabelField21 = new MetroLabel();
+            this.MetroLabelLowPass = new MetroLabel();
             this.NumericRating21 = new NumericUpDown();
-            this.MetroLabelField20 = new MetroLabel();
+            this.MetroLabelLoftedPass = new MetroLabel();
             this.NumericRating22 = new NumericUpDown();
-            this.MetroLabelField19 = new MetroLabel();
+            this.MetroLabelFinishing = new MetroLabel();
             this.NumericRating23 = new NumericUpDown();
-            this.MetroLabelField16 = new MetroLabel();
+            this.MetroLabelPlaceKicking = new MetroLabel();
             this.NumericRating32 = new NumericUpDown();
-            this.MetroLabelField15 = new MetroLabel();
+            this.MetroLabelSwerve = new MetroLabel();
             this.NumericRating31 = new NumericUpDown();
-            this.MetroLabelField14 = new MetroLabel();
+            this.MetroLabelHeader = new MetroLabel();
             this.NumericRating30 = new NumericUpDown();
-            this.MetroLabelField13 = new MetroLabel();
+            this.MetroLabelDefensiveProwess = new MetroLabel();
             this.NumericRating29 = new NumericUpDown();
-            this.MetroLabelField12 = new MetroLabel();
+            this.MetroLabelBallWinning = new MetroLabel();
             this.NumericRating28 = new NumericUpDown();
-            this.MetroLabelField11 = new MetroLabel();
+            this.MetroLabelKickingPower = new MetroLabel();
             this.NumericRating27 = new NumericUpDown();
-            this.MetroLabelField10 = new MetroLabel();
+            this.MetroLabelSpeed = new MetroLabel();
             this.NumericRating26 = new NumericUpDown();
-            this.MetroLabelField09 = new MetroLabel();
+            this.MetroLabelExplosivePower = new MetroLabel();
             this.NumericRating36 = new NumericUpDown();
-            this.MetroLabelField17 = new MetroLabel();
+            this.MetroLabelBodyBalance = new MetroLabel();
             this.NumericRating25 = new NumericUpDown();
-            this.MetroLabelField55 = new MetroLabel();
+            this.MetroLabelPhysicalContact = new MetroLabel();
             this.NumericRating24 = new NumericUpDown();
-            this.MetroLabelField18 = new MetroLabel();
+            this.MetroLabelJump = new MetroLabel();
             this.NumericRating16 = new NumericUpDown();
-            this.MetroLabelField08 = new MetroLabel();
+            this.MetroLabelStamina = new MetroLabel();
             this.NumericRating15 = new NumericUpDown();
-            this.MetroLabelField03 = new MetroLabel();
+            this.MetroLabelGoalkeeping = new MetroLabel();
             this.NumericRating14 = new NumericUpDown();
-            this.MetroLabelField04 = new MetroLabel();
+            this.MetroLabelCatching = new MetroLabel();
             this.NumericRating13 = new NumericUpDown();
-            this.MetroLabelField05 = new MetroLabel();
+            this.MetroLabelClearing = new MetroLabel();
             this.NumericRating12 = new NumericUpDown();
-            this.MetroLabelField06 = new MetroLabel();
+            this.MetroLabelReflexes = new MetroLabel();
             this.NumericRating33 = new NumericUpDown();
-            this.MetroLabelField07 = new MetroLabel();
+            this.MetroLabelCoverage = new MetroLabel();
             this.NumericRating17 = new NumericUpDown();
-            this.MetroLabelField36 = new MetroLabel();
+            this.MetroLabelWeakFootUsage = new MetroLabel();
             this.NumericRating11 = new NumericUpDown();
-            this.MetroLabelField33 = new MetroLabel();
+            this.MetroLabelWeakFootAccuracy = new MetroLabel();
             this.NumericRating10 = new NumericUpDown();
-            this.MetroLabelField31 = new MetroLabel();
+            this.MetroLabelForm = new MetroLabel();
             this.NumericRating09 = new NumericUpDown();
-            this.MetroLabelField32 = new MetroLabel();
+            this.MetroLabelInjuryTolerance = new MetroLabel();
             this.NumericRating08 = new NumericUpDown();
             this.GroupBoxPlayablePosition = new GroupBox();
             this.LabelField13 = new Label();
@@ -250,21 +250,21 @@ namespace PES_2017_Player_Editor
             this.ComboBoxCF = new ComboBox();
             this.PictureBoxCF = new PictureBox();
             this.GroupBoxMotion = new GroupBox();
-            this.MetroLabelField48 = new MetroLabel();
+            this.MetroLabelDribbleHunch = new MetroLabel();
             this.NumericRating02 = new NumericUpDown();
-            this.MetroLabelField51 = new MetroLabel();
+            this.MetroLabelRunningHunch = new MetroLabel();
             this.NumericRating138 = new NumericUpDown();
-            this.MetroLabelField49 = new MetroLabel();
+            this.MetroLabelDribbleArms = new MetroLabel();
             this.NumericRating140 = new NumericUpDown();
-            this.MetroLabelField50 = new MetroLabel();
+            this.MetroLabelRunningArms = new MetroLabel();
             this.NumericRating03 = new NumericUpDown();
-            this.MetroLabelField46 = new MetroLabel();
+            this.MetroLabelCornerKick = new MetroLabel();
             this.NumericRating139 = new NumericUpDown();
-            this.MetroLabelField47 = new MetroLabel();
+            this.MetroLabelFreeKick = new MetroLabel();
             this.NumericRating04 = new NumericUpDown();
-            this.MetroLabelField45 = new MetroLabel();
+            this.MetroLabelPenaltyKick = new MetroLabel();
             this.NumericRating01 = new NumericUpDown();
-            this.LabelField16 = new Label();
+            this.LabelRecordWords = new Label();
             this.TextBoxWord01 = new TextBox();
             this.TextBoxWord02 = new TextBox();
             this.TextBoxWord03 = new TextBox();
@@ -275,59 +275,59 @@ namespace PES_2017_Player_Editor
             this.TextBoxWord08 = new TextBox();
             this.TextBoxWord09 = new TextBox();
             this.TextBoxFlags = new TextBox();
-            this.NumericRating44 = new NumericUpDown();
-            this.NumericRating131 = new NumericUpDown();
-            this.NumericRating129 = new NumericUpDown();
-            this.NumericRating124 = new NumericUpDown();
-            this.NumericRating123 = new NumericUpDown();
-            this.NumericRating134 = new NumericUpDown();
-            this.NumericRating133 = new NumericUpDown();
-            this.NumericRating91 = new NumericUpDown();
-            this.NumericRating92 = new NumericUpDown();
-            this.NumericRating119 = new NumericUpDown();
-            this.NumericRating105 = new NumericUpDown();
-            this.NumericRating106 = new NumericUpDown();
-            this.NumericRating122 = new NumericUpDown();
-            this.NumericRating102 = new NumericUpDown();
-            this.NumericRating99 = new NumericUpDown();
-            this.NumericRating109 = new NumericUpDown();
-            this.NumericRating115 = new NumericUpDown();
-            this.NumericRating116 = new NumericUpDown();
-            this.NumericRating113 = new NumericUpDown();
-            this.NumericRating112 = new NumericUpDown();
-            this.NumericRating114 = new NumericUpDown();
-            this.NumericRating103 = new NumericUpDown();
-            this.NumericRating120 = new NumericUpDown();
-            this.NumericRating118 = new NumericUpDown();
-            this.NumericRating110 = new NumericUpDown();
-            this.NumericRating100 = new NumericUpDown();
-            this.NumericRating104 = new NumericUpDown();
-            this.NumericRating107 = new NumericUpDown();
-            this.NumericRating108 = new NumericUpDown();
-            this.NumericRating98 = new NumericUpDown();
-            this.NumericRating121 = new NumericUpDown();
-            this.NumericRating111 = new NumericUpDown();
-            this.NumericRating101 = new NumericUpDown();
-            this.NumericRating132 = new NumericUpDown();
-            this.NumericRating117 = new NumericUpDown();
-            this.NumericRating128 = new NumericUpDown();
-            this.NumericRating130 = new NumericUpDown();
-            this.NumericRating71 = new NumericUpDown();
-            this.NumericRating72 = new NumericUpDown();
+            this.NumericLongRanger = new NumericUpDown();
+            this.NumericSpeedingBullet = new NumericUpDown();
+            this.NumericIncisiveRun = new NumericUpDown();
+            this.NumericEarlyCross = new NumericUpDown();
+            this.NumericTrickster = new NumericUpDown();
+            this.NumericMazingRun = new NumericUpDown();
+            this.NumericLongBallExpert = new NumericUpDown();
+            this.NumericPinpointCrossing = new NumericUpDown();
+            this.NumericSombrero = new NumericUpDown();
+            this.NumericScotchMove = new NumericUpDown();
+            this.NumericGKLongThrow = new NumericUpDown();
+            this.NumericLongThrow = new NumericUpDown();
+            this.NumericScissorsFeint = new NumericUpDown();
+            this.NumericTrackBack = new NumericUpDown();
+            this.NumericSuperSub = new NumericUpDown();
+            this.NumericRabona = new NumericUpDown();
+            this.NumericAcrobaticFinishing = new NumericUpDown();
+            this.NumericKnuckleShot = new NumericUpDown();
+            this.NumericFirstTimeShot = new NumericUpDown();
+            this.NumericOneTouchPass = new NumericUpDown();
+            this.NumericHeelTrick = new NumericUpDown();
+            this.NumericManMarking = new NumericUpDown();
+            this.NumericMarseilleTurn = new NumericUpDown();
+            this.NumericHeading = new NumericUpDown();
+            this.NumericOutsideCurler = new NumericUpDown();
+            this.NumericCaptaincy = new NumericUpDown();
+            this.NumericMalicia = new NumericUpDown();
+            this.NumericLowPuntTrajectory = new NumericUpDown();
+            this.NumericLowLoftedPass = new NumericUpDown();
+            this.NumericFightingSpirit = new NumericUpDown();
+            this.NumericFlipFlap = new NumericUpDown();
+            this.NumericWeightedPass = new NumericUpDown();
+            this.NumericAcrobaticClear = new NumericUpDown();
+            this.NumericCutBehindAndTurn = new NumericUpDown();
+            this.NumericLongRangeDrive = new NumericUpDown();
+            this.NumericStrongFoot = new NumericUpDown();
+            this.NumericEditedPlayer = new NumericUpDown();
+            this.NumericRegisteredPosition = new NumericUpDown();
+            this.NumericPlayingStyle = new NumericUpDown();
             this.NumericRating45 = new NumericUpDown();
-            this.NumericRating55 = new NumericUpDown();
-            this.NumericRating77 = new NumericUpDown();
-            this.NumericRating88 = new NumericUpDown();
-            this.NumericRating80 = new NumericUpDown();
-            this.NumericRating84 = new NumericUpDown();
-            this.NumericRating90 = new NumericUpDown();
-            this.NumericRating93 = new NumericUpDown();
-            this.NumericRating89 = new NumericUpDown();
-            this.NumericRating85 = new NumericUpDown();
-            this.NumericRating87 = new NumericUpDown();
-            this.NumericRating83 = new NumericUpDown();
-            this.NumericRating81 = new NumericUpDown();
-            this.NumericRating82 = new NumericUpDown();
+            this.NumericGradeGK = new NumericUpDown();
+            this.NumericGradeDMF = new NumericUpDown();
+            this.NumericGradeSS = new NumericUpDown();
+            this.NumericGradeLB = new NumericUpDown();
+            this.NumericGradeRWF = new NumericUpDown();
+            this.NumericGradeLMF = new NumericUpDown();
+            this.NumericGradeRB = new NumericUpDown();
+            this.NumericGradeLWF = new NumericUpDown();
+            this.NumericGradeCF = new NumericUpDown();
+            this.NumericGradeCB = new NumericUpDown();
+            this.NumericGradeAMF = new NumericUpDown();
+            this.NumericGradeRMF = new NumericUpDown();
+            this.NumericGradeCMF = new NumericUpDown();
             this.TextBoxEdit43 = new TextBox();
             ((System.ComponentModel.ISupportInitialize)(this.MetroStyleManagerMain)).BeginInit();
             this.MetroTabControlMain.SuspendLayout();
@@ -453,46 +453,46 @@ namespace PES_2017_Player_Editor
             this.MetroTabPageAttributes});
             this.MetroTabPageGeneral.Text = "General";
             this.MetroTabPageGeneral.Controls.AddRange(new Control[] {
-            this.MetroLabelField42,
+            this.MetroLabelPlayerName,
             this.MetroTextBoxPlayerName,
-            this.MetroLabelField41,
+            this.MetroLabelShirtName,
             this.MetroTextBoxShirtName,
-            this.MetroLabelField30,
+            this.MetroLabelPlayerId,
             this.MetroTextBoxPlayerId,
-            this.MetroLabelField44,
+            this.MetroLabelPesdbId,
             this.MetroTextBoxPesdbId,
-            this.LabelField15,
+            this.LabelLicence,
             this.MetroTextBoxEdit03,
-            this.MetroLabelField39,
+            this.MetroLabelPosition,
             this.ComboBoxRegisteredPosition,
-            this.MetroLabelField37,
+            this.MetroLabelPlayingStyles,
             this.MetroComboBoxPlayingStyle,
-            this.MetroLabelField35,
+            this.MetroLabelStrongFoot,
             this.MetroComboBoxStrongFoot,
-            this.MetroLabelField53,
+            this.MetroLabelEditedPlayer,
             this.MetroComboBoxEditedPlayer,
-            this.MetroLabelField52,
+            this.MetroLabelNationality,
             this.MetroComboBoxNationality,
-            this.MetroLabelField54,
+            this.MetroLabelSecondNationality,
             this.MetroComboBoxSecondNationality,
             this.PictureBoxLogo01,
-            this.MetroLabelField34,
+            this.MetroLabelAge,
             this.NumericRating07,
-            this.MetroLabelField40,
+            this.MetroLabelHeightCm,
             this.NumericRating06,
-            this.MetroLabelField38,
+            this.MetroLabelWeightKg,
             this.NumericRating05,
-            this.MetroLabelField25,
+            this.MetroLabelNat,
             this.NumericRating37,
-            this.MetroLabelField26,
+            this.MetroLabel2nd,
             this.NumericRating38,
-            this.MetroLabelField29,
+            this.MetroLabelOvr,
             this.NumericRating34,
-            this.MetroLabelField28,
+            this.MetroLabelMot,
             this.NumericRating67,
-            this.MetroLabelField27,
+            this.MetroLabelCelebration,
             this.NumericRating68,
-            this.LabelField14,
+            this.LabelFlags,
             this.NumericRating125,
             this.NumericRating126,
             this.NumericRating127,
@@ -502,14 +502,14 @@ namespace PES_2017_Player_Editor
             this.ButtonIconList,
             this.GroupBoxComPlayingStyles,
             this.GroupBoxPlayerSkills,
-            this.LabelField17,
+            this.LabelPsd,
             this.TextBoxPsd,
             this.MetroTextButtonPastePsd});
             this.MetroTabPageAttributes.Controls.AddRange(new Control[] {
             this.GroupBoxAbility,
             this.GroupBoxPlayablePosition,
             this.GroupBoxMotion,
-            this.LabelField16,
+            this.LabelRecordWords,
             this.TextBoxWord01,
             this.TextBoxWord02,
             this.TextBoxWord03,
@@ -520,115 +520,115 @@ namespace PES_2017_Player_Editor
             this.TextBoxWord08,
             this.TextBoxWord09,
             this.TextBoxFlags});
-            this.MetroLabelField42.AutoSize = true;
-            this.MetroLabelField42.Location = new Point(10, 15);
+            this.MetroLabelPlayerName.AutoSize = true;
+            this.MetroLabelPlayerName.Location = new Point(10, 15);
             this.MetroTextBoxPlayerName.Location = new Point(140, 12);
             this.MetroTextBoxPlayerName.MaxLength = 30;
             this.MetroTextBoxPlayerName.Size = new Size(200, 25);
             this.MetroTextBoxPlayerName.KeyPress += new KeyPressEventHandler(this.FilterKeyPressToLatin);
-            this.MetroLabelField41.AutoSize = true;
-            this.MetroLabelField41.Location = new Point(10, 47);
+            this.MetroLabelShirtName.AutoSize = true;
+            this.MetroLabelShirtName.Location = new Point(10, 47);
             this.MetroTextBoxShirtName.Location = new Point(140, 44);
             this.MetroTextBoxShirtName.MaxLength = 30;
             this.MetroTextBoxShirtName.Size = new Size(200, 25);
             this.MetroTextBoxShirtName.KeyPress += new KeyPressEventHandler(this.FilterKeyPressToLatin);
-            this.MetroLabelField30.AutoSize = true;
-            this.MetroLabelField30.Location = new Point(10, 79);
-            this.MetroLabelField30.Text = "Player ID";
+            this.MetroLabelPlayerId.AutoSize = true;
+            this.MetroLabelPlayerId.Location = new Point(10, 79);
+            this.MetroLabelPlayerId.Text = "Player ID";
             this.MetroTextBoxPlayerId.Location = new Point(140, 76);
             this.MetroTextBoxPlayerId.Size = new Size(200, 25);
             this.MetroTextBoxPlayerId.Click += new EventHandler(this.OpenPlayerIdOnPesdb);
-            this.MetroLabelField44.AutoSize = true;
-            this.MetroLabelField44.Location = new Point(10, 111);
-            this.MetroLabelField44.Text = "PESDB ID";
+            this.MetroLabelPesdbId.AutoSize = true;
+            this.MetroLabelPesdbId.Location = new Point(10, 111);
+            this.MetroLabelPesdbId.Text = "PESDB ID";
             this.MetroTextBoxPesdbId.Location = new Point(140, 108);
             this.MetroTextBoxPesdbId.Size = new Size(200, 25);
             this.MetroTextBoxPesdbId.Click += new EventHandler(this.OpenPesdbIdOnPesdb);
-            this.LabelField15.AutoSize = true;
-            this.LabelField15.Location = new Point(10, 143);
-            this.LabelField15.Text = "Licence";
+            this.LabelLicence.AutoSize = true;
+            this.LabelLicence.Location = new Point(10, 143);
+            this.LabelLicence.Text = "Licence";
             this.MetroTextBoxEdit03.Location = new Point(140, 140);
             this.MetroTextBoxEdit03.ReadOnly = true;
             this.MetroTextBoxEdit03.Size = new Size(200, 25);
-            this.MetroLabelField39.AutoSize = true;
-            this.MetroLabelField39.Location = new Point(10, 175);
+            this.MetroLabelPosition.AutoSize = true;
+            this.MetroLabelPosition.Location = new Point(10, 175);
             this.ComboBoxRegisteredPosition.DropDownStyle = ComboBoxStyle.DropDownList;
             this.ComboBoxRegisteredPosition.Location = new Point(140, 172);
             this.ComboBoxRegisteredPosition.Size = new Size(200, 21);
             this.ComboBoxRegisteredPosition.SelectedIndexChanged += new EventHandler(this.OnRegisteredPositionChanged);
-            this.MetroLabelField37.AutoSize = true;
-            this.MetroLabelField37.Location = new Point(10, 207);
+            this.MetroLabelPlayingStyles.AutoSize = true;
+            this.MetroLabelPlayingStyles.Location = new Point(10, 207);
             this.MetroComboBoxPlayingStyle.Location = new Point(140, 204);
             this.MetroComboBoxPlayingStyle.Size = new Size(200, 21);
-            this.MetroLabelField35.AutoSize = true;
-            this.MetroLabelField35.Location = new Point(10, 239);
+            this.MetroLabelStrongFoot.AutoSize = true;
+            this.MetroLabelStrongFoot.Location = new Point(10, 239);
             this.MetroComboBoxStrongFoot.Location = new Point(140, 236);
             this.MetroComboBoxStrongFoot.Size = new Size(160, 21);
             this.MetroComboBoxStrongFoot.SelectedIndexChanged += new EventHandler(this.OnFootChanged);
-            this.MetroLabelField53.AutoSize = true;
-            this.MetroLabelField53.Location = new Point(10, 271);
+            this.MetroLabelEditedPlayer.AutoSize = true;
+            this.MetroLabelEditedPlayer.Location = new Point(10, 271);
             this.MetroComboBoxEditedPlayer.Location = new Point(140, 268);
             this.MetroComboBoxEditedPlayer.Size = new Size(200, 21);
-            this.MetroLabelField52.AutoSize = true;
-            this.MetroLabelField52.Location = new Point(10, 303);
-            this.MetroLabelField52.Text = "Nationality";
+            this.MetroLabelNationality.AutoSize = true;
+            this.MetroLabelNationality.Location = new Point(10, 303);
+            this.MetroLabelNationality.Text = "Nationality";
             this.MetroComboBoxNationality.Location = new Point(140, 300);
             this.MetroComboBoxNationality.Size = new Size(200, 21);
-            this.MetroLabelField54.AutoSize = true;
-            this.MetroLabelField54.Location = new Point(10, 335);
-            this.MetroLabelField54.Text = "2nd Nationality";
+            this.MetroLabelSecondNationality.AutoSize = true;
+            this.MetroLabelSecondNationality.Location = new Point(10, 335);
+            this.MetroLabelSecondNationality.Text = "2nd Nationality";
             this.MetroComboBoxSecondNationality.Location = new Point(140, 332);
             this.MetroComboBoxSecondNationality.Size = new Size(200, 21);
             this.PictureBoxLogo01.Location = new Point(305, 236);
             this.PictureBoxLogo01.Size = new Size(35, 24);
             this.PictureBoxLogo01.SizeMode = PictureBoxSizeMode.Zoom;
-            this.MetroLabelField34.AutoSize = true;
-            this.MetroLabelField34.Location = new Point(10, 367);
+            this.MetroLabelAge.AutoSize = true;
+            this.MetroLabelAge.Location = new Point(10, 367);
             this.NumericRating07.Location = new Point(140, 364);
             this.NumericRating07.Maximum = new decimal(new int[] { 78, 0, 0, 0 });
             this.NumericRating07.Minimum = new decimal(new int[] { 15, 0, 0, 0 });
             this.NumericRating07.Size = new Size(52, 20);
-            this.MetroLabelField40.AutoSize = true;
-            this.MetroLabelField40.Location = new Point(200, 367);
+            this.MetroLabelHeightCm.AutoSize = true;
+            this.MetroLabelHeightCm.Location = new Point(200, 367);
             this.NumericRating06.Location = new Point(288, 364);
             this.NumericRating06.Maximum = new decimal(new int[] { 259, 0, 0, 0 });
             this.NumericRating06.Minimum = new decimal(new int[] { 132, 0, 0, 0 });
             this.NumericRating06.Size = new Size(52, 20);
-            this.MetroLabelField38.AutoSize = true;
-            this.MetroLabelField38.Location = new Point(10, 397);
+            this.MetroLabelWeightKg.AutoSize = true;
+            this.MetroLabelWeightKg.Location = new Point(10, 397);
             this.NumericRating05.Location = new Point(140, 394);
             this.NumericRating05.Maximum = new decimal(new int[] { 157, 0, 0, 0 });
             this.NumericRating05.Minimum = new decimal(new int[] { 30, 0, 0, 0 });
             this.NumericRating05.Size = new Size(52, 20);
-            this.MetroLabelField25.AutoSize = true;
-            this.MetroLabelField25.Location = new Point(200, 397);
+            this.MetroLabelNat.AutoSize = true;
+            this.MetroLabelNat.Location = new Point(200, 397);
             this.NumericRating37.Location = new Point(288, 394);
             this.NumericRating37.Maximum = new decimal(new int[] { 511, 0, 0, 0 });
             this.NumericRating37.Size = new Size(52, 20);
-            this.MetroLabelField26.AutoSize = true;
-            this.MetroLabelField26.Location = new Point(10, 427);
+            this.MetroLabel2nd.AutoSize = true;
+            this.MetroLabel2nd.Location = new Point(10, 427);
             this.NumericRating38.Location = new Point(140, 424);
             this.NumericRating38.Maximum = new decimal(new int[] { 511, 0, 0, 0 });
             this.NumericRating38.Size = new Size(52, 20);
-            this.MetroLabelField29.AutoSize = true;
-            this.MetroLabelField29.Location = new Point(200, 427);
+            this.MetroLabelOvr.AutoSize = true;
+            this.MetroLabelOvr.Location = new Point(200, 427);
             this.NumericRating34.Location = new Point(288, 424);
             this.NumericRating34.Maximum = new decimal(new int[] { 127, 0, 0, 0 });
             this.NumericRating34.Size = new Size(52, 20);
-            this.MetroLabelField28.AutoSize = true;
-            this.MetroLabelField28.Location = new Point(10, 457);
+            this.MetroLabelMot.AutoSize = true;
+            this.MetroLabelMot.Location = new Point(10, 457);
             this.NumericRating67.Location = new Point(140, 454);
             this.NumericRating67.Maximum = new decimal(new int[] { 3, 0, 0, 0 });
             this.NumericRating67.Size = new Size(52, 20);
-            this.MetroLabelField27.AutoSize = true;
-            this.MetroLabelField27.Location = new Point(200, 457);
-            this.MetroLabelField27.Text = "Celebration";
+            this.MetroLabelCelebration.AutoSize = true;
+            this.MetroLabelCelebration.Location = new Point(200, 457);
+            this.MetroLabelCelebration.Text = "Celebration";
             this.NumericRating68.Location = new Point(288, 454);
             this.NumericRating68.Maximum = new decimal(new int[] { 7, 0, 0, 0 });
             this.NumericRating68.Size = new Size(52, 20);
-            this.LabelField14.AutoSize = true;
-            this.LabelField14.Location = new Point(10, 487);
-            this.LabelField14.Text = "Flags";
+            this.LabelFlags.AutoSize = true;
+            this.LabelFlags.Location = new Point(10, 487);
+            this.LabelFlags.Text = "Flags";
             this.NumericRating125.Location = new Point(90, 484);
             this.NumericRating125.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
             this.NumericRating125.Size = new Size(38, 20);
@@ -658,158 +658,158 @@ namespace PES_2017_Player_Editor
             this.GroupBoxComPlayingStyles.Location = new Point(360, 6);
             this.GroupBoxComPlayingStyles.Size = new Size(385, 118);
             this.GroupBoxComPlayingStyles.Controls.AddRange(new Control[] {
-            this.MetroCheckBoxOption01,
-            this.MetroCheckBoxOption02,
-            this.MetroCheckBoxOption03,
-            this.MetroCheckBoxOption04,
-            this.MetroCheckBoxOption05,
-            this.MetroCheckBoxOption06,
-            this.MetroCheckBoxOption07,
+            this.MetroCheckBoxTrickster,
+            this.MetroCheckBoxEarlyCross,
+            this.MetroCheckBoxLongRanger,
+            this.MetroCheckBoxLongBallExpert,
+            this.MetroCheckBoxIncisiveRun,
+            this.MetroCheckBoxSpeedingBullet,
+            this.MetroCheckBoxMazingRun,
             this.MetroLabelComStyleCount});
-            this.MetroCheckBoxOption01.Location = new Point(10, 20);
-            this.MetroCheckBoxOption01.Size = new Size(175, 20);
-            this.MetroCheckBoxOption01.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
-            this.MetroCheckBoxOption02.Location = new Point(190, 20);
-            this.MetroCheckBoxOption02.Size = new Size(175, 20);
-            this.MetroCheckBoxOption02.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
-            this.MetroCheckBoxOption03.Location = new Point(10, 42);
-            this.MetroCheckBoxOption03.Size = new Size(175, 20);
-            this.MetroCheckBoxOption03.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
-            this.MetroCheckBoxOption04.Location = new Point(190, 42);
-            this.MetroCheckBoxOption04.Size = new Size(175, 20);
-            this.MetroCheckBoxOption04.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
-            this.MetroCheckBoxOption05.Location = new Point(10, 64);
-            this.MetroCheckBoxOption05.Size = new Size(175, 20);
-            this.MetroCheckBoxOption05.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
-            this.MetroCheckBoxOption06.Location = new Point(190, 64);
-            this.MetroCheckBoxOption06.Size = new Size(175, 20);
-            this.MetroCheckBoxOption06.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
-            this.MetroCheckBoxOption07.Location = new Point(10, 86);
-            this.MetroCheckBoxOption07.Size = new Size(175, 20);
-            this.MetroCheckBoxOption07.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
+            this.MetroCheckBoxTrickster.Location = new Point(10, 20);
+            this.MetroCheckBoxTrickster.Size = new Size(175, 20);
+            this.MetroCheckBoxTrickster.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
+            this.MetroCheckBoxEarlyCross.Location = new Point(190, 20);
+            this.MetroCheckBoxEarlyCross.Size = new Size(175, 20);
+            this.MetroCheckBoxEarlyCross.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
+            this.MetroCheckBoxLongRanger.Location = new Point(10, 42);
+            this.MetroCheckBoxLongRanger.Size = new Size(175, 20);
+            this.MetroCheckBoxLongRanger.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
+            this.MetroCheckBoxLongBallExpert.Location = new Point(190, 42);
+            this.MetroCheckBoxLongBallExpert.Size = new Size(175, 20);
+            this.MetroCheckBoxLongBallExpert.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
+            this.MetroCheckBoxIncisiveRun.Location = new Point(10, 64);
+            this.MetroCheckBoxIncisiveRun.Size = new Size(175, 20);
+            this.MetroCheckBoxIncisiveRun.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
+            this.MetroCheckBoxSpeedingBullet.Location = new Point(190, 64);
+            this.MetroCheckBoxSpeedingBullet.Size = new Size(175, 20);
+            this.MetroCheckBoxSpeedingBullet.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
+            this.MetroCheckBoxMazingRun.Location = new Point(10, 86);
+            this.MetroCheckBoxMazingRun.Size = new Size(175, 20);
+            this.MetroCheckBoxMazingRun.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
             this.MetroLabelComStyleCount.AutoSize = true;
             this.MetroLabelComStyleCount.Location = new Point(320, 88);
             this.GroupBoxPlayerSkills.Location = new Point(360, 128);
             this.GroupBoxPlayerSkills.Size = new Size(385, 330);
             this.GroupBoxPlayerSkills.Controls.AddRange(new Control[] {
-            this.MetroCheckBoxOption08,
-            this.MetroCheckBoxOption09,
-            this.MetroCheckBoxOption10,
-            this.MetroCheckBoxOption11,
-            this.MetroCheckBoxOption12,
-            this.MetroCheckBoxOption13,
-            this.MetroCheckBoxOption14,
-            this.MetroCheckBoxOption15,
-            this.MetroCheckBoxOption16,
-            this.MetroCheckBoxOption17,
-            this.MetroCheckBoxOption18,
-            this.MetroCheckBoxOption19,
-            this.MetroCheckBoxOption20,
-            this.MetroCheckBoxOption21,
-            this.MetroCheckBoxOption22,
-            this.MetroCheckBoxOption23,
-            this.MetroCheckBoxOption24,
-            this.MetroCheckBoxOption25,
-            this.MetroCheckBoxOption26,
-            this.MetroCheckBoxOption27,
-            this.MetroCheckBoxOption28,
-            this.MetroCheckBoxOption29,
-            this.MetroCheckBoxOption30,
-            this.MetroCheckBoxOption31,
-            this.MetroCheckBoxOption32,
-            this.MetroCheckBoxOption33,
-            this.MetroCheckBoxOption34,
-            this.MetroCheckBoxOption35,
+            this.MetroCheckBoxFightingSpirit,
+            this.MetroCheckBoxSuperSub,
+            this.MetroCheckBoxCaptaincy,
+            this.MetroCheckBoxAcrobaticClear,
+            this.MetroCheckBoxTrackBack,
+            this.MetroCheckBoxManMarking,
+            this.MetroCheckBoxMalicia,
+            this.MetroCheckBoxOutsideCurler,
+            this.MetroCheckBoxRabona,
+            this.MetroCheckBoxLowLoftedPass,
+            this.MetroCheckBoxLowPuntTrajectory,
+            this.MetroCheckBoxLongThrow,
+            this.MetroCheckBoxGKLongThrow,
+            this.MetroCheckBoxPinpointCrossing,
+            this.MetroCheckBoxWeightedPass,
+            this.MetroCheckBoxOneTouchPass,
+            this.MetroCheckBoxFirstTimeShot,
+            this.MetroCheckBoxHeelTrick,
+            this.MetroCheckBoxAcrobaticFinishing,
+            this.MetroCheckBoxKnuckleShot,
+            this.MetroCheckBoxLongRangeDrive,
+            this.MetroCheckBoxMarseilleTurn,
+            this.MetroCheckBoxFlipFlap,
+            this.MetroCheckBoxScissorsFeint,
+            this.MetroCheckBoxSombrero,
+            this.MetroCheckBoxCutBehindAndTurn,
+            this.MetroCheckBoxScotchMove,
+            this.MetroCheckBoxHeading,
             this.MetroLabelSkillCount});
-            this.MetroCheckBoxOption08.Location = new Point(10, 20);
-            this.MetroCheckBoxOption08.Size = new Size(175, 20);
-            this.MetroCheckBoxOption08.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
-            this.MetroCheckBoxOption09.Location = new Point(10, 41);
-            this.MetroCheckBoxOption09.Size = new Size(175, 20);
-            this.MetroCheckBoxOption09.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
-            this.MetroCheckBoxOption10.Location = new Point(10, 62);
-            this.MetroCheckBoxOption10.Size = new Size(175, 20);
-            this.MetroCheckBoxOption10.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
-            this.MetroCheckBoxOption11.Location = new Point(10, 83);
-            this.MetroCheckBoxOption11.Size = new Size(175, 20);
-            this.MetroCheckBoxOption11.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
-            this.MetroCheckBoxOption12.Location = new Point(10, 104);
-            this.MetroCheckBoxOption12.Size = new Size(175, 20);
-            this.MetroCheckBoxOption12.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
-            this.MetroCheckBoxOption13.Location = new Point(10, 125);
-            this.MetroCheckBoxOption13.Size = new Size(175, 20);
-            this.MetroCheckBoxOption13.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
-            this.MetroCheckBoxOption14.Location = new Point(10, 146);
-            this.MetroCheckBoxOption14.Size = new Size(175, 20);
-            this.MetroCheckBoxOption14.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
-            this.MetroCheckBoxOption15.Location = new Point(10, 167);
-            this.MetroCheckBoxOption15.Size = new Size(175, 20);
-            this.MetroCheckBoxOption15.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
-            this.MetroCheckBoxOption16.Location = new Point(10, 188);
-            this.MetroCheckBoxOption16.Size = new Size(175, 20);
-            this.MetroCheckBoxOption16.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
-            this.MetroCheckBoxOption17.Location = new Point(10, 209);
-            this.MetroCheckBoxOption17.Size = new Size(175, 20);
-            this.MetroCheckBoxOption17.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
-            this.MetroCheckBoxOption18.Location = new Point(10, 230);
-            this.MetroCheckBoxOption18.Size = new Size(175, 20);
-            this.MetroCheckBoxOption18.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
-            this.MetroCheckBoxOption19.Location = new Point(10, 251);
-            this.MetroCheckBoxOption19.Size = new Size(175, 20);
-            this.MetroCheckBoxOption19.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
-            this.MetroCheckBoxOption20.Location = new Point(10, 272);
-            this.MetroCheckBoxOption20.Size = new Size(175, 20);
-            this.MetroCheckBoxOption20.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
-            this.MetroCheckBoxOption21.Location = new Point(10, 293);
-            this.MetroCheckBoxOption21.Size = new Size(175, 20);
-            this.MetroCheckBoxOption21.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
-            this.MetroCheckBoxOption22.Location = new Point(190, 20);
-            this.MetroCheckBoxOption22.Size = new Size(175, 20);
-            this.MetroCheckBoxOption22.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
-            this.MetroCheckBoxOption23.Location = new Point(190, 41);
-            this.MetroCheckBoxOption23.Size = new Size(175, 20);
-            this.MetroCheckBoxOption23.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
-            this.MetroCheckBoxOption24.Location = new Point(190, 62);
-            this.MetroCheckBoxOption24.Size = new Size(175, 20);
-            this.MetroCheckBoxOption24.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
-            this.MetroCheckBoxOption25.Location = new Point(190, 83);
-            this.MetroCheckBoxOption25.Size = new Size(175, 20);
-            this.MetroCheckBoxOption25.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
-            this.MetroCheckBoxOption26.Location = new Point(190, 104);
-            this.MetroCheckBoxOption26.Size = new Size(175, 20);
-            this.MetroCheckBoxOption26.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
-            this.MetroCheckBoxOption27.Location = new Point(190, 125);
-            this.MetroCheckBoxOption27.Size = new Size(175, 20);
-            this.MetroCheckBoxOption27.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
-            this.MetroCheckBoxOption28.Location = new Point(190, 146);
-            this.MetroCheckBoxOption28.Size = new Size(175, 20);
-            this.MetroCheckBoxOption28.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
-            this.MetroCheckBoxOption29.Location = new Point(190, 167);
-            this.MetroCheckBoxOption29.Size = new Size(175, 20);
-            this.MetroCheckBoxOption29.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
-            this.MetroCheckBoxOption30.Location = new Point(190, 188);
-            this.MetroCheckBoxOption30.Size = new Size(175, 20);
-            this.MetroCheckBoxOption30.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
-            this.MetroCheckBoxOption31.Location = new Point(190, 209);
-            this.MetroCheckBoxOption31.Size = new Size(175, 20);
-            this.MetroCheckBoxOption31.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
-            this.MetroCheckBoxOption32.Location = new Point(190, 230);
-            this.MetroCheckBoxOption32.Size = new Size(175, 20);
-            this.MetroCheckBoxOption32.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
-            this.MetroCheckBoxOption33.Location = new Point(190, 251);
-            this.MetroCheckBoxOption33.Size = new Size(175, 20);
-            this.MetroCheckBoxOption33.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
-            this.MetroCheckBoxOption34.Location = new Point(190, 272);
-            this.MetroCheckBoxOption34.Size = new Size(175, 20);
-            this.MetroCheckBoxOption34.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
-            this.MetroCheckBoxOption35.Location = new Point(190, 293);
-            this.MetroCheckBoxOption35.Size = new Size(175, 20);
-            this.MetroCheckBoxOption35.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
+            this.MetroCheckBoxFightingSpirit.Location = new Point(10, 20);
+            this.MetroCheckBoxFightingSpirit.Size = new Size(175, 20);
+            this.MetroCheckBoxFightingSpirit.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
+            this.MetroCheckBoxSuperSub.Location = new Point(10, 41);
+            this.MetroCheckBoxSuperSub.Size = new Size(175, 20);
+            this.MetroCheckBoxSuperSub.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
+            this.MetroCheckBoxCaptaincy.Location = new Point(10, 62);
+            this.MetroCheckBoxCaptaincy.Size = new Size(175, 20);
+            this.MetroCheckBoxCaptaincy.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
+            this.MetroCheckBoxAcrobaticClear.Location = new Point(10, 83);
+            this.MetroCheckBoxAcrobaticClear.Size = new Size(175, 20);
+            this.MetroCheckBoxAcrobaticClear.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
+            this.MetroCheckBoxTrackBack.Location = new Point(10, 104);
+            this.MetroCheckBoxTrackBack.Size = new Size(175, 20);
+            this.MetroCheckBoxTrackBack.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
+            this.MetroCheckBoxManMarking.Location = new Point(10, 125);
+            this.MetroCheckBoxManMarking.Size = new Size(175, 20);
+            this.MetroCheckBoxManMarking.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
+            this.MetroCheckBoxMalicia.Location = new Point(10, 146);
+            this.MetroCheckBoxMalicia.Size = new Size(175, 20);
+            this.MetroCheckBoxMalicia.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
+            this.MetroCheckBoxOutsideCurler.Location = new Point(10, 167);
+            this.MetroCheckBoxOutsideCurler.Size = new Size(175, 20);
+            this.MetroCheckBoxOutsideCurler.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
+            this.MetroCheckBoxRabona.Location = new Point(10, 188);
+            this.MetroCheckBoxRabona.Size = new Size(175, 20);
+            this.MetroCheckBoxRabona.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
+            this.MetroCheckBoxLowLoftedPass.Location = new Point(10, 209);
+            this.MetroCheckBoxLowLoftedPass.Size = new Size(175, 20);
+            this.MetroCheckBoxLowLoftedPass.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
+            this.MetroCheckBoxLowPuntTrajectory.Location = new Point(10, 230);
+            this.MetroCheckBoxLowPuntTrajectory.Size = new Size(175, 20);
+            this.MetroCheckBoxLowPuntTrajectory.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
+            this.MetroCheckBoxLongThrow.Location = new Point(10, 251);
+            this.MetroCheckBoxLongThrow.Size = new Size(175, 20);
+            this.MetroCheckBoxLongThrow.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
+            this.MetroCheckBoxGKLongThrow.Location = new Point(10, 272);
+            this.MetroCheckBoxGKLongThrow.Size = new Size(175, 20);
+            this.MetroCheckBoxGKLongThrow.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
+            this.MetroCheckBoxPinpointCrossing.Location = new Point(10, 293);
+            this.MetroCheckBoxPinpointCrossing.Size = new Size(175, 20);
+            this.MetroCheckBoxPinpointCrossing.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
+            this.MetroCheckBoxWeightedPass.Location = new Point(190, 20);
+            this.MetroCheckBoxWeightedPass.Size = new Size(175, 20);
+            this.MetroCheckBoxWeightedPass.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
+            this.MetroCheckBoxOneTouchPass.Location = new Point(190, 41);
+            this.MetroCheckBoxOneTouchPass.Size = new Size(175, 20);
+            this.MetroCheckBoxOneTouchPass.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
+            this.MetroCheckBoxFirstTimeShot.Location = new Point(190, 62);
+            this.MetroCheckBoxFirstTimeShot.Size = new Size(175, 20);
+            this.MetroCheckBoxFirstTimeShot.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
+            this.MetroCheckBoxHeelTrick.Location = new Point(190, 83);
+            this.MetroCheckBoxHeelTrick.Size = new Size(175, 20);
+            this.MetroCheckBoxHeelTrick.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
+            this.MetroCheckBoxAcrobaticFinishing.Location = new Point(190, 104);
+            this.MetroCheckBoxAcrobaticFinishing.Size = new Size(175, 20);
+            this.MetroCheckBoxAcrobaticFinishing.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
+            this.MetroCheckBoxKnuckleShot.Location = new Point(190, 125);
+            this.MetroCheckBoxKnuckleShot.Size = new Size(175, 20);
+            this.MetroCheckBoxKnuckleShot.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
+            this.MetroCheckBoxLongRangeDrive.Location = new Point(190, 146);
+            this.MetroCheckBoxLongRangeDrive.Size = new Size(175, 20);
+            this.MetroCheckBoxLongRangeDrive.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
+            this.MetroCheckBoxMarseilleTurn.Location = new Point(190, 167);
+            this.MetroCheckBoxMarseilleTurn.Size = new Size(175, 20);
+            this.MetroCheckBoxMarseilleTurn.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
+            this.MetroCheckBoxFlipFlap.Location = new Point(190, 188);
+            this.MetroCheckBoxFlipFlap.Size = new Size(175, 20);
+            this.MetroCheckBoxFlipFlap.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
+            this.MetroCheckBoxScissorsFeint.Location = new Point(190, 209);
+            this.MetroCheckBoxScissorsFeint.Size = new Size(175, 20);
+            this.MetroCheckBoxScissorsFeint.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
+            this.MetroCheckBoxSombrero.Location = new Point(190, 230);
+            this.MetroCheckBoxSombrero.Size = new Size(175, 20);
+            this.MetroCheckBoxSombrero.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
+            this.MetroCheckBoxCutBehindAndTurn.Location = new Point(190, 251);
+            this.MetroCheckBoxCutBehindAndTurn.Size = new Size(175, 20);
+            this.MetroCheckBoxCutBehindAndTurn.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
+            this.MetroCheckBoxScotchMove.Location = new Point(190, 272);
+            this.MetroCheckBoxScotchMove.Size = new Size(175, 20);
+            this.MetroCheckBoxScotchMove.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
+            this.MetroCheckBoxHeading.Location = new Point(190, 293);
+            this.MetroCheckBoxHeading.Size = new Size(175, 20);
+            this.MetroCheckBoxHeading.CheckedChanged += new EventHandler(this.UpdateCheckedCountLabels);
             this.MetroLabelSkillCount.AutoSize = true;
             this.MetroLabelSkillCount.Location = new Point(320, 312);
-            this.LabelField17.AutoSize = true;
-            this.LabelField17.Location = new Point(360, 462);
-            this.LabelField17.Text = "PES Stats Database text";
+            this.LabelPsd.AutoSize = true;
+            this.LabelPsd.Location = new Point(360, 462);
+            this.LabelPsd.Text = "PES Stats Database text";
             this.TextBoxPsd.Location = new Point(360, 480);
             this.TextBoxPsd.Multiline = true;
             this.TextBoxPsd.Size = new Size(270, 60);
@@ -821,244 +821,244 @@ namespace PES_2017_Player_Editor
             this.GroupBoxAbility.Location = new Point(6, 6);
             this.GroupBoxAbility.Size = new Size(470, 375);
             this.GroupBoxAbility.Controls.AddRange(new Control[] {
-            this.MetroLabelField24,
+            this.MetroLabelAttackingProwess,
             this.NumericRating18,
-            this.MetroLabelField23,
+            this.MetroLabelBallControl,
             this.NumericRating19,
-            this.MetroLabelField22,
+            this.MetroLabelDribbling,
             this.NumericRating20,
-            this.MetroLabelField21,
+            this.MetroLabelLowPass,
             this.NumericRating21,
-            this.MetroLabelField20,
+            this.MetroLabelLoftedPass,
             this.NumericRating22,
-            this.MetroLabelField19,
+            this.MetroLabelFinishing,
             this.NumericRating23,
-            this.MetroLabelField16,
+            this.MetroLabelPlaceKicking,
             this.NumericRating32,
-            this.MetroLabelField15,
+            this.MetroLabelSwerve,
             this.NumericRating31,
-            this.MetroLabelField14,
+            this.MetroLabelHeader,
             this.NumericRating30,
-            this.MetroLabelField13,
+            this.MetroLabelDefensiveProwess,
             this.NumericRating29,
-            this.MetroLabelField12,
+            this.MetroLabelBallWinning,
             this.NumericRating28,
-            this.MetroLabelField11,
+            this.MetroLabelKickingPower,
             this.NumericRating27,
-            this.MetroLabelField10,
+            this.MetroLabelSpeed,
             this.NumericRating26,
-            this.MetroLabelField09,
+            this.MetroLabelExplosivePower,
             this.NumericRating36,
-            this.MetroLabelField17,
+            this.MetroLabelBodyBalance,
             this.NumericRating25,
-            this.MetroLabelField55,
+            this.MetroLabelPhysicalContact,
             this.NumericRating24,
-            this.MetroLabelField18,
+            this.MetroLabelJump,
             this.NumericRating16,
-            this.MetroLabelField08,
+            this.MetroLabelStamina,
             this.NumericRating15,
-            this.MetroLabelField03,
+            this.MetroLabelGoalkeeping,
             this.NumericRating14,
-            this.MetroLabelField04,
+            this.MetroLabelCatching,
             this.NumericRating13,
-            this.MetroLabelField05,
+            this.MetroLabelClearing,
             this.NumericRating12,
-            this.MetroLabelField06,
+            this.MetroLabelReflexes,
             this.NumericRating33,
-            this.MetroLabelField07,
+            this.MetroLabelCoverage,
             this.NumericRating17,
-            this.MetroLabelField36,
+            this.MetroLabelWeakFootUsage,
             this.NumericRating11,
-            this.MetroLabelField33,
+            this.MetroLabelWeakFootAccuracy,
             this.NumericRating10,
-            this.MetroLabelField31,
+            this.MetroLabelForm,
             this.NumericRating09,
-            this.MetroLabelField32,
+            this.MetroLabelInjuryTolerance,
             this.NumericRating08});
-            this.MetroLabelField24.AutoSize = true;
-            this.MetroLabelField24.Location = new Point(10, 22);
+            this.MetroLabelAttackingProwess.AutoSize = true;
+            this.MetroLabelAttackingProwess.Location = new Point(10, 22);
             this.NumericRating18.Location = new Point(170, 20);
             this.NumericRating18.Maximum = new decimal(new int[] { 103, 0, 0, 0 });
             this.NumericRating18.Minimum = new decimal(new int[] { 40, 0, 0, 0 });
             this.NumericRating18.Size = new Size(52, 20);
             this.NumericRating18.ValueChanged += new EventHandler(this.ApplyScoreTint1);
-            this.MetroLabelField23.AutoSize = true;
-            this.MetroLabelField23.Location = new Point(10, 47);
+            this.MetroLabelBallControl.AutoSize = true;
+            this.MetroLabelBallControl.Location = new Point(10, 47);
             this.NumericRating19.Location = new Point(170, 45);
             this.NumericRating19.Maximum = new decimal(new int[] { 103, 0, 0, 0 });
             this.NumericRating19.Minimum = new decimal(new int[] { 40, 0, 0, 0 });
             this.NumericRating19.Size = new Size(52, 20);
             this.NumericRating19.ValueChanged += new EventHandler(this.ApplyScoreTint2);
-            this.MetroLabelField22.AutoSize = true;
-            this.MetroLabelField22.Location = new Point(10, 72);
+            this.MetroLabelDribbling.AutoSize = true;
+            this.MetroLabelDribbling.Location = new Point(10, 72);
             this.NumericRating20.Location = new Point(170, 70);
             this.NumericRating20.Maximum = new decimal(new int[] { 103, 0, 0, 0 });
             this.NumericRating20.Minimum = new decimal(new int[] { 40, 0, 0, 0 });
             this.NumericRating20.Size = new Size(52, 20);
             this.NumericRating20.ValueChanged += new EventHandler(this.ApplyScoreTint3);
-            this.MetroLabelField21.AutoSize = true;
-            this.MetroLabelField21.Location = new Point(10, 97);
+            this.MetroLabelLowPass.AutoSize = true;
+            this.MetroLabelLowPass.Location = new Point(10, 97);
             this.NumericRating21.Location = new Point(170, 95);
             this.NumericRating21.Maximum = new decimal(new int[] { 103, 0, 0, 0 });
             this.NumericRating21.Minimum = new decimal(new int[] { 40, 0, 0, 0 });
             this.NumericRating21.Size = new Size(52, 20);
             this.NumericRating21.ValueChanged += new EventHandler(this.ApplyScoreTint4);
-            this.MetroLabelField20.AutoSize = true;
-            this.MetroLabelField20.Location = new Point(10, 122);
+            this.MetroLabelLoftedPass.AutoSize = true;
+            this.MetroLabelLoftedPass.Location = new Point(10, 122);
             this.NumericRating22.Location = new Point(170, 120);
             this.NumericRating22.Maximum = new decimal(new int[] { 103, 0, 0, 0 });
             this.NumericRating22.Minimum = new decimal(new int[] { 40, 0, 0, 0 });
             this.NumericRating22.Size = new Size(52, 20);
             this.NumericRating22.ValueChanged += new EventHandler(this.ApplyScoreTint5);
-            this.MetroLabelField19.AutoSize = true;
-            this.MetroLabelField19.Location = new Point(10, 147);
+            this.MetroLabelFinishing.AutoSize = true;
+            this.MetroLabelFinishing.Location = new Point(10, 147);
             this.NumericRating23.Location = new Point(170, 145);
             this.NumericRating23.Maximum = new decimal(new int[] { 103, 0, 0, 0 });
             this.NumericRating23.Minimum = new decimal(new int[] { 40, 0, 0, 0 });
             this.NumericRating23.Size = new Size(52, 20);
             this.NumericRating23.ValueChanged += new EventHandler(this.ApplyScoreTint6);
-            this.MetroLabelField16.AutoSize = true;
-            this.MetroLabelField16.Location = new Point(10, 172);
+            this.MetroLabelPlaceKicking.AutoSize = true;
+            this.MetroLabelPlaceKicking.Location = new Point(10, 172);
             this.NumericRating32.Location = new Point(170, 170);
             this.NumericRating32.Maximum = new decimal(new int[] { 103, 0, 0, 0 });
             this.NumericRating32.Minimum = new decimal(new int[] { 40, 0, 0, 0 });
             this.NumericRating32.Size = new Size(52, 20);
             this.NumericRating32.ValueChanged += new EventHandler(this.ApplyScoreTint7);
-            this.MetroLabelField15.AutoSize = true;
-            this.MetroLabelField15.Location = new Point(10, 197);
+            this.MetroLabelSwerve.AutoSize = true;
+            this.MetroLabelSwerve.Location = new Point(10, 197);
             this.NumericRating31.Location = new Point(170, 195);
             this.NumericRating31.Maximum = new decimal(new int[] { 103, 0, 0, 0 });
             this.NumericRating31.Minimum = new decimal(new int[] { 40, 0, 0, 0 });
             this.NumericRating31.Size = new Size(52, 20);
             this.NumericRating31.ValueChanged += new EventHandler(this.ApplyScoreTint8);
-            this.MetroLabelField14.AutoSize = true;
-            this.MetroLabelField14.Location = new Point(10, 222);
+            this.MetroLabelHeader.AutoSize = true;
+            this.MetroLabelHeader.Location = new Point(10, 222);
             this.NumericRating30.Location = new Point(170, 220);
             this.NumericRating30.Maximum = new decimal(new int[] { 103, 0, 0, 0 });
             this.NumericRating30.Minimum = new decimal(new int[] { 40, 0, 0, 0 });
             this.NumericRating30.Size = new Size(52, 20);
             this.NumericRating30.ValueChanged += new EventHandler(this.ApplyScoreTint9);
-            this.MetroLabelField13.AutoSize = true;
-            this.MetroLabelField13.Location = new Point(10, 247);
+            this.MetroLabelDefensiveProwess.AutoSize = true;
+            this.MetroLabelDefensiveProwess.Location = new Point(10, 247);
             this.NumericRating29.Location = new Point(170, 245);
             this.NumericRating29.Maximum = new decimal(new int[] { 103, 0, 0, 0 });
             this.NumericRating29.Minimum = new decimal(new int[] { 40, 0, 0, 0 });
             this.NumericRating29.Size = new Size(52, 20);
             this.NumericRating29.ValueChanged += new EventHandler(this.ApplyScoreTint10);
-            this.MetroLabelField12.AutoSize = true;
-            this.MetroLabelField12.Location = new Point(10, 272);
+            this.MetroLabelBallWinning.AutoSize = true;
+            this.MetroLabelBallWinning.Location = new Point(10, 272);
             this.NumericRating28.Location = new Point(170, 270);
             this.NumericRating28.Maximum = new decimal(new int[] { 103, 0, 0, 0 });
             this.NumericRating28.Minimum = new decimal(new int[] { 40, 0, 0, 0 });
             this.NumericRating28.Size = new Size(52, 20);
             this.NumericRating28.ValueChanged += new EventHandler(this.ApplyScoreTint11);
-            this.MetroLabelField11.AutoSize = true;
-            this.MetroLabelField11.Location = new Point(10, 297);
+            this.MetroLabelKickingPower.AutoSize = true;
+            this.MetroLabelKickingPower.Location = new Point(10, 297);
             this.NumericRating27.Location = new Point(170, 295);
             this.NumericRating27.Maximum = new decimal(new int[] { 103, 0, 0, 0 });
             this.NumericRating27.Minimum = new decimal(new int[] { 40, 0, 0, 0 });
             this.NumericRating27.Size = new Size(52, 20);
             this.NumericRating27.ValueChanged += new EventHandler(this.ApplyScoreTint12);
-            this.MetroLabelField10.AutoSize = true;
-            this.MetroLabelField10.Location = new Point(10, 322);
+            this.MetroLabelSpeed.AutoSize = true;
+            this.MetroLabelSpeed.Location = new Point(10, 322);
             this.NumericRating26.Location = new Point(170, 320);
             this.NumericRating26.Maximum = new decimal(new int[] { 103, 0, 0, 0 });
             this.NumericRating26.Minimum = new decimal(new int[] { 40, 0, 0, 0 });
             this.NumericRating26.Size = new Size(52, 20);
             this.NumericRating26.ValueChanged += new EventHandler(this.ApplyScoreTint13);
-            this.MetroLabelField09.AutoSize = true;
-            this.MetroLabelField09.Location = new Point(10, 347);
+            this.MetroLabelExplosivePower.AutoSize = true;
+            this.MetroLabelExplosivePower.Location = new Point(10, 347);
             this.NumericRating36.Location = new Point(170, 345);
             this.NumericRating36.Maximum = new decimal(new int[] { 103, 0, 0, 0 });
             this.NumericRating36.Minimum = new decimal(new int[] { 40, 0, 0, 0 });
             this.NumericRating36.Size = new Size(52, 20);
             this.NumericRating36.ValueChanged += new EventHandler(this.ApplyScoreTint14);
-            this.MetroLabelField17.AutoSize = true;
-            this.MetroLabelField17.Location = new Point(240, 22);
+            this.MetroLabelBodyBalance.AutoSize = true;
+            this.MetroLabelBodyBalance.Location = new Point(240, 22);
             this.NumericRating25.Location = new Point(400, 20);
             this.NumericRating25.Maximum = new decimal(new int[] { 103, 0, 0, 0 });
             this.NumericRating25.Minimum = new decimal(new int[] { 40, 0, 0, 0 });
             this.NumericRating25.Size = new Size(52, 20);
             this.NumericRating25.ValueChanged += new EventHandler(this.ApplyScoreTint15);
-            this.MetroLabelField55.AutoSize = true;
-            this.MetroLabelField55.Location = new Point(240, 47);
+            this.MetroLabelPhysicalContact.AutoSize = true;
+            this.MetroLabelPhysicalContact.Location = new Point(240, 47);
             this.NumericRating24.Location = new Point(400, 45);
             this.NumericRating24.Maximum = new decimal(new int[] { 103, 0, 0, 0 });
             this.NumericRating24.Minimum = new decimal(new int[] { 40, 0, 0, 0 });
             this.NumericRating24.Size = new Size(52, 20);
             this.NumericRating24.ValueChanged += new EventHandler(this.ApplyScoreTint16);
-            this.MetroLabelField18.AutoSize = true;
-            this.MetroLabelField18.Location = new Point(240, 72);
+            this.MetroLabelJump.AutoSize = true;
+            this.MetroLabelJump.Location = new Point(240, 72);
             this.NumericRating16.Location = new Point(400, 70);
             this.NumericRating16.Maximum = new decimal(new int[] { 103, 0, 0, 0 });
             this.NumericRating16.Minimum = new decimal(new int[] { 40, 0, 0, 0 });
             this.NumericRating16.Size = new Size(52, 20);
             this.NumericRating16.ValueChanged += new EventHandler(this.ApplyScoreTint17);
-            this.MetroLabelField08.AutoSize = true;
-            this.MetroLabelField08.Location = new Point(240, 97);
+            this.MetroLabelStamina.AutoSize = true;
+            this.MetroLabelStamina.Location = new Point(240, 97);
             this.NumericRating15.Location = new Point(400, 95);
             this.NumericRating15.Maximum = new decimal(new int[] { 103, 0, 0, 0 });
             this.NumericRating15.Minimum = new decimal(new int[] { 40, 0, 0, 0 });
             this.NumericRating15.Size = new Size(52, 20);
             this.NumericRating15.ValueChanged += new EventHandler(this.ApplyScoreTint18);
-            this.MetroLabelField03.AutoSize = true;
-            this.MetroLabelField03.Location = new Point(240, 122);
+            this.MetroLabelGoalkeeping.AutoSize = true;
+            this.MetroLabelGoalkeeping.Location = new Point(240, 122);
             this.NumericRating14.Location = new Point(400, 120);
             this.NumericRating14.Maximum = new decimal(new int[] { 103, 0, 0, 0 });
             this.NumericRating14.Minimum = new decimal(new int[] { 40, 0, 0, 0 });
             this.NumericRating14.Size = new Size(52, 20);
             this.NumericRating14.ValueChanged += new EventHandler(this.ApplyScoreTint19);
-            this.MetroLabelField04.AutoSize = true;
-            this.MetroLabelField04.Location = new Point(240, 147);
+            this.MetroLabelCatching.AutoSize = true;
+            this.MetroLabelCatching.Location = new Point(240, 147);
             this.NumericRating13.Location = new Point(400, 145);
             this.NumericRating13.Maximum = new decimal(new int[] { 103, 0, 0, 0 });
             this.NumericRating13.Minimum = new decimal(new int[] { 40, 0, 0, 0 });
             this.NumericRating13.Size = new Size(52, 20);
             this.NumericRating13.ValueChanged += new EventHandler(this.ApplyScoreTint20);
-            this.MetroLabelField05.AutoSize = true;
-            this.MetroLabelField05.Location = new Point(240, 172);
+            this.MetroLabelClearing.AutoSize = true;
+            this.MetroLabelClearing.Location = new Point(240, 172);
             this.NumericRating12.Location = new Point(400, 170);
             this.NumericRating12.Maximum = new decimal(new int[] { 103, 0, 0, 0 });
             this.NumericRating12.Minimum = new decimal(new int[] { 40, 0, 0, 0 });
             this.NumericRating12.Size = new Size(52, 20);
             this.NumericRating12.ValueChanged += new EventHandler(this.ApplyScoreTint21);
-            this.MetroLabelField06.AutoSize = true;
-            this.MetroLabelField06.Location = new Point(240, 197);
+            this.MetroLabelReflexes.AutoSize = true;
+            this.MetroLabelReflexes.Location = new Point(240, 197);
             this.NumericRating33.Location = new Point(400, 195);
             this.NumericRating33.Maximum = new decimal(new int[] { 103, 0, 0, 0 });
             this.NumericRating33.Minimum = new decimal(new int[] { 40, 0, 0, 0 });
             this.NumericRating33.Size = new Size(52, 20);
             this.NumericRating33.ValueChanged += new EventHandler(this.ApplyOverallRatingColor);
-            this.MetroLabelField07.AutoSize = true;
-            this.MetroLabelField07.Location = new Point(240, 222);
+            this.MetroLabelCoverage.AutoSize = true;
+            this.MetroLabelCoverage.Location = new Point(240, 222);
             this.NumericRating17.Location = new Point(400, 220);
             this.NumericRating17.Maximum = new decimal(new int[] { 103, 0, 0, 0 });
             this.NumericRating17.Minimum = new decimal(new int[] { 40, 0, 0, 0 });
             this.NumericRating17.Size = new Size(52, 20);
             this.NumericRating17.ValueChanged += new EventHandler(this.ApplyPotentialRatingColor);
-            this.MetroLabelField36.AutoSize = true;
-            this.MetroLabelField36.Location = new Point(240, 247);
+            this.MetroLabelWeakFootUsage.AutoSize = true;
+            this.MetroLabelWeakFootUsage.Location = new Point(240, 247);
             this.NumericRating11.Location = new Point(400, 245);
             this.NumericRating11.Maximum = new decimal(new int[] { 4, 0, 0, 0 });
             this.NumericRating11.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             this.NumericRating11.Size = new Size(52, 20);
             this.NumericRating11.ValueChanged += new EventHandler(this.OnStarRatingChanged);
-            this.MetroLabelField33.AutoSize = true;
-            this.MetroLabelField33.Location = new Point(240, 272);
+            this.MetroLabelWeakFootAccuracy.AutoSize = true;
+            this.MetroLabelWeakFootAccuracy.Location = new Point(240, 272);
             this.NumericRating10.Location = new Point(400, 270);
             this.NumericRating10.Maximum = new decimal(new int[] { 4, 0, 0, 0 });
             this.NumericRating10.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             this.NumericRating10.Size = new Size(52, 20);
             this.NumericRating10.ValueChanged += new EventHandler(this.OnPotentialRatingChanged);
-            this.MetroLabelField31.AutoSize = true;
-            this.MetroLabelField31.Location = new Point(240, 297);
+            this.MetroLabelForm.AutoSize = true;
+            this.MetroLabelForm.Location = new Point(240, 297);
             this.NumericRating09.Location = new Point(400, 295);
             this.NumericRating09.Maximum = new decimal(new int[] { 8, 0, 0, 0 });
             this.NumericRating09.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             this.NumericRating09.Size = new Size(52, 20);
             this.NumericRating09.ValueChanged += new EventHandler(this.OnAgeRatingChanged);
-            this.MetroLabelField32.AutoSize = true;
-            this.MetroLabelField32.Location = new Point(240, 322);
+            this.MetroLabelInjuryTolerance.AutoSize = true;
+            this.MetroLabelInjuryTolerance.Location = new Point(240, 322);
             this.NumericRating08.Location = new Point(400, 320);
             this.NumericRating08.Maximum = new decimal(new int[] { 4, 0, 0, 0 });
             this.NumericRating08.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
@@ -1226,65 +1226,65 @@ namespace PES_2017_Player_Editor
             this.GroupBoxMotion.Location = new Point(6, 386);
             this.GroupBoxMotion.Size = new Size(470, 150);
             this.GroupBoxMotion.Controls.AddRange(new Control[] {
-            this.MetroLabelField48,
+            this.MetroLabelDribbleHunch,
             this.NumericRating02,
-            this.MetroLabelField51,
+            this.MetroLabelRunningHunch,
             this.NumericRating138,
-            this.MetroLabelField49,
+            this.MetroLabelDribbleArms,
             this.NumericRating140,
-            this.MetroLabelField50,
+            this.MetroLabelRunningArms,
             this.NumericRating03,
-            this.MetroLabelField46,
+            this.MetroLabelCornerKick,
             this.NumericRating139,
-            this.MetroLabelField47,
+            this.MetroLabelFreeKick,
             this.NumericRating04,
-            this.MetroLabelField45,
+            this.MetroLabelPenaltyKick,
             this.NumericRating01});
-            this.MetroLabelField48.AutoSize = true;
-            this.MetroLabelField48.Location = new Point(10, 22);
+            this.MetroLabelDribbleHunch.AutoSize = true;
+            this.MetroLabelDribbleHunch.Location = new Point(10, 22);
             this.NumericRating02.Location = new Point(170, 20);
             this.NumericRating02.Maximum = new decimal(new int[] { 4, 0, 0, 0 });
             this.NumericRating02.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             this.NumericRating02.Size = new Size(52, 20);
-            this.MetroLabelField51.AutoSize = true;
-            this.MetroLabelField51.Location = new Point(10, 52);
+            this.MetroLabelRunningHunch.AutoSize = true;
+            this.MetroLabelRunningHunch.Location = new Point(10, 52);
             this.NumericRating138.Location = new Point(170, 50);
             this.NumericRating138.Maximum = new decimal(new int[] { 4, 0, 0, 0 });
             this.NumericRating138.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             this.NumericRating138.Size = new Size(52, 20);
-            this.MetroLabelField49.AutoSize = true;
-            this.MetroLabelField49.Location = new Point(10, 82);
+            this.MetroLabelDribbleArms.AutoSize = true;
+            this.MetroLabelDribbleArms.Location = new Point(10, 82);
             this.NumericRating140.Location = new Point(170, 80);
             this.NumericRating140.Maximum = new decimal(new int[] { 8, 0, 0, 0 });
             this.NumericRating140.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             this.NumericRating140.Size = new Size(52, 20);
-            this.MetroLabelField50.AutoSize = true;
-            this.MetroLabelField50.Location = new Point(10, 112);
+            this.MetroLabelRunningArms.AutoSize = true;
+            this.MetroLabelRunningArms.Location = new Point(10, 112);
             this.NumericRating03.Location = new Point(170, 110);
             this.NumericRating03.Maximum = new decimal(new int[] { 8, 0, 0, 0 });
             this.NumericRating03.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             this.NumericRating03.Size = new Size(52, 20);
-            this.MetroLabelField46.AutoSize = true;
-            this.MetroLabelField46.Location = new Point(240, 22);
+            this.MetroLabelCornerKick.AutoSize = true;
+            this.MetroLabelCornerKick.Location = new Point(240, 22);
             this.NumericRating139.Location = new Point(400, 20);
             this.NumericRating139.Maximum = new decimal(new int[] { 8, 0, 0, 0 });
             this.NumericRating139.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             this.NumericRating139.Size = new Size(52, 20);
-            this.MetroLabelField47.AutoSize = true;
-            this.MetroLabelField47.Location = new Point(240, 52);
+            this.MetroLabelFreeKick.AutoSize = true;
+            this.MetroLabelFreeKick.Location = new Point(240, 52);
             this.NumericRating04.Location = new Point(400, 50);
             this.NumericRating04.Maximum = new decimal(new int[] { 16, 0, 0, 0 });
             this.NumericRating04.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             this.NumericRating04.Size = new Size(52, 20);
-            this.MetroLabelField45.AutoSize = true;
-            this.MetroLabelField45.Location = new Point(240, 82);
+            this.MetroLabelPenaltyKick.AutoSize = true;
+            this.MetroLabelPenaltyKick.Location = new Point(240, 82);
             this.NumericRating01.Location = new Point(400, 80);
             this.NumericRating01.Maximum = new decimal(new int[] { 4, 0, 0, 0 });
             this.NumericRating01.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             this.NumericRating01.Size = new Size(52, 20);
-            this.LabelField16.AutoSize = true;
-            this.LabelField16.Location = new Point(484, 390);
-            this.LabelField16.Text = "Record words (hex)";
+            this.LabelRecordWords.AutoSize = true;
+            this.LabelRecordWords.Location = new Point(484, 390);
+            this.LabelRecordWords.Text = "Record words (hex)";
             this.TextBoxWord01.Location = new Point(484, 410);
             this.TextBoxWord01.ReadOnly = true;
             this.TextBoxWord01.Size = new Size(125, 20);
@@ -1315,59 +1315,59 @@ namespace PES_2017_Player_Editor
             this.TextBoxFlags.Location = new Point(615, 510);
             this.TextBoxFlags.ReadOnly = true;
             this.TextBoxFlags.Size = new Size(125, 20);
-            this.NumericRating44.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.NumericRating131.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.NumericRating129.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.NumericRating124.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.NumericRating123.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.NumericRating134.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.NumericRating133.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.NumericRating91.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.NumericRating92.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.NumericRating119.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.NumericRating105.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.NumericRating106.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.NumericRating122.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.NumericRating102.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.NumericRating99.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.NumericRating109.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.NumericRating115.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.NumericRating116.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.NumericRating113.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.NumericRating112.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.NumericRating114.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.NumericRating103.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.NumericRating120.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.NumericRating118.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.NumericRating110.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.NumericRating100.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.NumericRating104.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.NumericRating107.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.NumericRating108.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.NumericRating98.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.NumericRating121.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.NumericRating111.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.NumericRating101.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.NumericRating132.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.NumericRating117.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.NumericRating128.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.NumericRating130.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
-            this.NumericRating71.Maximum = new decimal(new int[] { 15, 0, 0, 0 });
-            this.NumericRating72.Maximum = new decimal(new int[] { 31, 0, 0, 0 });
+            this.NumericLongRanger.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.NumericSpeedingBullet.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.NumericIncisiveRun.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.NumericEarlyCross.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.NumericTrickster.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.NumericMazingRun.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.NumericLongBallExpert.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.NumericPinpointCrossing.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.NumericSombrero.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.NumericScotchMove.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.NumericGKLongThrow.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.NumericLongThrow.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.NumericScissorsFeint.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.NumericTrackBack.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.NumericSuperSub.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.NumericRabona.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.NumericAcrobaticFinishing.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.NumericKnuckleShot.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.NumericFirstTimeShot.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.NumericOneTouchPass.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.NumericHeelTrick.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.NumericManMarking.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.NumericMarseilleTurn.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.NumericHeading.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.NumericOutsideCurler.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.NumericCaptaincy.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.NumericMalicia.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.NumericLowPuntTrajectory.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.NumericLowLoftedPass.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.NumericFightingSpirit.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.NumericFlipFlap.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.NumericWeightedPass.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.NumericAcrobaticClear.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.NumericCutBehindAndTurn.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.NumericLongRangeDrive.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.NumericStrongFoot.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.NumericEditedPlayer.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.NumericRegisteredPosition.Maximum = new decimal(new int[] { 15, 0, 0, 0 });
+            this.NumericPlayingStyle.Maximum = new decimal(new int[] { 31, 0, 0, 0 });
             this.NumericRating45.Maximum = new decimal(new int[] { 3, 0, 0, 0 });
-            this.NumericRating55.Maximum = new decimal(new int[] { 3, 0, 0, 0 });
-            this.NumericRating77.Maximum = new decimal(new int[] { 3, 0, 0, 0 });
-            this.NumericRating88.Maximum = new decimal(new int[] { 3, 0, 0, 0 });
-            this.NumericRating80.Maximum = new decimal(new int[] { 3, 0, 0, 0 });
-            this.NumericRating84.Maximum = new decimal(new int[] { 3, 0, 0, 0 });
-            this.NumericRating90.Maximum = new decimal(new int[] { 3, 0, 0, 0 });
-            this.NumericRating93.Maximum = new decimal(new int[] { 3, 0, 0, 0 });
-            this.NumericRating89.Maximum = new decimal(new int[] { 3, 0, 0, 0 });
-            this.NumericRating85.Maximum = new decimal(new int[] { 3, 0, 0, 0 });
-            this.NumericRating87.Maximum = new decimal(new int[] { 3, 0, 0, 0 });
-            this.NumericRating83.Maximum = new decimal(new int[] { 3, 0, 0, 0 });
-            this.NumericRating81.Maximum = new decimal(new int[] { 3, 0, 0, 0 });
-            this.NumericRating82.Maximum = new decimal(new int[] { 3, 0, 0, 0 });
+            this.NumericGradeGK.Maximum = new decimal(new int[] { 3, 0, 0, 0 });
+            this.NumericGradeDMF.Maximum = new decimal(new int[] { 3, 0, 0, 0 });
+            this.NumericGradeSS.Maximum = new decimal(new int[] { 3, 0, 0, 0 });
+            this.NumericGradeLB.Maximum = new decimal(new int[] { 3, 0, 0, 0 });
+            this.NumericGradeRWF.Maximum = new decimal(new int[] { 3, 0, 0, 0 });
+            this.NumericGradeLMF.Maximum = new decimal(new int[] { 3, 0, 0, 0 });
+            this.NumericGradeRB.Maximum = new decimal(new int[] { 3, 0, 0, 0 });
+            this.NumericGradeLWF.Maximum = new decimal(new int[] { 3, 0, 0, 0 });
+            this.NumericGradeCF.Maximum = new decimal(new int[] { 3, 0, 0, 0 });
+            this.NumericGradeCB.Maximum = new decimal(new int[] { 3, 0, 0, 0 });
+            this.NumericGradeAMF.Maximum = new decimal(new int[] { 3, 0, 0, 0 });
+            this.NumericGradeRMF.Maximum = new decimal(new int[] { 3, 0, 0, 0 });
+            this.NumericGradeCMF.Maximum = new decimal(new int[] { 3, 0, 0, 0 });
             // 
             // Form1
             // 

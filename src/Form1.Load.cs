@@ -142,7 +142,7 @@ namespace PES_2017_Player_Editor
                 GroupBoxPlayablePosition.ForeColor = Color.White;
                 ListBoxPlayers.BackColor = Color.FromArgb(17, 17, 17);
                 ListBoxPlayers.ForeColor = Color.FromArgb(170, 170, 147);
-                LabelField17.ForeColor = Color.FromArgb(170, 170, 147);
+                LabelPsd.ForeColor = Color.FromArgb(170, 170, 147);
                 ComboBoxLWF.BackColor = Color.FromArgb(170, 170, 147);
                 ComboBoxCF.BackColor = Color.FromArgb(170, 170, 147);
                 ComboBoxSS.BackColor = Color.FromArgb(170, 170, 147);

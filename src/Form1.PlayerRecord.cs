@@ -20,118 +20,118 @@ namespace PES_2017_Player_Editor
                 this.StatusLabelMain.Text = StringTable.DecodeString(8204);
             }
 
-            this.NumericRating44.Value = this.MetroCheckBoxOption03.Checked ? 1 : 0;
-            this.NumericRating131.Value = this.MetroCheckBoxOption06.Checked ? 1 : 0;
-            this.NumericRating129.Value = this.MetroCheckBoxOption05.Checked ? 1 : 0;
-            this.NumericRating124.Value = this.MetroCheckBoxOption02.Checked ? 1 : 0;
-            this.NumericRating123.Value = this.MetroCheckBoxOption01.Checked ? 1 : 0;
-            this.NumericRating134.Value = this.MetroCheckBoxOption07.Checked ? 1 : 0;
-            this.NumericRating133.Value = this.MetroCheckBoxOption04.Checked ? 1 : 0;
-            this.NumericRating91.Value = this.MetroCheckBoxOption21.Checked ? 1 : 0;
-            this.NumericRating92.Value = this.MetroCheckBoxOption32.Checked ? 1 : 0;
-            this.NumericRating119.Value = this.MetroCheckBoxOption34.Checked ? 1 : 0;
-            this.NumericRating105.Value = this.MetroCheckBoxOption20.Checked ? 1 : 0;
-            this.NumericRating106.Value = this.MetroCheckBoxOption19.Checked ? 1 : 0;
-            this.NumericRating122.Value = this.MetroCheckBoxOption31.Checked ? 1 : 0;
-            this.NumericRating102.Value = this.MetroCheckBoxOption12.Checked ? 1 : 0;
-            this.NumericRating99.Value = this.MetroCheckBoxOption09.Checked ? 1 : 0;
-            this.NumericRating109.Value = this.MetroCheckBoxOption16.Checked ? 1 : 0;
-            this.NumericRating115.Value = this.MetroCheckBoxOption26.Checked ? 1 : 0;
-            this.NumericRating116.Value = this.MetroCheckBoxOption27.Checked ? 1 : 0;
-            this.NumericRating113.Value = this.MetroCheckBoxOption24.Checked ? 1 : 0;
-            this.NumericRating112.Value = this.MetroCheckBoxOption23.Checked ? 1 : 0;
-            this.NumericRating114.Value = this.MetroCheckBoxOption25.Checked ? 1 : 0;
-            this.NumericRating103.Value = this.MetroCheckBoxOption13.Checked ? 1 : 0;
-            this.NumericRating120.Value = this.MetroCheckBoxOption29.Checked ? 1 : 0;
-            this.NumericRating118.Value = this.MetroCheckBoxOption35.Checked ? 1 : 0;
-            this.NumericRating110.Value = this.MetroCheckBoxOption15.Checked ? 1 : 0;
-            this.NumericRating100.Value = this.MetroCheckBoxOption10.Checked ? 1 : 0;
-            this.NumericRating104.Value = this.MetroCheckBoxOption14.Checked ? 1 : 0;
-            this.NumericRating107.Value = this.MetroCheckBoxOption18.Checked ? 1 : 0;
-            this.NumericRating108.Value = this.MetroCheckBoxOption17.Checked ? 1 : 0;
-            this.NumericRating98.Value = this.MetroCheckBoxOption08.Checked ? 1 : 0;
-            this.NumericRating121.Value = this.MetroCheckBoxOption30.Checked ? 1 : 0;
-            this.NumericRating111.Value = this.MetroCheckBoxOption22.Checked ? 1 : 0;
-            this.NumericRating101.Value = this.MetroCheckBoxOption11.Checked ? 1 : 0;
-            this.NumericRating132.Value = this.MetroCheckBoxOption33.Checked ? 1 : 0;
-            this.NumericRating117.Value = this.MetroCheckBoxOption28.Checked ? 1 : 0;
+            this.NumericLongRanger.Value = this.MetroCheckBoxLongRanger.Checked ? 1 : 0;
+            this.NumericSpeedingBullet.Value = this.MetroCheckBoxSpeedingBullet.Checked ? 1 : 0;
+            this.NumericIncisiveRun.Value = this.MetroCheckBoxIncisiveRun.Checked ? 1 : 0;
+            this.NumericEarlyCross.Value = this.MetroCheckBoxEarlyCross.Checked ? 1 : 0;
+            this.NumericTrickster.Value = this.MetroCheckBoxTrickster.Checked ? 1 : 0;
+            this.NumericMazingRun.Value = this.MetroCheckBoxMazingRun.Checked ? 1 : 0;
+            this.NumericLongBallExpert.Value = this.MetroCheckBoxLongBallExpert.Checked ? 1 : 0;
+            this.NumericPinpointCrossing.Value = this.MetroCheckBoxPinpointCrossing.Checked ? 1 : 0;
+            this.NumericSombrero.Value = this.MetroCheckBoxSombrero.Checked ? 1 : 0;
+            this.NumericScotchMove.Value = this.MetroCheckBoxScotchMove.Checked ? 1 : 0;
+            this.NumericGKLongThrow.Value = this.MetroCheckBoxGKLongThrow.Checked ? 1 : 0;
+            this.NumericLongThrow.Value = this.MetroCheckBoxLongThrow.Checked ? 1 : 0;
+            this.NumericScissorsFeint.Value = this.MetroCheckBoxScissorsFeint.Checked ? 1 : 0;
+            this.NumericTrackBack.Value = this.MetroCheckBoxTrackBack.Checked ? 1 : 0;
+            this.NumericSuperSub.Value = this.MetroCheckBoxSuperSub.Checked ? 1 : 0;
+            this.NumericRabona.Value = this.MetroCheckBoxRabona.Checked ? 1 : 0;
+            this.NumericAcrobaticFinishing.Value = this.MetroCheckBoxAcrobaticFinishing.Checked ? 1 : 0;
+            this.NumericKnuckleShot.Value = this.MetroCheckBoxKnuckleShot.Checked ? 1 : 0;
+            this.NumericFirstTimeShot.Value = this.MetroCheckBoxFirstTimeShot.Checked ? 1 : 0;
+            this.NumericOneTouchPass.Value = this.MetroCheckBoxOneTouchPass.Checked ? 1 : 0;
+            this.NumericHeelTrick.Value = this.MetroCheckBoxHeelTrick.Checked ? 1 : 0;
+            this.NumericManMarking.Value = this.MetroCheckBoxManMarking.Checked ? 1 : 0;
+            this.NumericMarseilleTurn.Value = this.MetroCheckBoxMarseilleTurn.Checked ? 1 : 0;
+            this.NumericHeading.Value = this.MetroCheckBoxHeading.Checked ? 1 : 0;
+            this.NumericOutsideCurler.Value = this.MetroCheckBoxOutsideCurler.Checked ? 1 : 0;
+            this.NumericCaptaincy.Value = this.MetroCheckBoxCaptaincy.Checked ? 1 : 0;
+            this.NumericMalicia.Value = this.MetroCheckBoxMalicia.Checked ? 1 : 0;
+            this.NumericLowPuntTrajectory.Value = this.MetroCheckBoxLowPuntTrajectory.Checked ? 1 : 0;
+            this.NumericLowLoftedPass.Value = this.MetroCheckBoxLowLoftedPass.Checked ? 1 : 0;
+            this.NumericFightingSpirit.Value = this.MetroCheckBoxFightingSpirit.Checked ? 1 : 0;
+            this.NumericFlipFlap.Value = this.MetroCheckBoxFlipFlap.Checked ? 1 : 0;
+            this.NumericWeightedPass.Value = this.MetroCheckBoxWeightedPass.Checked ? 1 : 0;
+            this.NumericAcrobaticClear.Value = this.MetroCheckBoxAcrobaticClear.Checked ? 1 : 0;
+            this.NumericCutBehindAndTurn.Value = this.MetroCheckBoxCutBehindAndTurn.Checked ? 1 : 0;
+            this.NumericLongRangeDrive.Value = this.MetroCheckBoxLongRangeDrive.Checked ? 1 : 0;
 
             if (this.MetroComboBoxStrongFoot.SelectedIndex == 0)
             {
-                this.NumericRating128.Value = 0;
+                this.NumericStrongFoot.Value = 0;
             }
             else if (this.MetroComboBoxStrongFoot.SelectedIndex == 1)
             {
-                this.NumericRating128.Value = 1;
+                this.NumericStrongFoot.Value = 1;
             }
             if (this.MetroComboBoxEditedPlayer.SelectedIndex == 0)
             {
-                this.NumericRating130.Value = 0;
+                this.NumericEditedPlayer.Value = 0;
             }
             else if (this.MetroComboBoxEditedPlayer.SelectedIndex == 1)
             {
-                this.NumericRating130.Value = 1;
+                this.NumericEditedPlayer.Value = 1;
             }
             if (this.ComboBoxRegisteredPosition.SelectedIndex >= 0 && this.ComboBoxRegisteredPosition.SelectedIndex <= 12)
             {
-                this.NumericRating71.Value = this.ComboBoxRegisteredPosition.SelectedIndex;
+                this.NumericRegisteredPosition.Value = this.ComboBoxRegisteredPosition.SelectedIndex;
             }
             if (this.MetroComboBoxPlayingStyle.SelectedIndex >= 0 && this.MetroComboBoxPlayingStyle.SelectedIndex <= 17)
             {
-                this.NumericRating72.Value = this.MetroComboBoxPlayingStyle.SelectedIndex;
+                this.NumericPlayingStyle.Value = this.MetroComboBoxPlayingStyle.SelectedIndex;
             }
 
             if (this.ComboBoxLB.SelectedIndex >= 0 && this.ComboBoxLB.SelectedIndex <= 2)
             {
-                this.NumericRating80.Value = 2 - this.ComboBoxLB.SelectedIndex;
+                this.NumericGradeLB.Value = 2 - this.ComboBoxLB.SelectedIndex;
             }
             if (this.ComboBoxGK.SelectedIndex >= 0 && this.ComboBoxGK.SelectedIndex <= 2)
             {
-                this.NumericRating55.Value = 2 - this.ComboBoxGK.SelectedIndex;
+                this.NumericGradeGK.Value = 2 - this.ComboBoxGK.SelectedIndex;
             }
             if (this.ComboBoxDMF.SelectedIndex >= 0 && this.ComboBoxDMF.SelectedIndex <= 2)
             {
-                this.NumericRating77.Value = 2 - this.ComboBoxDMF.SelectedIndex;
+                this.NumericGradeDMF.Value = 2 - this.ComboBoxDMF.SelectedIndex;
             }
             if (this.ComboBoxSS.SelectedIndex >= 0 && this.ComboBoxSS.SelectedIndex <= 2)
             {
-                this.NumericRating88.Value = 2 - this.ComboBoxSS.SelectedIndex;
+                this.NumericGradeSS.Value = 2 - this.ComboBoxSS.SelectedIndex;
             }
             if (this.ComboBoxRWF.SelectedIndex >= 0 && this.ComboBoxRWF.SelectedIndex <= 2)
             {
-                this.NumericRating84.Value = 2 - this.ComboBoxRWF.SelectedIndex;
+                this.NumericGradeRWF.Value = 2 - this.ComboBoxRWF.SelectedIndex;
             }
             if (this.ComboBoxLMF.SelectedIndex >= 0 && this.ComboBoxLMF.SelectedIndex <= 2)
             {
-                this.NumericRating90.Value = 2 - this.ComboBoxLMF.SelectedIndex;
+                this.NumericGradeLMF.Value = 2 - this.ComboBoxLMF.SelectedIndex;
             }
             if (this.ComboBoxRB.SelectedIndex >= 0 && this.ComboBoxRB.SelectedIndex <= 2)
             {
-                this.NumericRating93.Value = 2 - this.ComboBoxRB.SelectedIndex;
+                this.NumericGradeRB.Value = 2 - this.ComboBoxRB.SelectedIndex;
             }
             if (this.ComboBoxLWF.SelectedIndex >= 0 && this.ComboBoxLWF.SelectedIndex <= 2)
             {
-                this.NumericRating89.Value = 2 - this.ComboBoxLWF.SelectedIndex;
+                this.NumericGradeLWF.Value = 2 - this.ComboBoxLWF.SelectedIndex;
             }
             if (this.ComboBoxCF.SelectedIndex >= 0 && this.ComboBoxCF.SelectedIndex <= 2)
             {
-                this.NumericRating85.Value = 2 - this.ComboBoxCF.SelectedIndex;
+                this.NumericGradeCF.Value = 2 - this.ComboBoxCF.SelectedIndex;
             }
             if (this.ComboBoxCB.SelectedIndex >= 0 && this.ComboBoxCB.SelectedIndex <= 2)
             {
-                this.NumericRating87.Value = 2 - this.ComboBoxCB.SelectedIndex;
+                this.NumericGradeCB.Value = 2 - this.ComboBoxCB.SelectedIndex;
             }
             if (this.ComboBoxAMF.SelectedIndex >= 0 && this.ComboBoxAMF.SelectedIndex <= 2)
             {
-                this.NumericRating83.Value = 2 - this.ComboBoxAMF.SelectedIndex;
+                this.NumericGradeAMF.Value = 2 - this.ComboBoxAMF.SelectedIndex;
             }
             if (this.ComboBoxRMF.SelectedIndex >= 0 && this.ComboBoxRMF.SelectedIndex <= 2)
             {
-                this.NumericRating81.Value = 2 - this.ComboBoxRMF.SelectedIndex;
+                this.NumericGradeRMF.Value = 2 - this.ComboBoxRMF.SelectedIndex;
             }
             if (this.ComboBoxCMF.SelectedIndex >= 0 && this.ComboBoxCMF.SelectedIndex <= 2)
             {
-                this.NumericRating82.Value = 2 - this.ComboBoxCMF.SelectedIndex;
+                this.NumericGradeCMF.Value = 2 - this.ComboBoxCMF.SelectedIndex;
             }
 
             string word1 = string.Concat(
@@ -143,7 +143,7 @@ namespace PES_2017_Player_Editor
             this.TextBoxWord01.Text = word1.Substring(6, 2) + word1.Substring(4, 2) + word1.Substring(2, 2) + word1.Substring(0, 2);
 
             string word2 = string.Concat(
-                Convert.ToString(Convert.ToInt32(this.NumericRating44.Value), 2).PadLeft(1, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericLongRanger.Value), 2).PadLeft(1, '0'),
                 Convert.ToString(Convert.ToInt32(this.NumericRating31.Value - 40), 2).PadLeft(6, '0'),
                 Convert.ToString(Convert.ToInt32(this.NumericRating14.Value - 40), 2).PadLeft(6, '0'),
                 Convert.ToString(Convert.ToInt32(this.NumericRating19.Value - 40), 2).PadLeft(6, '0'),
@@ -163,7 +163,7 @@ namespace PES_2017_Player_Editor
             this.TextBoxWord03.Text = word3.Substring(6, 2) + word3.Substring(4, 2) + word3.Substring(2, 2) + word3.Substring(0, 2);
 
             string word4 = string.Concat(
-                Convert.ToString(Convert.ToInt32(this.NumericRating55.Value), 2).PadLeft(2, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericGradeGK.Value), 2).PadLeft(2, '0'),
                 Convert.ToString(Convert.ToInt32(this.NumericRating16.Value - 40), 2).PadLeft(6, '0'),
                 Convert.ToString(Convert.ToInt32(this.NumericRating13.Value - 40), 2).PadLeft(6, '0'),
                 Convert.ToString(Convert.ToInt32(this.NumericRating21.Value - 40), 2).PadLeft(6, '0'),
@@ -194,72 +194,72 @@ namespace PES_2017_Player_Editor
 
             string word7 = string.Concat(
                 Convert.ToString(Convert.ToInt32(this.NumericRating11.Value - 1), 2).PadLeft(2, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating77.Value), 2).PadLeft(2, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericGradeDMF.Value), 2).PadLeft(2, '0'),
                 Convert.ToString(Convert.ToInt32(this.NumericRating68.Value), 2).PadLeft(3, '0'),
                 Convert.ToString(Convert.ToInt32(this.NumericRating139.Value - 1), 2).PadLeft(3, '0'),
                 Convert.ToString(Convert.ToInt32(this.NumericRating140.Value - 1), 2).PadLeft(3, '0'),
                 Convert.ToString(Convert.ToInt32(this.NumericRating03.Value - 1), 2).PadLeft(3, '0'),
                 Convert.ToString(Convert.ToInt32(this.NumericRating09.Value - 1), 2).PadLeft(3, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating71.Value), 2).PadLeft(4, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericRegisteredPosition.Value), 2).PadLeft(4, '0'),
                 Convert.ToString(Convert.ToInt32(this.NumericRating04.Value - 1), 2).PadLeft(4, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating72.Value), 2).PadLeft(5, '0')).PadLeft(32, '0');
+                Convert.ToString(Convert.ToInt32(this.NumericPlayingStyle.Value), 2).PadLeft(5, '0')).PadLeft(32, '0');
             word7 = string.Format(StringTable.DecodeString(8247), Convert.ToUInt32(word7, 2)).PadLeft(8, '0');
             this.TextBoxWord07.Text = word7.Substring(6, 2) + word7.Substring(4, 2) + word7.Substring(2, 2) + word7.Substring(0, 2);
 
             string word8 = string.Concat(
-                Convert.ToString(Convert.ToInt32(this.NumericRating91.Value), 2).PadLeft(1, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating92.Value), 2).PadLeft(1, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericPinpointCrossing.Value), 2).PadLeft(1, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericSombrero.Value), 2).PadLeft(1, '0'),
                 Convert.ToString(Convert.ToInt32(this.NumericRating138.Value - 1), 2).PadLeft(2, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating88.Value), 2).PadLeft(2, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating80.Value), 2).PadLeft(2, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating84.Value), 2).PadLeft(2, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating90.Value), 2).PadLeft(2, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating93.Value), 2).PadLeft(2, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating89.Value), 2).PadLeft(2, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating85.Value), 2).PadLeft(2, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating87.Value), 2).PadLeft(2, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericGradeSS.Value), 2).PadLeft(2, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericGradeLB.Value), 2).PadLeft(2, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericGradeRWF.Value), 2).PadLeft(2, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericGradeLMF.Value), 2).PadLeft(2, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericGradeRB.Value), 2).PadLeft(2, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericGradeLWF.Value), 2).PadLeft(2, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericGradeCF.Value), 2).PadLeft(2, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericGradeCB.Value), 2).PadLeft(2, '0'),
                 Convert.ToString(Convert.ToInt32(this.NumericRating01.Value - 1), 2).PadLeft(2, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating83.Value), 2).PadLeft(2, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericGradeAMF.Value), 2).PadLeft(2, '0'),
                 Convert.ToString(Convert.ToInt32(this.NumericRating10.Value - 1), 2).PadLeft(2, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating81.Value), 2).PadLeft(2, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericGradeRMF.Value), 2).PadLeft(2, '0'),
                 Convert.ToString(Convert.ToInt32(this.NumericRating08.Value - 1), 2).PadLeft(2, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating82.Value), 2).PadLeft(2, '0')).PadLeft(32, '0');
+                Convert.ToString(Convert.ToInt32(this.NumericGradeCMF.Value), 2).PadLeft(2, '0')).PadLeft(32, '0');
             word8 = string.Format(StringTable.DecodeString(8247), Convert.ToUInt32(word8, 2)).PadLeft(8, '0');
             this.TextBoxWord08.Text = word8.Substring(6, 2) + word8.Substring(4, 2) + word8.Substring(2, 2) + word8.Substring(0, 2);
 
             string word9 = string.Concat(
-                Convert.ToString(Convert.ToInt32(this.NumericRating131.Value), 2).PadLeft(1, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating119.Value), 2).PadLeft(1, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating105.Value), 2).PadLeft(1, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating106.Value), 2).PadLeft(1, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating122.Value), 2).PadLeft(1, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating102.Value), 2).PadLeft(1, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating99.Value), 2).PadLeft(1, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating109.Value), 2).PadLeft(1, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating115.Value), 2).PadLeft(1, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating128.Value), 2).PadLeft(1, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating116.Value), 2).PadLeft(1, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating113.Value), 2).PadLeft(1, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating129.Value), 2).PadLeft(1, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericSpeedingBullet.Value), 2).PadLeft(1, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericScotchMove.Value), 2).PadLeft(1, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericGKLongThrow.Value), 2).PadLeft(1, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericLongThrow.Value), 2).PadLeft(1, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericScissorsFeint.Value), 2).PadLeft(1, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericTrackBack.Value), 2).PadLeft(1, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericSuperSub.Value), 2).PadLeft(1, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericRabona.Value), 2).PadLeft(1, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericAcrobaticFinishing.Value), 2).PadLeft(1, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericStrongFoot.Value), 2).PadLeft(1, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericKnuckleShot.Value), 2).PadLeft(1, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericFirstTimeShot.Value), 2).PadLeft(1, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericIncisiveRun.Value), 2).PadLeft(1, '0'),
                 Convert.ToString(Convert.ToInt32(this.NumericRating127.Value), 2).PadLeft(1, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating130.Value), 2).PadLeft(1, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating124.Value), 2).PadLeft(1, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating112.Value), 2).PadLeft(1, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating114.Value), 2).PadLeft(1, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericEditedPlayer.Value), 2).PadLeft(1, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericEarlyCross.Value), 2).PadLeft(1, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericOneTouchPass.Value), 2).PadLeft(1, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericHeelTrick.Value), 2).PadLeft(1, '0'),
                 Convert.ToString(Convert.ToInt32(this.NumericRating126.Value), 2).PadLeft(1, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating103.Value), 2).PadLeft(1, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericManMarking.Value), 2).PadLeft(1, '0'),
                 Convert.ToString(Convert.ToInt32(this.NumericRating125.Value), 2).PadLeft(1, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating120.Value), 2).PadLeft(1, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating118.Value), 2).PadLeft(1, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating110.Value), 2).PadLeft(1, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating100.Value), 2).PadLeft(1, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating104.Value), 2).PadLeft(1, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating107.Value), 2).PadLeft(1, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating123.Value), 2).PadLeft(1, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating108.Value), 2).PadLeft(1, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating98.Value), 2).PadLeft(1, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating121.Value), 2).PadLeft(1, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating111.Value), 2).PadLeft(1, '0')).PadLeft(32, '0');
+                Convert.ToString(Convert.ToInt32(this.NumericMarseilleTurn.Value), 2).PadLeft(1, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericHeading.Value), 2).PadLeft(1, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericOutsideCurler.Value), 2).PadLeft(1, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericCaptaincy.Value), 2).PadLeft(1, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericMalicia.Value), 2).PadLeft(1, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericLowPuntTrajectory.Value), 2).PadLeft(1, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericTrickster.Value), 2).PadLeft(1, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericLowLoftedPass.Value), 2).PadLeft(1, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericFightingSpirit.Value), 2).PadLeft(1, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericFlipFlap.Value), 2).PadLeft(1, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericWeightedPass.Value), 2).PadLeft(1, '0')).PadLeft(32, '0');
             word9 = string.Format(StringTable.DecodeString(8247), Convert.ToUInt32(word9, 2)).PadLeft(8, '0');
             this.TextBoxWord09.Text = word9.Substring(6, 2) + word9.Substring(4, 2) + word9.Substring(2, 2) + word9.Substring(0, 2);
 
@@ -267,11 +267,11 @@ namespace PES_2017_Player_Editor
                 Convert.ToString(Convert.ToInt32(this.NumericRating137.Value), 2).PadLeft(1, '0'),
                 Convert.ToString(Convert.ToInt32(this.NumericRating136.Value), 2).PadLeft(1, '0'),
                 Convert.ToString(Convert.ToInt32(this.NumericRating135.Value), 2).PadLeft(1, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating134.Value), 2).PadLeft(1, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating101.Value), 2).PadLeft(1, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating133.Value), 2).PadLeft(1, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating132.Value), 2).PadLeft(1, '0'),
-                Convert.ToString(Convert.ToInt32(this.NumericRating117.Value), 2).PadLeft(1, '0')).PadLeft(8, '0');
+                Convert.ToString(Convert.ToInt32(this.NumericMazingRun.Value), 2).PadLeft(1, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericAcrobaticClear.Value), 2).PadLeft(1, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericLongBallExpert.Value), 2).PadLeft(1, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericCutBehindAndTurn.Value), 2).PadLeft(1, '0'),
+                Convert.ToString(Convert.ToInt32(this.NumericLongRangeDrive.Value), 2).PadLeft(1, '0')).PadLeft(8, '0');
             flagsByte = string.Format(StringTable.DecodeString(8247), Convert.ToUInt32(flagsByte, 2)).PadLeft(2, '0');
             this.TextBoxFlags.Text = flagsByte;
 
@@ -455,7 +455,7 @@ namespace PES_2017_Player_Editor
             LoadField(this.NumericRating06, record, PlayerRecord.OffsetSlot01, 18, 7, 132);
             LoadField(this.NumericRating37, record, PlayerRecord.OffsetSlot01, 9, 9, 0);
             LoadField(this.NumericRating38, record, PlayerRecord.OffsetSlot01, 0, 9, 0);
-            LoadField(this.NumericRating44, record, PlayerRecord.OffsetSlot02, 31, 1, 0);
+            LoadField(this.NumericLongRanger, record, PlayerRecord.OffsetSlot02, 31, 1, 0);
             LoadField(this.NumericRating31, record, PlayerRecord.OffsetSlot02, 25, 6, 40);
             LoadField(this.NumericRating14, record, PlayerRecord.OffsetSlot02, 19, 6, 40);
             LoadField(this.NumericRating19, record, PlayerRecord.OffsetSlot02, 13, 6, 40);
@@ -467,7 +467,7 @@ namespace PES_2017_Player_Editor
             LoadField(this.NumericRating25, record, PlayerRecord.OffsetSlot03, 12, 6, 40);
             LoadField(this.NumericRating32, record, PlayerRecord.OffsetSlot03, 6, 6, 40);
             LoadField(this.NumericRating17, record, PlayerRecord.OffsetSlot03, 0, 6, 40);
-            LoadField(this.NumericRating55, record, PlayerRecord.OffsetSlot04, 30, 2, 0);
+            LoadField(this.NumericGradeGK, record, PlayerRecord.OffsetSlot04, 30, 2, 0);
             LoadField(this.NumericRating16, record, PlayerRecord.OffsetSlot04, 24, 6, 40);
             LoadField(this.NumericRating13, record, PlayerRecord.OffsetSlot04, 18, 6, 40);
             LoadField(this.NumericRating21, record, PlayerRecord.OffsetSlot04, 12, 6, 40);
@@ -486,124 +486,124 @@ namespace PES_2017_Player_Editor
             LoadField(this.NumericRating26, record, PlayerRecord.OffsetSlot06, 6, 6, 40);
             LoadField(this.NumericRating33, record, PlayerRecord.OffsetSlot06, 0, 6, 40);
             LoadField(this.NumericRating11, record, PlayerRecord.OffsetSlot07, 30, 2, 1);
-            LoadField(this.NumericRating77, record, PlayerRecord.OffsetSlot07, 28, 2, 0);
+            LoadField(this.NumericGradeDMF, record, PlayerRecord.OffsetSlot07, 28, 2, 0);
             LoadField(this.NumericRating68, record, PlayerRecord.OffsetSlot07, 25, 3, 0);
             LoadField(this.NumericRating139, record, PlayerRecord.OffsetSlot07, 22, 3, 1);
             LoadField(this.NumericRating140, record, PlayerRecord.OffsetSlot07, 19, 3, 1);
             LoadField(this.NumericRating03, record, PlayerRecord.OffsetSlot07, 16, 3, 1);
             LoadField(this.NumericRating09, record, PlayerRecord.OffsetSlot07, 13, 3, 1);
-            LoadField(this.NumericRating71, record, PlayerRecord.OffsetSlot07, 9, 4, 0);
+            LoadField(this.NumericRegisteredPosition, record, PlayerRecord.OffsetSlot07, 9, 4, 0);
             LoadField(this.NumericRating04, record, PlayerRecord.OffsetSlot07, 5, 4, 1);
-            LoadField(this.NumericRating72, record, PlayerRecord.OffsetSlot07, 0, 5, 0);
-            LoadField(this.NumericRating91, record, PlayerRecord.OffsetSlot08, 31, 1, 0);
-            LoadField(this.NumericRating92, record, PlayerRecord.OffsetSlot08, 30, 1, 0);
+            LoadField(this.NumericPlayingStyle, record, PlayerRecord.OffsetSlot07, 0, 5, 0);
+            LoadField(this.NumericPinpointCrossing, record, PlayerRecord.OffsetSlot08, 31, 1, 0);
+            LoadField(this.NumericSombrero, record, PlayerRecord.OffsetSlot08, 30, 1, 0);
             LoadField(this.NumericRating138, record, PlayerRecord.OffsetSlot08, 28, 2, 1);
-            LoadField(this.NumericRating88, record, PlayerRecord.OffsetSlot08, 26, 2, 0);
-            LoadField(this.NumericRating80, record, PlayerRecord.OffsetSlot08, 24, 2, 0);
-            LoadField(this.NumericRating84, record, PlayerRecord.OffsetSlot08, 22, 2, 0);
-            LoadField(this.NumericRating90, record, PlayerRecord.OffsetSlot08, 20, 2, 0);
-            LoadField(this.NumericRating93, record, PlayerRecord.OffsetSlot08, 18, 2, 0);
-            LoadField(this.NumericRating89, record, PlayerRecord.OffsetSlot08, 16, 2, 0);
-            LoadField(this.NumericRating85, record, PlayerRecord.OffsetSlot08, 14, 2, 0);
-            LoadField(this.NumericRating87, record, PlayerRecord.OffsetSlot08, 12, 2, 0);
+            LoadField(this.NumericGradeSS, record, PlayerRecord.OffsetSlot08, 26, 2, 0);
+            LoadField(this.NumericGradeLB, record, PlayerRecord.OffsetSlot08, 24, 2, 0);
+            LoadField(this.NumericGradeRWF, record, PlayerRecord.OffsetSlot08, 22, 2, 0);
+            LoadField(this.NumericGradeLMF, record, PlayerRecord.OffsetSlot08, 20, 2, 0);
+            LoadField(this.NumericGradeRB, record, PlayerRecord.OffsetSlot08, 18, 2, 0);
+            LoadField(this.NumericGradeLWF, record, PlayerRecord.OffsetSlot08, 16, 2, 0);
+            LoadField(this.NumericGradeCF, record, PlayerRecord.OffsetSlot08, 14, 2, 0);
+            LoadField(this.NumericGradeCB, record, PlayerRecord.OffsetSlot08, 12, 2, 0);
             LoadField(this.NumericRating01, record, PlayerRecord.OffsetSlot08, 10, 2, 1);
-            LoadField(this.NumericRating83, record, PlayerRecord.OffsetSlot08, 8, 2, 0);
+            LoadField(this.NumericGradeAMF, record, PlayerRecord.OffsetSlot08, 8, 2, 0);
             LoadField(this.NumericRating10, record, PlayerRecord.OffsetSlot08, 6, 2, 1);
-            LoadField(this.NumericRating81, record, PlayerRecord.OffsetSlot08, 4, 2, 0);
+            LoadField(this.NumericGradeRMF, record, PlayerRecord.OffsetSlot08, 4, 2, 0);
             LoadField(this.NumericRating08, record, PlayerRecord.OffsetSlot08, 2, 2, 1);
-            LoadField(this.NumericRating82, record, PlayerRecord.OffsetSlot08, 0, 2, 0);
-            LoadField(this.NumericRating131, record, PlayerRecord.OffsetSlot09, 31, 1, 0);
-            LoadField(this.NumericRating119, record, PlayerRecord.OffsetSlot09, 30, 1, 0);
-            LoadField(this.NumericRating105, record, PlayerRecord.OffsetSlot09, 29, 1, 0);
-            LoadField(this.NumericRating106, record, PlayerRecord.OffsetSlot09, 28, 1, 0);
-            LoadField(this.NumericRating122, record, PlayerRecord.OffsetSlot09, 27, 1, 0);
-            LoadField(this.NumericRating102, record, PlayerRecord.OffsetSlot09, 26, 1, 0);
-            LoadField(this.NumericRating99, record, PlayerRecord.OffsetSlot09, 25, 1, 0);
-            LoadField(this.NumericRating109, record, PlayerRecord.OffsetSlot09, 24, 1, 0);
-            LoadField(this.NumericRating115, record, PlayerRecord.OffsetSlot09, 23, 1, 0);
-            LoadField(this.NumericRating128, record, PlayerRecord.OffsetSlot09, 22, 1, 0);
-            LoadField(this.NumericRating116, record, PlayerRecord.OffsetSlot09, 21, 1, 0);
-            LoadField(this.NumericRating113, record, PlayerRecord.OffsetSlot09, 20, 1, 0);
-            LoadField(this.NumericRating129, record, PlayerRecord.OffsetSlot09, 19, 1, 0);
+            LoadField(this.NumericGradeCMF, record, PlayerRecord.OffsetSlot08, 0, 2, 0);
+            LoadField(this.NumericSpeedingBullet, record, PlayerRecord.OffsetSlot09, 31, 1, 0);
+            LoadField(this.NumericScotchMove, record, PlayerRecord.OffsetSlot09, 30, 1, 0);
+            LoadField(this.NumericGKLongThrow, record, PlayerRecord.OffsetSlot09, 29, 1, 0);
+            LoadField(this.NumericLongThrow, record, PlayerRecord.OffsetSlot09, 28, 1, 0);
+            LoadField(this.NumericScissorsFeint, record, PlayerRecord.OffsetSlot09, 27, 1, 0);
+            LoadField(this.NumericTrackBack, record, PlayerRecord.OffsetSlot09, 26, 1, 0);
+            LoadField(this.NumericSuperSub, record, PlayerRecord.OffsetSlot09, 25, 1, 0);
+            LoadField(this.NumericRabona, record, PlayerRecord.OffsetSlot09, 24, 1, 0);
+            LoadField(this.NumericAcrobaticFinishing, record, PlayerRecord.OffsetSlot09, 23, 1, 0);
+            LoadField(this.NumericStrongFoot, record, PlayerRecord.OffsetSlot09, 22, 1, 0);
+            LoadField(this.NumericKnuckleShot, record, PlayerRecord.OffsetSlot09, 21, 1, 0);
+            LoadField(this.NumericFirstTimeShot, record, PlayerRecord.OffsetSlot09, 20, 1, 0);
+            LoadField(this.NumericIncisiveRun, record, PlayerRecord.OffsetSlot09, 19, 1, 0);
             LoadField(this.NumericRating127, record, PlayerRecord.OffsetSlot09, 18, 1, 0);
-            LoadField(this.NumericRating130, record, PlayerRecord.OffsetSlot09, 17, 1, 0);
-            LoadField(this.NumericRating124, record, PlayerRecord.OffsetSlot09, 16, 1, 0);
-            LoadField(this.NumericRating112, record, PlayerRecord.OffsetSlot09, 15, 1, 0);
-            LoadField(this.NumericRating114, record, PlayerRecord.OffsetSlot09, 14, 1, 0);
+            LoadField(this.NumericEditedPlayer, record, PlayerRecord.OffsetSlot09, 17, 1, 0);
+            LoadField(this.NumericEarlyCross, record, PlayerRecord.OffsetSlot09, 16, 1, 0);
+            LoadField(this.NumericOneTouchPass, record, PlayerRecord.OffsetSlot09, 15, 1, 0);
+            LoadField(this.NumericHeelTrick, record, PlayerRecord.OffsetSlot09, 14, 1, 0);
             LoadField(this.NumericRating126, record, PlayerRecord.OffsetSlot09, 13, 1, 0);
-            LoadField(this.NumericRating103, record, PlayerRecord.OffsetSlot09, 12, 1, 0);
+            LoadField(this.NumericManMarking, record, PlayerRecord.OffsetSlot09, 12, 1, 0);
             LoadField(this.NumericRating125, record, PlayerRecord.OffsetSlot09, 11, 1, 0);
-            LoadField(this.NumericRating120, record, PlayerRecord.OffsetSlot09, 10, 1, 0);
-            LoadField(this.NumericRating118, record, PlayerRecord.OffsetSlot09, 9, 1, 0);
-            LoadField(this.NumericRating110, record, PlayerRecord.OffsetSlot09, 8, 1, 0);
-            LoadField(this.NumericRating100, record, PlayerRecord.OffsetSlot09, 7, 1, 0);
-            LoadField(this.NumericRating104, record, PlayerRecord.OffsetSlot09, 6, 1, 0);
-            LoadField(this.NumericRating107, record, PlayerRecord.OffsetSlot09, 5, 1, 0);
-            LoadField(this.NumericRating123, record, PlayerRecord.OffsetSlot09, 4, 1, 0);
-            LoadField(this.NumericRating108, record, PlayerRecord.OffsetSlot09, 3, 1, 0);
-            LoadField(this.NumericRating98, record, PlayerRecord.OffsetSlot09, 2, 1, 0);
-            LoadField(this.NumericRating121, record, PlayerRecord.OffsetSlot09, 1, 1, 0);
-            LoadField(this.NumericRating111, record, PlayerRecord.OffsetSlot09, 0, 1, 0);
+            LoadField(this.NumericMarseilleTurn, record, PlayerRecord.OffsetSlot09, 10, 1, 0);
+            LoadField(this.NumericHeading, record, PlayerRecord.OffsetSlot09, 9, 1, 0);
+            LoadField(this.NumericOutsideCurler, record, PlayerRecord.OffsetSlot09, 8, 1, 0);
+            LoadField(this.NumericCaptaincy, record, PlayerRecord.OffsetSlot09, 7, 1, 0);
+            LoadField(this.NumericMalicia, record, PlayerRecord.OffsetSlot09, 6, 1, 0);
+            LoadField(this.NumericLowPuntTrajectory, record, PlayerRecord.OffsetSlot09, 5, 1, 0);
+            LoadField(this.NumericTrickster, record, PlayerRecord.OffsetSlot09, 4, 1, 0);
+            LoadField(this.NumericLowLoftedPass, record, PlayerRecord.OffsetSlot09, 3, 1, 0);
+            LoadField(this.NumericFightingSpirit, record, PlayerRecord.OffsetSlot09, 2, 1, 0);
+            LoadField(this.NumericFlipFlap, record, PlayerRecord.OffsetSlot09, 1, 1, 0);
+            LoadField(this.NumericWeightedPass, record, PlayerRecord.OffsetSlot09, 0, 1, 0);
             LoadField(this.NumericRating137, record, PlayerRecord.OffsetSlot10, 7, 1, 0);
             LoadField(this.NumericRating136, record, PlayerRecord.OffsetSlot10, 6, 1, 0);
             LoadField(this.NumericRating135, record, PlayerRecord.OffsetSlot10, 5, 1, 0);
-            LoadField(this.NumericRating134, record, PlayerRecord.OffsetSlot10, 4, 1, 0);
-            LoadField(this.NumericRating101, record, PlayerRecord.OffsetSlot10, 3, 1, 0);
-            LoadField(this.NumericRating133, record, PlayerRecord.OffsetSlot10, 2, 1, 0);
-            LoadField(this.NumericRating132, record, PlayerRecord.OffsetSlot10, 1, 1, 0);
-            LoadField(this.NumericRating117, record, PlayerRecord.OffsetSlot10, 0, 1, 0);
-            SelectIndex(this.ComboBoxRegisteredPosition, this.NumericRating71.Value);
-            SelectIndex(this.MetroComboBoxPlayingStyle, this.NumericRating72.Value);
-            SelectIndex(this.MetroComboBoxStrongFoot, this.NumericRating128.Value);
-            SelectIndex(this.MetroComboBoxEditedPlayer, this.NumericRating130.Value);
-            this.ComboBoxGK.SelectedIndex = 2 - (int)this.NumericRating55.Value;
-            this.ComboBoxDMF.SelectedIndex = 2 - (int)this.NumericRating77.Value;
-            this.ComboBoxSS.SelectedIndex = 2 - (int)this.NumericRating88.Value;
-            this.ComboBoxLB.SelectedIndex = 2 - (int)this.NumericRating80.Value;
-            this.ComboBoxRWF.SelectedIndex = 2 - (int)this.NumericRating84.Value;
-            this.ComboBoxLMF.SelectedIndex = 2 - (int)this.NumericRating90.Value;
-            this.ComboBoxRB.SelectedIndex = 2 - (int)this.NumericRating93.Value;
-            this.ComboBoxLWF.SelectedIndex = 2 - (int)this.NumericRating89.Value;
-            this.ComboBoxCF.SelectedIndex = 2 - (int)this.NumericRating85.Value;
-            this.ComboBoxCB.SelectedIndex = 2 - (int)this.NumericRating87.Value;
-            this.ComboBoxAMF.SelectedIndex = 2 - (int)this.NumericRating83.Value;
-            this.ComboBoxRMF.SelectedIndex = 2 - (int)this.NumericRating81.Value;
-            this.ComboBoxCMF.SelectedIndex = 2 - (int)this.NumericRating82.Value;
-            this.MetroCheckBoxOption03.Checked = this.NumericRating44.Value == 1;
-            this.MetroCheckBoxOption21.Checked = this.NumericRating91.Value == 1;
-            this.MetroCheckBoxOption32.Checked = this.NumericRating92.Value == 1;
-            this.MetroCheckBoxOption06.Checked = this.NumericRating131.Value == 1;
-            this.MetroCheckBoxOption34.Checked = this.NumericRating119.Value == 1;
-            this.MetroCheckBoxOption20.Checked = this.NumericRating105.Value == 1;
-            this.MetroCheckBoxOption19.Checked = this.NumericRating106.Value == 1;
-            this.MetroCheckBoxOption31.Checked = this.NumericRating122.Value == 1;
-            this.MetroCheckBoxOption12.Checked = this.NumericRating102.Value == 1;
-            this.MetroCheckBoxOption09.Checked = this.NumericRating99.Value == 1;
-            this.MetroCheckBoxOption16.Checked = this.NumericRating109.Value == 1;
-            this.MetroCheckBoxOption26.Checked = this.NumericRating115.Value == 1;
-            this.MetroCheckBoxOption27.Checked = this.NumericRating116.Value == 1;
-            this.MetroCheckBoxOption24.Checked = this.NumericRating113.Value == 1;
-            this.MetroCheckBoxOption05.Checked = this.NumericRating129.Value == 1;
-            this.MetroCheckBoxOption02.Checked = this.NumericRating124.Value == 1;
-            this.MetroCheckBoxOption23.Checked = this.NumericRating112.Value == 1;
-            this.MetroCheckBoxOption25.Checked = this.NumericRating114.Value == 1;
-            this.MetroCheckBoxOption13.Checked = this.NumericRating103.Value == 1;
-            this.MetroCheckBoxOption29.Checked = this.NumericRating120.Value == 1;
-            this.MetroCheckBoxOption35.Checked = this.NumericRating118.Value == 1;
-            this.MetroCheckBoxOption15.Checked = this.NumericRating110.Value == 1;
-            this.MetroCheckBoxOption10.Checked = this.NumericRating100.Value == 1;
-            this.MetroCheckBoxOption14.Checked = this.NumericRating104.Value == 1;
-            this.MetroCheckBoxOption18.Checked = this.NumericRating107.Value == 1;
-            this.MetroCheckBoxOption01.Checked = this.NumericRating123.Value == 1;
-            this.MetroCheckBoxOption17.Checked = this.NumericRating108.Value == 1;
-            this.MetroCheckBoxOption08.Checked = this.NumericRating98.Value == 1;
-            this.MetroCheckBoxOption30.Checked = this.NumericRating121.Value == 1;
-            this.MetroCheckBoxOption22.Checked = this.NumericRating111.Value == 1;
-            this.MetroCheckBoxOption07.Checked = this.NumericRating134.Value == 1;
-            this.MetroCheckBoxOption11.Checked = this.NumericRating101.Value == 1;
-            this.MetroCheckBoxOption04.Checked = this.NumericRating133.Value == 1;
-            this.MetroCheckBoxOption33.Checked = this.NumericRating132.Value == 1;
-            this.MetroCheckBoxOption28.Checked = this.NumericRating117.Value == 1;
+            LoadField(this.NumericMazingRun, record, PlayerRecord.OffsetSlot10, 4, 1, 0);
+            LoadField(this.NumericAcrobaticClear, record, PlayerRecord.OffsetSlot10, 3, 1, 0);
+            LoadField(this.NumericLongBallExpert, record, PlayerRecord.OffsetSlot10, 2, 1, 0);
+            LoadField(this.NumericCutBehindAndTurn, record, PlayerRecord.OffsetSlot10, 1, 1, 0);
+            LoadField(this.NumericLongRangeDrive, record, PlayerRecord.OffsetSlot10, 0, 1, 0);
+            SelectIndex(this.ComboBoxRegisteredPosition, this.NumericRegisteredPosition.Value);
+            SelectIndex(this.MetroComboBoxPlayingStyle, this.NumericPlayingStyle.Value);
+            SelectIndex(this.MetroComboBoxStrongFoot, this.NumericStrongFoot.Value);
+            SelectIndex(this.MetroComboBoxEditedPlayer, this.NumericEditedPlayer.Value);
+            this.ComboBoxGK.SelectedIndex = 2 - (int)this.NumericGradeGK.Value;
+            this.ComboBoxDMF.SelectedIndex = 2 - (int)this.NumericGradeDMF.Value;
+            this.ComboBoxSS.SelectedIndex = 2 - (int)this.NumericGradeSS.Value;
+            this.ComboBoxLB.SelectedIndex = 2 - (int)this.NumericGradeLB.Value;
+            this.ComboBoxRWF.SelectedIndex = 2 - (int)this.NumericGradeRWF.Value;
+            this.ComboBoxLMF.SelectedIndex = 2 - (int)this.NumericGradeLMF.Value;
+            this.ComboBoxRB.SelectedIndex = 2 - (int)this.NumericGradeRB.Value;
+            this.ComboBoxLWF.SelectedIndex = 2 - (int)this.NumericGradeLWF.Value;
+            this.ComboBoxCF.SelectedIndex = 2 - (int)this.NumericGradeCF.Value;
+            this.ComboBoxCB.SelectedIndex = 2 - (int)this.NumericGradeCB.Value;
+            this.ComboBoxAMF.SelectedIndex = 2 - (int)this.NumericGradeAMF.Value;
+            this.ComboBoxRMF.SelectedIndex = 2 - (int)this.NumericGradeRMF.Value;
+            this.ComboBoxCMF.SelectedIndex = 2 - (int)this.NumericGradeCMF.Value;
+            this.MetroCheckBoxLongRanger.Checked = this.NumericLongRanger.Value == 1;
+            this.MetroCheckBoxPinpointCrossing.Checked = this.NumericPinpointCrossing.Value == 1;
+            this.MetroCheckBoxSombrero.Checked = this.NumericSombrero.Value == 1;
+            this.MetroCheckBoxSpeedingBullet.Checked = this.NumericSpeedingBullet.Value == 1;
+            this.MetroCheckBoxScotchMove.Checked = this.NumericScotchMove.Value == 1;
+            this.MetroCheckBoxGKLongThrow.Checked = this.NumericGKLongThrow.Value == 1;
+            this.MetroCheckBoxLongThrow.Checked = this.NumericLongThrow.Value == 1;
+            this.MetroCheckBoxScissorsFeint.Checked = this.NumericScissorsFeint.Value == 1;
+            this.MetroCheckBoxTrackBack.Checked = this.NumericTrackBack.Value == 1;
+            this.MetroCheckBoxSuperSub.Checked = this.NumericSuperSub.Value == 1;
+            this.MetroCheckBoxRabona.Checked = this.NumericRabona.Value == 1;
+            this.MetroCheckBoxAcrobaticFinishing.Checked = this.NumericAcrobaticFinishing.Value == 1;
+            this.MetroCheckBoxKnuckleShot.Checked = this.NumericKnuckleShot.Value == 1;
+            this.MetroCheckBoxFirstTimeShot.Checked = this.NumericFirstTimeShot.Value == 1;
+            this.MetroCheckBoxIncisiveRun.Checked = this.NumericIncisiveRun.Value == 1;
+            this.MetroCheckBoxEarlyCross.Checked = this.NumericEarlyCross.Value == 1;
+            this.MetroCheckBoxOneTouchPass.Checked = this.NumericOneTouchPass.Value == 1;
+            this.MetroCheckBoxHeelTrick.Checked = this.NumericHeelTrick.Value == 1;
+            this.MetroCheckBoxManMarking.Checked = this.NumericManMarking.Value == 1;
+            this.MetroCheckBoxMarseilleTurn.Checked = this.NumericMarseilleTurn.Value == 1;
+            this.MetroCheckBoxHeading.Checked = this.NumericHeading.Value == 1;
+            this.MetroCheckBoxOutsideCurler.Checked = this.NumericOutsideCurler.Value == 1;
+            this.MetroCheckBoxCaptaincy.Checked = this.NumericCaptaincy.Value == 1;
+            this.MetroCheckBoxMalicia.Checked = this.NumericMalicia.Value == 1;
+            this.MetroCheckBoxLowPuntTrajectory.Checked = this.NumericLowPuntTrajectory.Value == 1;
+            this.MetroCheckBoxTrickster.Checked = this.NumericTrickster.Value == 1;
+            this.MetroCheckBoxLowLoftedPass.Checked = this.NumericLowLoftedPass.Value == 1;
+            this.MetroCheckBoxFightingSpirit.Checked = this.NumericFightingSpirit.Value == 1;
+            this.MetroCheckBoxFlipFlap.Checked = this.NumericFlipFlap.Value == 1;
+            this.MetroCheckBoxWeightedPass.Checked = this.NumericWeightedPass.Value == 1;
+            this.MetroCheckBoxMazingRun.Checked = this.NumericMazingRun.Value == 1;
+            this.MetroCheckBoxAcrobaticClear.Checked = this.NumericAcrobaticClear.Value == 1;
+            this.MetroCheckBoxLongBallExpert.Checked = this.NumericLongBallExpert.Value == 1;
+            this.MetroCheckBoxCutBehindAndTurn.Checked = this.NumericCutBehindAndTurn.Value == 1;
+            this.MetroCheckBoxLongRangeDrive.Checked = this.NumericLongRangeDrive.Value == 1;
             this.MetroTextBoxPlayerName.Text = ReadName(record, int.Parse(StringTable.DecodeString(8301)));
             this.MetroTextBoxShirtName.Text = ReadName(record, int.Parse(StringTable.DecodeString(2064)));
             this.MetroTextButtonApply.Enabled = true;

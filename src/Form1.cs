@@ -318,159 +318,159 @@ namespace PES_2017_Player_Editor
 
         private MetroTabPage MetroTabPageAttributes;
 
-        private MetroCheckBox MetroCheckBoxOption01;
+        private MetroCheckBox MetroCheckBoxTrickster;
 
-        private MetroCheckBox MetroCheckBoxOption02;
+        private MetroCheckBox MetroCheckBoxEarlyCross;
 
-        private MetroCheckBox MetroCheckBoxOption03;
+        private MetroCheckBox MetroCheckBoxLongRanger;
 
-        private MetroCheckBox MetroCheckBoxOption04;
+        private MetroCheckBox MetroCheckBoxLongBallExpert;
 
-        private MetroCheckBox MetroCheckBoxOption05;
+        private MetroCheckBox MetroCheckBoxIncisiveRun;
 
-        private MetroCheckBox MetroCheckBoxOption06;
+        private MetroCheckBox MetroCheckBoxSpeedingBullet;
 
-        private MetroCheckBox MetroCheckBoxOption07;
+        private MetroCheckBox MetroCheckBoxMazingRun;
 
-        private MetroCheckBox MetroCheckBoxOption08;
+        private MetroCheckBox MetroCheckBoxFightingSpirit;
 
         private MetroLabel MetroLabelSkillCount;
 
         private MetroLabel MetroLabelComStyleCount;
 
-        private MetroCheckBox MetroCheckBoxOption09;
+        private MetroCheckBox MetroCheckBoxSuperSub;
 
-        private MetroCheckBox MetroCheckBoxOption10;
+        private MetroCheckBox MetroCheckBoxCaptaincy;
 
-        private MetroCheckBox MetroCheckBoxOption11;
+        private MetroCheckBox MetroCheckBoxAcrobaticClear;
 
-        private MetroCheckBox MetroCheckBoxOption12;
+        private MetroCheckBox MetroCheckBoxTrackBack;
 
-        private MetroCheckBox MetroCheckBoxOption13;
+        private MetroCheckBox MetroCheckBoxManMarking;
 
-        private MetroCheckBox MetroCheckBoxOption14;
+        private MetroCheckBox MetroCheckBoxMalicia;
 
-        private MetroCheckBox MetroCheckBoxOption15;
+        private MetroCheckBox MetroCheckBoxOutsideCurler;
 
-        private MetroCheckBox MetroCheckBoxOption16;
+        private MetroCheckBox MetroCheckBoxRabona;
 
-        private MetroCheckBox MetroCheckBoxOption17;
+        private MetroCheckBox MetroCheckBoxLowLoftedPass;
 
-        private MetroCheckBox MetroCheckBoxOption18;
+        private MetroCheckBox MetroCheckBoxLowPuntTrajectory;
 
-        private MetroCheckBox MetroCheckBoxOption19;
+        private MetroCheckBox MetroCheckBoxLongThrow;
 
-        private MetroCheckBox MetroCheckBoxOption20;
+        private MetroCheckBox MetroCheckBoxGKLongThrow;
 
-        private MetroCheckBox MetroCheckBoxOption21;
+        private MetroCheckBox MetroCheckBoxPinpointCrossing;
 
-        private MetroCheckBox MetroCheckBoxOption22;
+        private MetroCheckBox MetroCheckBoxWeightedPass;
 
-        private MetroCheckBox MetroCheckBoxOption23;
+        private MetroCheckBox MetroCheckBoxOneTouchPass;
 
-        private MetroCheckBox MetroCheckBoxOption24;
+        private MetroCheckBox MetroCheckBoxFirstTimeShot;
 
-        private MetroCheckBox MetroCheckBoxOption25;
+        private MetroCheckBox MetroCheckBoxHeelTrick;
 
-        private MetroCheckBox MetroCheckBoxOption26;
+        private MetroCheckBox MetroCheckBoxAcrobaticFinishing;
 
-        private MetroCheckBox MetroCheckBoxOption27;
+        private MetroCheckBox MetroCheckBoxKnuckleShot;
 
-        private MetroCheckBox MetroCheckBoxOption28;
+        private MetroCheckBox MetroCheckBoxLongRangeDrive;
 
-        private MetroCheckBox MetroCheckBoxOption29;
+        private MetroCheckBox MetroCheckBoxMarseilleTurn;
 
-        private MetroCheckBox MetroCheckBoxOption30;
+        private MetroCheckBox MetroCheckBoxFlipFlap;
 
-        private MetroCheckBox MetroCheckBoxOption31;
+        private MetroCheckBox MetroCheckBoxScissorsFeint;
 
-        private MetroCheckBox MetroCheckBoxOption32;
+        private MetroCheckBox MetroCheckBoxSombrero;
 
-        private MetroCheckBox MetroCheckBoxOption33;
+        private MetroCheckBox MetroCheckBoxCutBehindAndTurn;
 
-        private MetroCheckBox MetroCheckBoxOption34;
+        private MetroCheckBox MetroCheckBoxScotchMove;
 
-        private MetroCheckBox MetroCheckBoxOption35;
+        private MetroCheckBox MetroCheckBoxHeading;
 
-        private MetroLabel MetroLabelField03;
+        private MetroLabel MetroLabelGoalkeeping;
 
-        private MetroLabel MetroLabelField04;
+        private MetroLabel MetroLabelCatching;
 
-        private MetroLabel MetroLabelField05;
+        private MetroLabel MetroLabelClearing;
 
-        private MetroLabel MetroLabelField06;
+        private MetroLabel MetroLabelReflexes;
 
-        private MetroLabel MetroLabelField07;
+        private MetroLabel MetroLabelCoverage;
 
-        private MetroLabel MetroLabelField08;
+        private MetroLabel MetroLabelStamina;
 
-        private MetroLabel MetroLabelField09;
+        private MetroLabel MetroLabelExplosivePower;
 
-        private MetroLabel MetroLabelField10;
+        private MetroLabel MetroLabelSpeed;
 
-        private MetroLabel MetroLabelField11;
+        private MetroLabel MetroLabelKickingPower;
 
-        private MetroLabel MetroLabelField12;
+        private MetroLabel MetroLabelBallWinning;
 
-        private MetroLabel MetroLabelField13;
+        private MetroLabel MetroLabelDefensiveProwess;
 
-        private MetroLabel MetroLabelField14;
+        private MetroLabel MetroLabelHeader;
 
-        private MetroLabel MetroLabelField15;
+        private MetroLabel MetroLabelSwerve;
 
-        private MetroLabel MetroLabelField16;
+        private MetroLabel MetroLabelPlaceKicking;
 
-        private MetroLabel MetroLabelField17;
+        private MetroLabel MetroLabelBodyBalance;
 
-        private MetroLabel MetroLabelField18;
+        private MetroLabel MetroLabelJump;
 
-        private MetroLabel MetroLabelField19;
+        private MetroLabel MetroLabelFinishing;
 
-        private MetroLabel MetroLabelField20;
+        private MetroLabel MetroLabelLoftedPass;
 
-        private MetroLabel MetroLabelField21;
+        private MetroLabel MetroLabelLowPass;
 
-        private MetroLabel MetroLabelField22;
+        private MetroLabel MetroLabelDribbling;
 
-        private MetroLabel MetroLabelField23;
+        private MetroLabel MetroLabelBallControl;
 
-        private MetroLabel MetroLabelField24;
+        private MetroLabel MetroLabelAttackingProwess;
 
-        private MetroLabel MetroLabelField25;
+        private MetroLabel MetroLabelNat;
 
-        private MetroLabel MetroLabelField26;
+        private MetroLabel MetroLabel2nd;
 
-        private MetroLabel MetroLabelField27;
+        private MetroLabel MetroLabelCelebration;
 
-        private MetroLabel MetroLabelField28;
+        private MetroLabel MetroLabelMot;
 
-        private MetroLabel MetroLabelField29;
+        private MetroLabel MetroLabelOvr;
 
-        private MetroLabel MetroLabelField30;
+        private MetroLabel MetroLabelPlayerId;
 
-        private MetroLabel MetroLabelField31;
+        private MetroLabel MetroLabelForm;
 
-        private MetroLabel MetroLabelField32;
+        private MetroLabel MetroLabelInjuryTolerance;
 
-        private MetroLabel MetroLabelField33;
+        private MetroLabel MetroLabelWeakFootAccuracy;
 
-        private MetroLabel MetroLabelField34;
+        private MetroLabel MetroLabelAge;
 
-        private MetroLabel MetroLabelField35;
+        private MetroLabel MetroLabelStrongFoot;
 
-        private MetroLabel MetroLabelField36;
+        private MetroLabel MetroLabelWeakFootUsage;
 
-        private MetroLabel MetroLabelField37;
+        private MetroLabel MetroLabelPlayingStyles;
 
-        private MetroLabel MetroLabelField38;
+        private MetroLabel MetroLabelWeightKg;
 
-        private MetroLabel MetroLabelField39;
+        private MetroLabel MetroLabelPosition;
 
-        private MetroLabel MetroLabelField40;
+        private MetroLabel MetroLabelHeightCm;
 
-        private MetroLabel MetroLabelField41;
+        private MetroLabel MetroLabelShirtName;
 
-        private MetroLabel MetroLabelField42;
+        private MetroLabel MetroLabelPlayerName;
 
         private MetroComboBox MetroComboBoxPlayingStyle;
 
@@ -552,7 +552,7 @@ namespace PES_2017_Player_Editor
 
         private PictureBox PictureBoxPhoto03;
 
-        private MetroLabel MetroLabelField44;
+        private MetroLabel MetroLabelPesdbId;
 
         private Timer TimerProgress;
 
@@ -564,9 +564,9 @@ namespace PES_2017_Player_Editor
 
         private TextBox TextBoxWord01;
 
-        private Label LabelField14;
+        private Label LabelFlags;
 
-        private Label LabelField15;
+        private Label LabelLicence;
 
         private Button ButtonLoad;
 
@@ -584,7 +584,7 @@ namespace PES_2017_Player_Editor
 
         private NumericUpDown NumericRating43;
 
-        private NumericUpDown NumericRating44;
+        private NumericUpDown NumericLongRanger;
 
         private NumericUpDown NumericRating45;
 
@@ -606,7 +606,7 @@ namespace PES_2017_Player_Editor
 
         private NumericUpDown NumericRating54;
 
-        private NumericUpDown NumericRating55;
+        private NumericUpDown NumericGradeGK;
 
         private NumericUpDown NumericRating56;
 
@@ -638,9 +638,9 @@ namespace PES_2017_Player_Editor
 
         private NumericUpDown NumericRating70;
 
-        private NumericUpDown NumericRating71;
+        private NumericUpDown NumericRegisteredPosition;
 
-        private NumericUpDown NumericRating72;
+        private NumericUpDown NumericPlayingStyle;
 
         private NumericUpDown NumericRating73;
 
@@ -650,39 +650,39 @@ namespace PES_2017_Player_Editor
 
         private NumericUpDown NumericRating76;
 
-        private NumericUpDown NumericRating77;
+        private NumericUpDown NumericGradeDMF;
 
         private NumericUpDown NumericRating78;
 
         private NumericUpDown NumericRating79;
 
-        private NumericUpDown NumericRating80;
+        private NumericUpDown NumericGradeLB;
 
-        private NumericUpDown NumericRating81;
+        private NumericUpDown NumericGradeRMF;
 
-        private NumericUpDown NumericRating82;
+        private NumericUpDown NumericGradeCMF;
 
-        private NumericUpDown NumericRating83;
+        private NumericUpDown NumericGradeAMF;
 
-        private NumericUpDown NumericRating84;
+        private NumericUpDown NumericGradeRWF;
 
-        private NumericUpDown NumericRating85;
+        private NumericUpDown NumericGradeCF;
 
         private NumericUpDown NumericRating86;
 
-        private NumericUpDown NumericRating87;
+        private NumericUpDown NumericGradeCB;
 
-        private NumericUpDown NumericRating88;
+        private NumericUpDown NumericGradeSS;
 
-        private NumericUpDown NumericRating89;
+        private NumericUpDown NumericGradeLWF;
 
-        private NumericUpDown NumericRating90;
+        private NumericUpDown NumericGradeLMF;
 
-        private NumericUpDown NumericRating91;
+        private NumericUpDown NumericPinpointCrossing;
 
-        private NumericUpDown NumericRating92;
+        private NumericUpDown NumericSombrero;
 
-        private NumericUpDown NumericRating93;
+        private NumericUpDown NumericGradeRB;
 
         private NumericUpDown NumericRating94;
 
@@ -696,59 +696,59 @@ namespace PES_2017_Player_Editor
 
         private NumericUpDown NumericRating97;
 
-        private NumericUpDown NumericRating98;
+        private NumericUpDown NumericFightingSpirit;
 
-        private NumericUpDown NumericRating99;
+        private NumericUpDown NumericSuperSub;
 
-        private NumericUpDown NumericRating100;
+        private NumericUpDown NumericCaptaincy;
 
-        private NumericUpDown NumericRating101;
+        private NumericUpDown NumericAcrobaticClear;
 
-        private NumericUpDown NumericRating102;
+        private NumericUpDown NumericTrackBack;
 
-        private NumericUpDown NumericRating103;
+        private NumericUpDown NumericManMarking;
 
-        private NumericUpDown NumericRating104;
+        private NumericUpDown NumericMalicia;
 
-        private NumericUpDown NumericRating105;
+        private NumericUpDown NumericGKLongThrow;
 
-        private NumericUpDown NumericRating106;
+        private NumericUpDown NumericLongThrow;
 
-        private NumericUpDown NumericRating107;
+        private NumericUpDown NumericLowPuntTrajectory;
 
-        private NumericUpDown NumericRating108;
+        private NumericUpDown NumericLowLoftedPass;
 
-        private NumericUpDown NumericRating109;
+        private NumericUpDown NumericRabona;
 
-        private NumericUpDown NumericRating110;
+        private NumericUpDown NumericOutsideCurler;
 
-        private NumericUpDown NumericRating111;
+        private NumericUpDown NumericWeightedPass;
 
-        private NumericUpDown NumericRating112;
+        private NumericUpDown NumericOneTouchPass;
 
-        private NumericUpDown NumericRating113;
+        private NumericUpDown NumericFirstTimeShot;
 
-        private NumericUpDown NumericRating114;
+        private NumericUpDown NumericHeelTrick;
 
-        private NumericUpDown NumericRating115;
+        private NumericUpDown NumericAcrobaticFinishing;
 
-        private NumericUpDown NumericRating116;
+        private NumericUpDown NumericKnuckleShot;
 
-        private NumericUpDown NumericRating117;
+        private NumericUpDown NumericLongRangeDrive;
 
-        private NumericUpDown NumericRating118;
+        private NumericUpDown NumericHeading;
 
-        private NumericUpDown NumericRating119;
+        private NumericUpDown NumericScotchMove;
 
-        private NumericUpDown NumericRating120;
+        private NumericUpDown NumericMarseilleTurn;
 
-        private NumericUpDown NumericRating121;
+        private NumericUpDown NumericFlipFlap;
 
-        private NumericUpDown NumericRating122;
+        private NumericUpDown NumericScissorsFeint;
 
-        private NumericUpDown NumericRating123;
+        private NumericUpDown NumericTrickster;
 
-        private NumericUpDown NumericRating124;
+        private NumericUpDown NumericEarlyCross;
 
         private NumericUpDown NumericRating125;
 
@@ -756,49 +756,49 @@ namespace PES_2017_Player_Editor
 
         private NumericUpDown NumericRating127;
 
-        private NumericUpDown NumericRating128;
+        private NumericUpDown NumericStrongFoot;
 
-        private NumericUpDown NumericRating129;
+        private NumericUpDown NumericIncisiveRun;
 
-        private NumericUpDown NumericRating130;
+        private NumericUpDown NumericEditedPlayer;
 
-        private NumericUpDown NumericRating131;
+        private NumericUpDown NumericSpeedingBullet;
 
         private GroupBox GroupBoxMotion;
 
-        private MetroLabel MetroLabelField45;
+        private MetroLabel MetroLabelPenaltyKick;
 
-        private MetroLabel MetroLabelField46;
+        private MetroLabel MetroLabelCornerKick;
 
-        private MetroLabel MetroLabelField47;
+        private MetroLabel MetroLabelFreeKick;
 
-        private MetroLabel MetroLabelField48;
+        private MetroLabel MetroLabelDribbleHunch;
 
-        private MetroLabel MetroLabelField49;
+        private MetroLabel MetroLabelDribbleArms;
 
-        private MetroLabel MetroLabelField50;
+        private MetroLabel MetroLabelRunningArms;
 
-        private MetroLabel MetroLabelField51;
+        private MetroLabel MetroLabelRunningHunch;
 
         private MetroComboBox MetroComboBoxSecondNationality;
 
         private PictureBox PictureBoxPhoto04;
 
-        private MetroLabel MetroLabelField52;
+        private MetroLabel MetroLabelNationality;
 
         private TextBox TextBoxEdit49;
 
         private TextBox TextBoxEdit50;
 
-        private NumericUpDown NumericRating132;
+        private NumericUpDown NumericCutBehindAndTurn;
 
-        private NumericUpDown NumericRating133;
+        private NumericUpDown NumericLongBallExpert;
 
-        private NumericUpDown NumericRating134;
+        private NumericUpDown NumericMazingRun;
 
         private MetroComboBox MetroComboBoxEditedPlayer;
 
-        private MetroLabel MetroLabelField53;
+        private MetroLabel MetroLabelEditedPlayer;
 
         private NumericUpDown NumericRating135;
 
@@ -806,7 +806,7 @@ namespace PES_2017_Player_Editor
 
         private NumericUpDown NumericRating137;
 
-        private Label LabelField16;
+        private Label LabelRecordWords;
 
         private NumericUpDown NumericRating138;
 
@@ -816,11 +816,11 @@ namespace PES_2017_Player_Editor
 
         private TextBox TextBoxEdit51;
 
-        private MetroLabel MetroLabelField54;
+        private MetroLabel MetroLabelSecondNationality;
 
-        private Label LabelField17;
+        private Label LabelPsd;
 
-        private MetroLabel MetroLabelField55;
+        private MetroLabel MetroLabelPhysicalContact;
 
         private TextBox TextBoxWord02;
 

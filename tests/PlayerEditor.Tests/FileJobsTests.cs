@@ -60,8 +60,8 @@ public class FileJobsTests
             Editor.Get<NumericUpDown>(form, "NumericRating26").Value = 95;
             Editor.Get<ComboBox>(form, "ComboBoxLB").SelectedIndex = 1;
             Editor.Get<ComboBox>(form, "ComboBoxRMF").SelectedIndex = 0;
-            rabona = !Editor.Get<CheckBox>(form, "MetroCheckBoxOption16").Checked;
-            Editor.Get<CheckBox>(form, "MetroCheckBoxOption16").Checked = rabona;
+            rabona = !Editor.Get<CheckBox>(form, "MetroCheckBoxRabona").Checked;
+            Editor.Get<CheckBox>(form, "MetroCheckBoxRabona").Checked = rabona;
             foot = 1 - Editor.Get<ComboBox>(form, "MetroComboBoxStrongFoot").SelectedIndex;
             Editor.Get<ComboBox>(form, "MetroComboBoxStrongFoot").SelectedIndex = foot;
             Editor.Get<Button>(form, "MetroTextButtonApply").PerformClick();
@@ -84,7 +84,7 @@ public class FileJobsTests
             Assert.Equal(95, Editor.Get<NumericUpDown>(form, "NumericRating26").Value);
             Assert.Equal(1, Editor.Get<ComboBox>(form, "ComboBoxLB").SelectedIndex);
             Assert.Equal(0, Editor.Get<ComboBox>(form, "ComboBoxRMF").SelectedIndex);
-            Assert.Equal(rabona, Editor.Get<CheckBox>(form, "MetroCheckBoxOption16").Checked);
+            Assert.Equal(rabona, Editor.Get<CheckBox>(form, "MetroCheckBoxRabona").Checked);
             Assert.Equal(foot, Editor.Get<ComboBox>(form, "MetroComboBoxStrongFoot").SelectedIndex);
         }
     }

@@ -65,12 +65,12 @@ public class SettingsAndFeedbackTests
         {
             ComboBox language = Editor.Get<ComboBox>(form, "ComboBoxLanguage");
             language.SelectedIndex = 1;
-            Assert.Equal("Hücum Yeteneği", Editor.Get<MetroLabel>(form, "MetroLabelField24").Text);
+            Assert.Equal("Hücum Yeteneği", Editor.Get<MetroLabel>(form, "MetroLabelAttackingProwess").Text);
             Assert.Equal("Oyuncu Becerileri", Editor.Get<GroupBox>(form, "GroupBoxPlayerSkills").Text);
             Assert.Equal("KL", Editor.Get<ComboBox>(form, "ComboBoxRegisteredPosition").Items[0]);
-            Assert.Equal("Makas Çalımı", Editor.Get<MetroCheckBox>(form, "MetroCheckBoxOption31").Text);
+            Assert.Equal("Makas Çalımı", Editor.Get<MetroCheckBox>(form, "MetroCheckBoxScissorsFeint").Text);
             language.SelectedIndex = 0;
-            Assert.Equal("Attacking Prowess", Editor.Get<MetroLabel>(form, "MetroLabelField24").Text);
+            Assert.Equal("Attacking Prowess", Editor.Get<MetroLabel>(form, "MetroLabelAttackingProwess").Text);
             Assert.Equal("GK", Editor.Get<ComboBox>(form, "ComboBoxRegisteredPosition").Items[0]);
         }
     }
@@ -155,21 +155,22 @@ public class SettingsAndFeedbackTests
     {
         using (Form1 form = Editor.Start())
         {
-            for (int box = 1; box <= 5; box++)
+            foreach (string box in new[] { "Trickster", "EarlyCross", "LongRanger", "LongBallExpert", "IncisiveRun" })
             {
-                Editor.Get<CheckBox>(form, "MetroCheckBoxOption0" + box).Checked = true;
+                Editor.Get<CheckBox>(form, "MetroCheckBox" + box).Checked = true;
             }
-            Assert.False(Editor.Get<CheckBox>(form, "MetroCheckBoxOption06").Enabled);
+            Assert.False(Editor.Get<CheckBox>(form, "MetroCheckBoxSpeedingBullet").Enabled);
             Assert.Equal("5/5", Editor.Get<MetroLabel>(form, "MetroLabelComStyleCount").Text);
-            Editor.Get<CheckBox>(form, "MetroCheckBoxOption01").Checked = false;
-            Assert.True(Editor.Get<CheckBox>(form, "MetroCheckBoxOption06").Enabled);
+            Editor.Get<CheckBox>(form, "MetroCheckBoxTrickster").Checked = false;
+            Assert.True(Editor.Get<CheckBox>(form, "MetroCheckBoxSpeedingBullet").Enabled);
 
-            for (int box = 8; box <= 17; box++)
+            foreach (string box in new[] { "FightingSpirit", "SuperSub", "Captaincy", "AcrobaticClear", "TrackBack", "ManMarking", "Malicia",
+                "OutsideCurler", "Rabona", "LowLoftedPass" })
             {
-                Editor.Get<CheckBox>(form, "MetroCheckBoxOption" + box.ToString("00")).Checked = true;
+                Editor.Get<CheckBox>(form, "MetroCheckBox" + box).Checked = true;
             }
-            Assert.False(Editor.Get<CheckBox>(form, "MetroCheckBoxOption18").Enabled);
-            Assert.True(Editor.Get<CheckBox>(form, "MetroCheckBoxOption17").Enabled);
+            Assert.False(Editor.Get<CheckBox>(form, "MetroCheckBoxLowPuntTrajectory").Enabled);
+            Assert.True(Editor.Get<CheckBox>(form, "MetroCheckBoxLowLoftedPass").Enabled);
             Assert.Equal("10/10", Editor.Get<MetroLabel>(form, "MetroLabelSkillCount").Text);
         }
     }

@@ -14,7 +14,7 @@ public class StartTests
             Assert.Equal("England", Editor.Get<MetroComboBox>(form, "MetroComboBoxNationality").Items[0]);
             Assert.Equal(10, Editor.Get<MetroComboBox>(form, "MetroComboBoxSecondNationality").Items.Count);
             Assert.Equal("English", Editor.Get<ComboBox>(form, "ComboBoxLanguage").SelectedItem);
-            Assert.Equal("Attacking Prowess", Editor.Get<MetroLabel>(form, "MetroLabelField24").Text);
+            Assert.Equal("Attacking Prowess", Editor.Get<MetroLabel>(form, "MetroLabelAttackingProwess").Text);
             Assert.Equal("Open File", Editor.Get<ToolStripMenuItem>(form, "MenuItemOpenFile").Text);
             Assert.Equal(new[] { "A", "B", "C" }, Editor.Get<ComboBox>(form, "ComboBoxLB").Items.Cast<string>());
             Assert.Equal("Roboto", Editor.Get<ListBox>(form, "ListBoxPlayers").Font.FontFamily.Name);
