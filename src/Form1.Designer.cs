@@ -87,7 +87,7 @@ namespace PES_2017_Player_Editor
             this.MetroComboBoxNationality = new MetroComboBox();
             this.MetroLabelSecondNationality = new MetroLabel();
             this.MetroComboBoxSecondNationality = new MetroComboBox();
-            this.PictureBoxLogo01 = new PictureBox();
+            this.PictureBoxStrongFoot = new PictureBox();
             this.MetroLabelAge = new MetroLabel();
             this.NumericRating07 = new NumericUpDown();
             this.MetroLabelHeightCm = new MetroLabel();
@@ -475,7 +475,7 @@ namespace PES_2017_Player_Editor
             this.MetroComboBoxNationality,
             this.MetroLabelSecondNationality,
             this.MetroComboBoxSecondNationality,
-            this.PictureBoxLogo01,
+            this.PictureBoxStrongFoot,
             this.MetroLabelAge,
             this.NumericRating07,
             this.MetroLabelHeightCm,
@@ -579,9 +579,9 @@ namespace PES_2017_Player_Editor
             this.MetroLabelSecondNationality.Text = "2nd Nationality";
             this.MetroComboBoxSecondNationality.Location = new Point(140, 332);
             this.MetroComboBoxSecondNationality.Size = new Size(200, 21);
-            this.PictureBoxLogo01.Location = new Point(305, 236);
-            this.PictureBoxLogo01.Size = new Size(35, 24);
-            this.PictureBoxLogo01.SizeMode = PictureBoxSizeMode.Zoom;
+            this.PictureBoxStrongFoot.Location = new Point(305, 236);
+            this.PictureBoxStrongFoot.Size = new Size(35, 24);
+            this.PictureBoxStrongFoot.SizeMode = PictureBoxSizeMode.Zoom;
             this.MetroLabelAge.AutoSize = true;
             this.MetroLabelAge.Location = new Point(10, 367);
             this.NumericRating07.Location = new Point(140, 364);

@@ -15,11 +15,11 @@ namespace PES_2017_Player_Editor
         {
             if (MetroComboBoxStrongFoot.SelectedIndex == 0)
             {
-                PictureBoxLogo01.Image = EmbeddedResources.RightF;
+                PictureBoxStrongFoot.Image = EmbeddedResources.RightF;
             }
             else if (MetroComboBoxStrongFoot.SelectedIndex == 1)
             {
-                PictureBoxLogo01.Image = EmbeddedResources.LeftF;
+                PictureBoxStrongFoot.Image = EmbeddedResources.LeftF;
             }
         }
 

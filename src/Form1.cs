@@ -304,7 +304,7 @@ namespace PES_2017_Player_Editor
 
         private ToolStripStatusLabel StatusLabelTitle;
 
-        private PictureBox PictureBoxLogo01;
+        private PictureBox PictureBoxStrongFoot;
 
         private ToolTip ToolTipMain;
 

@@ -216,7 +216,7 @@ public class SettingsAndFeedbackTests
     {
         using (Form1 form = Editor.Start())
         {
-            PictureBox foot = Editor.Get<PictureBox>(form, "PictureBoxLogo01");
+            PictureBox foot = Editor.Get<PictureBox>(form, "PictureBoxStrongFoot");
             Editor.Get<ComboBox>(form, "MetroComboBoxStrongFoot").SelectedIndex = 1;
             Image left = foot.Image;
             Editor.Get<ComboBox>(form, "MetroComboBoxStrongFoot").SelectedIndex = 0;
