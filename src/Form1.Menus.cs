@@ -114,9 +114,8 @@ namespace PES_2017_Player_Editor
 					{
 						StatusLabelMain.Text = StringTable.DecodeString(8698);
 					}
-					File.Copy(Application.StartupPath + StringTable.DecodeString(8618), Application.StartupPath + StringTable.DecodeString(8260), true);
-					string workingFile = Application.StartupPath + StringTable.DecodeString(8260);
-					string playerCount = (Convert.ToInt32(new FileInfo(workingFile).Length) / 192).ToString();
+					File.Copy(Application.StartupPath + StringTable.DecodeString(8618), PlayerRecord.WorkingFilePath, true);
+					string playerCount = (Convert.ToInt32(new FileInfo(PlayerRecord.WorkingFilePath).Length) / 192).ToString();
 					if (ComboBoxLanguage.SelectedIndex == 0)
 					{
 						MetroLabelPlayerCount.Text = StringTable.DecodeString(8731) + playerCount;
@@ -125,7 +124,7 @@ namespace PES_2017_Player_Editor
 					{
 						MetroLabelPlayerCount.Text = StringTable.DecodeString(8762) + playerCount;
 					}
-					FileStream fileStream = File.OpenRead(workingFile);
+					FileStream fileStream = File.OpenRead(PlayerRecord.WorkingFilePath);
 					BinaryReader binaryReader = new BinaryReader(fileStream);
 					try
 					{
@@ -149,7 +148,7 @@ namespace PES_2017_Player_Editor
 						}
 					}
 					fileStream.Close();
-					LabelFilePath.Text = Application.StartupPath + StringTable.DecodeString(8260);
+					LabelFilePath.Text = PlayerRecord.WorkingFilePath;
 					ListBoxPlayers.Enabled = true;
 					if (ComboBoxLanguage.SelectedIndex == 0)
 					{
@@ -168,7 +167,7 @@ namespace PES_2017_Player_Editor
 
 		private void SavePlayerFile(object sender, EventArgs e)
 		{
-			byte[] compressed = this.CompressData(File.ReadAllBytes(Application.StartupPath + StringTable.DecodeString(8260)));
+			byte[] compressed = this.CompressData(File.ReadAllBytes(PlayerRecord.WorkingFilePath));
 			SaveFileDialogExport.Title = StringTable.DecodeString(2296);
 			SaveFileDialogExport.Filter = StringTable.DecodeString(8451);
 			if (SaveFileDialogExport.ShowDialog() == DialogResult.OK)
@@ -268,8 +267,7 @@ namespace PES_2017_Player_Editor
 		{
 			if (ListBoxPlayers.SelectedIndex != -1)
 			{
-				string workingFile = Application.StartupPath + StringTable.DecodeString(8260);
-				BinaryReader binaryReader = new BinaryReader(File.Open(workingFile, FileMode.Open, FileAccess.Read));
+				BinaryReader binaryReader = new BinaryReader(File.Open(PlayerRecord.WorkingFilePath, FileMode.Open, FileAccess.Read));
 				binaryReader.BaseStream.Position = checked(ListBoxPlayers.SelectedIndex * 192L);
 				byte[] record = binaryReader.ReadBytes(192);
 				binaryReader.Close();
@@ -338,7 +336,7 @@ namespace PES_2017_Player_Editor
 					BinaryReader bodyReader = new BinaryReader(File.Open(fileName, FileMode.Open, FileAccess.Read));
 					bodyReader.BaseStream.Position = 12L;
 					byte[] body = bodyReader.ReadBytes(180);
-					FileStream fileStream = new FileStream(Application.StartupPath + StringTable.DecodeString(8260), FileMode.Open);
+					FileStream fileStream = new FileStream(PlayerRecord.WorkingFilePath, FileMode.Open);
 					fileStream.Position = ListBoxPlayers.SelectedIndex * 192 + 12;
 					fileStream.Write(body, 0, body.Length);
 					fileStream.Close();

@@ -366,13 +366,13 @@ namespace PES_2017_Player_Editor
             writer10.Close();
 
             byte[] blank = new byte[30];
-            FileStream clearStream1 = new FileStream(Application.StartupPath + StringTable.DecodeString(8260), FileMode.Open, FileAccess.ReadWrite);
+            FileStream clearStream1 = new FileStream(PlayerRecord.WorkingFilePath, FileMode.Open, FileAccess.ReadWrite);
             clearStream1.Position = this.ListBoxPlayers.SelectedIndex * 192 + int.Parse(StringTable.DecodeString(8301));
             clearStream1.Write(blank, 0, blank.Length);
             clearStream1.Close();
             clearStream1.Dispose();
 
-            BinaryWriter nameWriter1 = new BinaryWriter(File.Open(Application.StartupPath + StringTable.DecodeString(8260), FileMode.Open, FileAccess.Write));
+            BinaryWriter nameWriter1 = new BinaryWriter(File.Open(PlayerRecord.WorkingFilePath, FileMode.Open, FileAccess.Write));
             long namePosition1 = this.ListBoxPlayers.SelectedIndex * 192 + int.Parse(StringTable.DecodeString(8301));
             nameWriter1.BaseStream.Position = namePosition1;
             byte[] nameBytes1 = Encoding.UTF8.GetBytes(this.MetroTextBoxPlayerName.Text);
@@ -382,7 +382,7 @@ namespace PES_2017_Player_Editor
             int nameLength1 = nameBytes1.Length;
             string terminator = StringTable.DecodeString(8308);
 
-            BinaryWriter endWriter1 = new BinaryWriter(File.Open(Application.StartupPath + StringTable.DecodeString(8260), FileMode.Open, FileAccess.Write));
+            BinaryWriter endWriter1 = new BinaryWriter(File.Open(PlayerRecord.WorkingFilePath, FileMode.Open, FileAccess.Write));
             int playerIndex1 = this.ListBoxPlayers.SelectedIndex;
             long endPosition1 = 192 * playerIndex1 + nameLength1 + int.Parse(StringTable.DecodeString(8301));
             endWriter1.BaseStream.Position = endPosition1;
@@ -396,13 +396,13 @@ namespace PES_2017_Player_Editor
             endWriter1.Flush();
             endWriter1.Close();
 
-            FileStream clearStream2 = new FileStream(Application.StartupPath + StringTable.DecodeString(8260), FileMode.Open, FileAccess.ReadWrite);
+            FileStream clearStream2 = new FileStream(PlayerRecord.WorkingFilePath, FileMode.Open, FileAccess.ReadWrite);
             clearStream2.Position = this.ListBoxPlayers.SelectedIndex * 192 + int.Parse(StringTable.DecodeString(2064));
             clearStream2.Write(blank, 0, blank.Length);
             clearStream2.Close();
             clearStream2.Dispose();
 
-            BinaryWriter nameWriter2 = new BinaryWriter(File.Open(Application.StartupPath + StringTable.DecodeString(8260), FileMode.Open, FileAccess.Write));
+            BinaryWriter nameWriter2 = new BinaryWriter(File.Open(PlayerRecord.WorkingFilePath, FileMode.Open, FileAccess.Write));
             long namePosition2 = this.ListBoxPlayers.SelectedIndex * 192 + int.Parse(StringTable.DecodeString(2064));
             nameWriter2.BaseStream.Position = namePosition2;
             byte[] nameBytes2 = Encoding.UTF8.GetBytes(this.MetroTextBoxShirtName.Text);
@@ -412,7 +412,7 @@ namespace PES_2017_Player_Editor
             int nameLength2 = nameBytes2.Length;
             terminator = StringTable.DecodeString(8308);
 
-            BinaryWriter endWriter2 = new BinaryWriter(File.Open(Application.StartupPath + StringTable.DecodeString(8260), FileMode.Open, FileAccess.Write));
+            BinaryWriter endWriter2 = new BinaryWriter(File.Open(PlayerRecord.WorkingFilePath, FileMode.Open, FileAccess.Write));
             int playerIndex2 = this.ListBoxPlayers.SelectedIndex;
             long endPosition2 = 192 * playerIndex2 + nameLength2 + int.Parse(StringTable.DecodeString(2064));
             endWriter2.BaseStream.Position = endPosition2;
